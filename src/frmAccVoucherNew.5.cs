@@ -1,0 +1,316 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BaseOperationClass.Accounting;
+using DataApp;
+using BaseOperationClass;
+using BaseF2;
+using FDataSchema;
+using Janus.Windows.GridEX;
+using Reports;
+using System.Runtime.ExceptionServices;
+using Types;
+using System.Linq;
+using System.Data.Common;
+using DataApp.DataSchema;
+using Janus.Windows.GridEX.EditControls;
+
+namespace AccF
+{
+	public partial class frmAccVoucherNew : BaseF2.frmMasterDetail
+	{
+		protected override bool DoCopy()
+		{
+			var GridTop_CurrentRow = GridTop.GetCurrentRow(false);
+			// A missing current row or a DBNull LgFinished falls through to the base copy, the
+			// same as a Closuring value. Every other LgFinished value shows the message and
+			// returns false.
+			if (GridTop_CurrentRow == null || GridTop_CurrentRow[accvoucher.Voucher.LgFinished] == DBNull.Value || Convert.ToInt32(GridTop_CurrentRow[accvoucher.Voucher.LgFinished]) == (int)Enum_Type_Voucher.Closuring)
+			{
+				return base.DoCopy();
+			}
+			FData.MiddleLayer.MessageCenter.ShowMessage("سند های اختتامیه قابل کپی نمی باشند");
+			return false;
+		}
+		protected override Type[] GetMethodParameterType(string ClassName, string MethodName)
+		{
+			// Every class and method name gets the same parameter signature, in this order,
+			// whatever names are passed.
+			return new Type[] { typeof(long), typeof(TBaseOperation.TMethodInfo), typeof(DataTable), typeof(PlaceInfo) };
+		}
+		/// <summary>
+		/// تنظیم مبالغ روی هدرها
+		/// </summary>
+		protected void GetHeaderDetailSum()
+		{
+			// Totals are recomputed from the list grid each time a filter is applied, so they
+			// follow the visible rows.
+			SetGridTotals(GridList.gridMain);
+		}
+		protected void GridList_FilterApplied(object sender, EventArgs e)
+		{
+			GetHeaderDetailSum();
+		}
+		private void GridTop_RowLoaded(object sender, RowLoadEventArgs e)
+		{
+			e.Row.Cells["Sum_Balance"].FormatStyle = _formatstyleBlue;
+			e.Row.Cells["VoucherDesc"].FormatStyle = _formatstyleRed;
+		}
+		public void SetVoucherDate_EndDate()
+		{
+			var sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
+			// The date picker and the export operation's VoucherDate get the same year-end date,
+			// so the screen and saved data stay in step.
+			dpVoucherDate.Text = sessionInfo.YearEndDate;
+			(this._ExportOperation as AccVoucher).VoucherDate.Value = sessionInfo.YearEndDate;
+		}
+		private void SetDetailGridVisible()
+		{
+			// Deleted rows are skipped because reading fields from a deleted DataRow throws. The
+			// query is deferred, so each Count() below re-enumerates the current table.
+			var detailRows = (DetailGrid.stringGrid.DataSource as DataTable).AsEnumerable().Where(row => !row.RowState.Equals(DataRowState.Deleted));
+			// PlaceCount decides how many extra levels exist. For example, 6 shows fifth and sixth
+			// columns only when some row has an ID for them, and forces the seventh hidden.
+			var level = FData.PlaceCount;
+			EnumerableRowCollection<DataRow> filteredRows;
+
+			if (level >= 5)
+			{
+				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.FifthID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				// The description column needs both the setting and at least one row using the
+				// level. The code column needs only the row.
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowFifthDesc && filteredRows.Count() > 0;
+			}
+			else
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthDesc.GridFieldName].Visable = false;
+			}
+
+			if (level >= 6)
+			{
+				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.SixthID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSixthDesc && filteredRows.Count() > 0;
+			}
+			else
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthDesc.GridFieldName].Visable = false;
+			}
+
+			if (level >= 7)
+			{
+				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSeventhDesc && filteredRows.Count() > 0;
+			}
+			else
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].Visable = false;
+			}
+
+			// Currency
+			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.LgCurrency.GridFieldName]);
+			// Currency columns depend on the header setting. When currency is shown in the header,
+			// only the debit and credit count columns are toggled. Otherwise the description and
+			// number columns are toggled. The other pair is left unchanged.
+			if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].Visable = filteredRows.Count() > 0;
+			}
+			else
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
+			}
+
+			// Forward
+			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.LgForward.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.LgForward.GridFieldName]);
+			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Visable = filteredRows.Count() > 0;
+			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Visable = filteredRows.Count() > 0;
+
+			// Refer
+
+			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.NotLgForward.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.NotLgForward.GridFieldName]);
+			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferCount.GridFieldName].Visable = filteredRows.Count() > 0;
+		}
+		private void CheckRowAccountBaseInfo(DataRow row)
+		{
+			if (row == null) return;
+
+			// مدیدریت ستون های حساب تفصیل
+			#region 
+			if (row[XCIduo8DsL.Detail.AccountID.GridFieldName].ToInt(0) <= 0 || row[XCIduo8DsL.Detail.HasTafsili.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasTafsili.GridFieldName])
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.TafsiliCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				// "--" is the placeholder for a level the account does not use. It is cleared to
+				// "" once the level becomes usable, so the lookup does not start from it.
+				if (Convert.ToString(row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName]) == "--")
+				{
+					row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName] = "";
+
+				}
+			}
+			else
+			{
+				// Clears the ID, code and description together, so no partial level data stays on
+				// the row.
+				this.SetLevelClear(XCIduo8DsL.Detail.TafsilID.GridFieldName, XCIduo8DsL.Detail.TafsiliCode.GridFieldName, XCIduo8DsL.Detail.TafsiliDesc.GridFieldName);
+			}
+			#endregion
+			#region
+			if (row[XCIduo8DsL.Detail.HasFifth.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasFifth.GridFieldName])
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[XCIduo8DsL.Detail.FifthCode.GridFieldName]) == "--")
+				{
+					row[XCIduo8DsL.Detail.FifthCode.GridFieldName] = "";
+				}
+			}
+			else
+			{
+				this.SetLevelClear(XCIduo8DsL.Detail.FifthID.GridFieldName, XCIduo8DsL.Detail.FifthCode.GridFieldName, XCIduo8DsL.Detail.FifthDesc.GridFieldName);
+			}
+			#endregion
+			#region
+			if (row[XCIduo8DsL.Detail.HasSixth.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasSixth.GridFieldName])
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[XCIduo8DsL.Detail.SixthCode.GridFieldName]) == "--")
+				{
+					row[XCIduo8DsL.Detail.SixthCode.GridFieldName] = "";
+				}
+			}
+			else
+			{
+				this.SetLevelClear(XCIduo8DsL.Detail.SixthID.GridFieldName, XCIduo8DsL.Detail.SixthCode.GridFieldName, XCIduo8DsL.Detail.SixthDesc.GridFieldName);
+			}
+			#endregion
+			#region
+			if (row[XCIduo8DsL.Detail.HasSeventh.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasSeventh.GridFieldName])
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[XCIduo8DsL.Detail.SeventhCode.GridFieldName]) == "--")
+				{
+					row[XCIduo8DsL.Detail.SeventhCode.GridFieldName] = "";
+				}
+			}
+			else
+			{
+				this.SetLevelClear(XCIduo8DsL.Detail.SeventhID.GridFieldName, XCIduo8DsL.Detail.SeventhCode.GridFieldName, XCIduo8DsL.Detail.SeventhDesc.GridFieldName);
+			}
+			#endregion
+			// مدیدریت ستون های ارز در جزئیات سند
+			#region
+			if (row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] == DBNull.Value || !(bool)row[XCIduo8DsL.Detail.LgCurrency.GridFieldName])
+			{
+				// حساب باز نباشد
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyID.GridFieldName].Value = DBNull.Value;
+				if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
+				{
+					// جدول باز نباشد
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value = "---";
+
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.String;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].ReadOnly = true;
+				}
+				else
+				{
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].ReadOnly = true;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].ReadOnly = true;
+				}
+			}
+			else
+			{
+				// حساب باز
+				if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
+				{
+					// جدول باز نباشد
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].ReadOnly = false;
+					// Only the placeholder is reset, so a currency already chosen is kept.
+					if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value) == "---")
+					{
+						DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value = "";
+					}
+				}
+				else
+				{
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].ReadOnly = false;
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].ReadOnly = false;
+				}
+			}
+			#endregion
+			// مدیدریت ستون های ارجاع در جزئیات سند
+			#region
+			if (row[XCIduo8DsL.Detail.LgForward.GridFieldName] == DBNull.Value || !(bool)row[XCIduo8DsL.Detail.LgForward.GridFieldName])
+			{
+				// Refer values are nulled before becoming read-only, so stale references from a
+				// previous account are not saved.
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].ReadOnly = true;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].ReadOnly = true;
+			}
+			else
+			{
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].ReadOnly = false;
+				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].ReadOnly = false;
+				// "--" and an empty date are turned into DBNull, so the placeholders never reach
+				// the stored refer fields.
+				if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value) == "--")
+				{
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
+
+				}
+				if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value) == "")
+				{
+					DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
+
+				}
+			}
+			#endregion
+		}
+		protected override DataTable ShowDetail(object Key)
+		{
+			// A key that does not convert to an int becomes 0.
+			return XCIduo8DsL.ShowDetail(FData.SessionId, Key.ToInt(0), _ShowVoucherPlaceInfo);
+		}
+		protected override bool CheckBeforMultiSave(DataRow dr, out string err)
+		{
+			// Because && binds tighter than ||, this reads as two separate cases. With a row, its
+			// SystemId column is checked. Without one, XCIduo8DsL.SystemId.Value is checked. In
+			// both cases DBNull, or any value that differs from GUOdxo95Eq, rejects the save.
+			if (dr != null && (dr[XCIduo8DsL.SystemId.GridFieldName] == DBNull.Value || (int)dr[XCIduo8DsL.SystemId.GridFieldName] != this.GUOdxo95Eq) || dr == null
+				&& (XCIduo8DsL.SystemId.Value == DBNull.Value || (int)XCIduo8DsL.SystemId.Value != this.GUOdxo95Eq))
+			{
+
+				// err stays empty on rejection, so callers get false with no message text to show.
+				err = "";
+				return false;
+			}
+			err = "";
+			return true;
+		}
+		#region Dispose
+		protected override void Dispose(bool disposing)
+		{
+			// MqldAKggHC is disposed only on an explicit dispose, not from the finalizer path. The
+			// base still runs in both cases.
+			if (disposing && this.MqldAKggHC != null)
+			{
+				this.MqldAKggHC.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		#endregion
+		
+	}
+}

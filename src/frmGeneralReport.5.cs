@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using AccessControl;
+using BaseF2;
+using BaseOperationClass;
+using BaseOperationClass.Accounting;
+using BaseOperationClass.Common;
+using BaseOperationClass.Payable;
+using BaseOperationClass.Receivable;
+using BaseOperationClass.Settings;
+using BaseOperationClass.Warehouse;
+using CustomControls;
+using DataApp;
+using Janus.Windows.EditControls;
+using Janus.Windows.GridEX;
+using MHF;
+
+using MHM;
+using MHO;
+using MHOF;
+using MHS;
+using MHT;
+using Types;
+
+namespace AccF
+{
+    public partial class frmGeneralReport : BaseF2.frmBase
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        DataTable GetYearList(string filter)
+        {
+            // The filter argument is ignored; every call returns the full year list for the
+            // session.
+            return IgtN4k1KfV.MainShow(base.FData.SessionId, null);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        DataTable GetYearListTo(string filter)
+        {
+            return IgtN4k1KfV.MainShow(base.FData.SessionId, null);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        DataTable GetVoucherList(string filter)
+        {
+            // Like the year lists, the filter is ignored and the same full voucher list is
+            // returned for both the from and to selectors.
+            return mYnNKshndP.MainShow(base.FData.SessionId, null);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        DataTable GetVoucherListTo(string filter)
+        {
+            return mYnNKshndP.MainShow(base.FData.SessionId, null);
+        }
+
+        public enum eReportType
+        {
+            Analyis,
+
+            Simple
+        }
+
+        /// <summary>
+        /// Captures the combo box that raised a level-change event so lambdas can compare it
+        /// against the form's level combo array.
+        /// </summary>
+        sealed class LevelComboContext
+        {
+            public object sender;
+
+            public frmGeneralReport form;
+
+            public int arrIndex;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool IsSender(CustomControls.CustomComboBox comboBox)
+            {
+                return comboBox == (this.sender as CustomControls.CustomComboBox);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal int IndexOfCombo(CustomControls.CustomComboBox comboBox)
+            {
+                // Returns -1 when the combo is not in the array; callers must check before using
+                // it as arrIndex.
+                return Array.IndexOf<CustomControls.CustomComboBox>(this.form.dQZNd4XN6V, comboBox);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool DiffersFromSelected(AccLevel accLevel)
+            {
+                // Casts SelectedValue to int, so a combo with no selection or a non-int value
+                // throws here rather than returning true.
+                return accLevel.Value != (int)((UIComboBox)this.form.dQZNd4XN6V[this.arrIndex]).SelectedValue;
+            }
+        }
+
+        sealed class StateFilterContext
+        {
+            public string RepSatate;
+
+            public frmGeneralReport form;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool MatchesState(DataRow row)
+            {
+                // The null check must come first because ToLower on a missing state value would
+                // throw; comparison is case-insensitive via lowercasing both sides.
+                return row.Field<object>(this.form.RwvN0Z0RfZ.State.GridFieldName) != null && row.Field<string>(this.form.RwvN0Z0RfZ.State.GridFieldName).ToLower() == this.RepSatate.ToLower();
+            }
+        }
+    }
+}
