@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Janus.Windows.UI.Dock;
+
+namespace BaseF2
+{
+    /// <summary>What the program knows of an open form: the FormId it was opened by.</summary>
+    public class FormInfo
+    {
+        public int FormId;
+    }
+
+    /// <summary>
+    /// The base of the AccF forms: the data, the form's info, its panel manager and the grid
+    /// column settings saved for it.
+    /// </summary>
+    public class frmBase : Form
+    {
+        #region Fields
+
+        protected DataApp.TData FData;
+        public FormInfo FFormInfo = new FormInfo();
+        protected UIPanelManager PanelManagerMain;
+        protected DataTable _dtAllReportsInfo = new DataTable();
+
+        #endregion
+
+        #region Ctor
+
+        public frmBase()
+        {
+            PanelManagerMain = new UIPanelManager { ContainerControl = this };
+        }
+
+        public frmBase(DataApp.TData AData)
+            : this()
+        {
+            FData = AData;
+        }
+
+        /// <summary>Lays the form out right to left, as its Persian captions read.</summary>
+        protected void InitControl()
+        {
+            RightToLeft = RightToLeft.Yes;
+        }
+
+        #endregion
+
+        #region Grid.Columns
+
+        /// <summary>The column settings saved for this form's grids (GridName, ColumnName, Width, Visible).</summary>
+        protected DataTable _arrInfoColumnValue
+        {
+            get
+            {
+                if (FData == null) return null;
+                return FData.MiddleLayer.Select("select GridName, ColumnName, Width, Visible from Sys_GridColumn where FormName = @p0", GetType().Name);
+            }
+        }
+
+        /// <summary>Saves the widths and visibility of the grid's columns for this form.</summary>
+        protected void FindGridAndSaveColumn(CustomControls.CustomGrid AGrid)
+        {
+            FData.MiddleLayer.Execute("delete from Sys_GridColumn where FormName = @p0 and GridName = @p1", GetType().Name, AGrid.Name);
+            foreach (var column in AGrid.gridMain.RootTable.Columns)
+                FData.MiddleLayer.Execute("insert into Sys_GridColumn (FormName, GridName, ColumnName, Width, Visible) values (@p0, @p1, @p2, @p3, @p4)",
+                    GetType().Name, AGrid.Name, column.Key, column.Width, column.Visible);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,39 @@
+using System.Data;
+using MHMiddle;
+
+namespace BaseOperationClass.Accounting
+{
+    /// <summary>Accounting vouchers (Acc_Voucher).</summary>
+    public class AccVoucher : TBaseOperation
+    {
+        public readonly FieldInfo Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc,
+            VoucherStat, FormId, SystemId, VoucherHeaderID, UserId;
+
+        public AccVoucher(TMiddleLayer AMiddleLayer)
+            : base(AMiddleLayer, "Acc_Voucher")
+        {
+            Acc_VoucherID = NewField("Acc_VoucherID", "شناسه", 60, false);
+            VoucherNo = NewField("VoucherNo", "شماره سند", 80);
+            VoucherDate = NewField("VoucherDate", "تاریخ", 90);
+            YearId = NewField("YearId", "", 60, false);
+            PlaceId = NewField("PlaceId", "", 60, false);
+            VoucherTypeId = NewField("VoucherTypeId", "", 60, false);
+            VoucherDesc = NewField("VoucherDesc", "شرح", 250);
+            VoucherStat = NewField("VoucherStat", "وضعیت", 60, false);
+            FormId = NewField("FormId", "", 60, false);
+            SystemId = NewField("SystemId", "", 60, false);
+            VoucherHeaderID = NewField("VoucherHeaderID", "", 60, false);
+            UserId = NewField("UserId", "", 60, false);
+        }
+
+        /// <summary>The vouchers linked to one voucher header, with the form that made each (Id, FormId).</summary>
+        public DataTable GetThisIdVouchers(int SessionId, int AVoucherHeaderId)
+        {
+            DataTable = FMiddleLayer.Select(
+                "select v.Acc_VoucherID as Id, v.FormId, v.VoucherNo, v.VoucherDate, v.VoucherDesc, t.VoucherTypeDesc"
+                + " from Acc_Voucher v left join Acc_VoucherType t on t.VoucherTypeId = v.VoucherTypeId"
+                + " where v.VoucherHeaderID = @p0 order by v.VoucherNo", AVoucherHeaderId);
+            return DataTable;
+        }
+    }
+}

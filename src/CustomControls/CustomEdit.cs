@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+
+namespace CustomControls
+{
+    /// <summary>A text box with a caption label; Value is its text.</summary>
+    public class CustomEdit : TextBox
+    {
+        public enum eTextType { String, Number, Float, Date }
+
+        public bool AllowNewline { get; set; }
+        public bool IsCurency { get; set; }
+        public string LabelText { get; set; }
+        public bool LabelVisable { get; set; }
+        public eTextType TextType { get; set; }
+
+        public object Value
+        {
+            get { return Text; }
+            set { Text = value == null ? "" : value.ToString(); }
+        }
+    }
+}

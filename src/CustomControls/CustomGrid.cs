@@ -1,0 +1,148 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+
+namespace CustomControls
+{
+    /// <summary>
+    /// The list grid of the forms: a GridEX (gridMain) under a tool bar whose column-setting menu
+    /// rebuilds the columns or saves their widths.
+    /// </summary>
+    public class CustomGrid : UserControl
+    {
+        #region Types
+
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint }
+
+        public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
+        public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
+        public delegate void OnSelectColumnSettingItem(object sender, SelectColumnSettingItemEventArgs e);
+        public delegate void OnCurrentRowChanged(object sender, EventArgs e);
+
+        #endregion
+
+        #region Fields
+
+        public readonly GridEX gridMain = new GridEX();
+        readonly ToolStrip FToolBar = new ToolStrip();
+
+        public event OnCellDoubleClick CellDoubleClick;
+        public event OnFormattingRow FormattingRow;
+        public event OnSelectColumnSettingItem SelectColumnSettingItem;
+        public event OnCurrentRowChanged CurrentRowChanged;
+
+        #endregion
+
+        #region Designer.Properties
+
+        public CultureInfo CustomCultureInfo { get; set; }
+        public bool DoFilterWithCurrentRowChange { get; set; }
+        public object FuncMiladyToShamsi { get; set; }
+        public object FuncShamsiToMiladi { get; set; }
+        public object GetDate { get; set; }
+        public object GetTime { get; set; }
+        public Color GridBackColor { get; set; }
+        public ImageList ImageList { get; set; }
+        public object janusSuperTip { get; set; }
+        public string KeyFieldName { get; set; }
+        public bool MustSaveColumn { get; set; }
+        public bool MustSaveSort { get; set; }
+        public ePrintButtonMode PrintButtonMode { get; set; }
+        public bool ShowAddButton { get; set; }
+        public bool ShowCancelButton { get; set; }
+        public bool ShowChartButton { get; set; }
+        public bool ShowColumnHeader { get; set; }
+        public bool ShowColumnSettingButton { get; set; }
+        public bool ShowConfirmButton { get; set; }
+        public bool ShowFilterButton { get; set; }
+        public bool ShowFilterEditor { get; set; }
+        public bool ShowGroupButton { get; set; }
+        public bool ShowPrintButton { get; set; }
+        public bool ShowRefreshButton { get; set; }
+        public bool ShowSaveButton { get; set; }
+        public bool ShowSearchPanel { get; set; }
+        public bool ShowSelectorButton { get; set; }
+        public bool ShowSumPanel { get; set; }
+        public bool ShowTotalRow { get; set; }
+        public bool ShowUsageButton { get; set; }
+        public bool ShowViewButton { get; set; }
+        public string TagSaveColumn { get; set; }
+        public VisualFilter VisualFilter { get; set; }
+
+        public bool ShowToolBarPanel
+        {
+            get { return FToolBar.Visible; }
+            set { FToolBar.Visible = value; }
+        }
+
+        #endregion
+
+        #region Ctor
+
+        public CustomGrid()
+        {
+            gridMain.Dock = DockStyle.Fill;
+            FToolBar.Dock = DockStyle.Top;
+            var settings = new ToolStripDropDownButton("تنظیمات ستونها");
+            settings.DropDownItems.Add("نمایش ستونهای پیش فرض", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.ShowColumnChangeShowForm));
+            settings.DropDownItems.Add("ذخیره عرض ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.DoSaveWidthGrid));
+            FToolBar.Items.Add(settings);
+            Controls.Add(gridMain);
+            Controls.Add(FToolBar);
+            gridMain.RowDoubleClick += (s, e) => { if (CellDoubleClick != null) CellDoubleClick(this, new CellDoubleClickEventArgs { Row = GetCurrentRow(false) }); };
+            gridMain.FormattingRow += (s, e) => { if (FormattingRow != null) FormattingRow(this, e); };
+            gridMain.CurrentCellChanged += (s, e) => { if (CurrentRowChanged != null) CurrentRowChanged(this, e); };
+        }
+
+        #endregion
+
+        #region Methods
+
+        public object DataSource
+        {
+            get { return gridMain.DataSource; }
+            set
+            {
+                gridMain.DataSource = value;
+                if (value != null)
+                    gridMain.RetrieveStructure();
+            }
+        }
+
+        /// <summary>Sets a column's caption (when given), width and visibility, adding the column when missing.</summary>
+        public void SetColumn(string AKey, string ACaption, int AWidth, bool AVisible)
+        {
+            var column = gridMain.RootTable.Columns[AKey];
+            if (column == null)
+                return;
+            if (ACaption != null)
+                column.Caption = ACaption;
+            column.Width = AWidth;
+            column.Visible = AVisible;
+        }
+
+        /// <summary>The data row under the grid's current row, or null.</summary>
+        public DataRow GetCurrentRow(bool AIncludeNew)
+        {
+            var row = gridMain.CurrentRow;
+            return row == null ? null : (row.DataRow as DataRowView)?.Row;
+        }
+
+        /// <summary>Raises the column-setting menu's event, as choosing an item there does.</summary>
+        public void RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction AAction)
+        {
+            if (SelectColumnSettingItem != null)
+                SelectColumnSettingItem(this, new SelectColumnSettingItemEventArgs(AAction));
+        }
+
+        #endregion
+    }
+
+    /// <summary>The visual filter a grid can carry (set by the designer code).</summary>
+    public class VisualFilter : UserControl
+    {
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MHMiddle;
+
+namespace DataApp
+{
+    /// <summary>
+    /// The application's data: the middle layer on the database, the session of the logged-in
+    /// user, and the opening of forms by FormId.
+    /// </summary>
+    public class TData
+    {
+        #region Fields
+
+        public readonly TMiddleLayer MiddleLayer;
+        public readonly int SessionId;
+
+        /// <summary>The window the forms open inside (the main window), when there is one.</summary>
+        public Form MainForm;
+
+        #endregion
+
+        #region Ctor
+
+        /// <summary>Opens the database (creating it from the schema on first run) and logs the seeded user in.</summary>
+        public TData(string ADataBasePath)
+        {
+            string exeDir = AppDomain.CurrentDomain.BaseDirectory;
+            MiddleLayer = new TMiddleLayer(ADataBasePath, Path.Combine(exeDir, "db", "schema.sql"));
+            var user = MiddleLayer.Select("select UserId from Com_User order by UserId limit 1").Rows[0];
+            var place = MiddleLayer.Select("select PlaceId from Com_Place order by PlaceId limit 1").Rows[0];
+            var year = MiddleLayer.Select("select YearId from Com_Year order by YearNum desc limit 1").Rows[0];
+            SessionId = MiddleLayer.Login(Convert.ToInt32(user[0]), Convert.ToInt32(place[0]), Convert.ToInt32(year[0]));
+        }
+
+        #endregion
+
+        #region Forms
+
+        /// <summary>The forms registered by FormId (Sys_Form).</summary>
+        public DataTable GetForms()
+        {
+            return MiddleLayer.Select("select FormId, FormName, Caption from Sys_Form order by MenuOrder, FormId");
+        }
+
+        /// <summary>
+        /// Opens the form registered under AFormId: with the record id AId when it is given and the form
+        /// takes one, else with the data alone. Returns the form, or null when no such form is built in.
+        /// </summary>
+        public Form CreateForm(string AMenuName, string ACaption, string AParams, int AFormId, bool AModal, object AOwner,
+            int AId, object ATag, bool AShow, bool AMaximize, object AExtra = null)
+        {
+            var rows = MiddleLayer.Select("select FormName from Sys_Form where FormId = @p0", AFormId).Rows;
+            Type type = rows.Count == 0 ? null : typeof(TData).Assembly.GetType("AccF." + rows[0]["FormName"]);
+            if (type == null)
+            {
+                MiddleLayer.MessageCenter.ShowMessageError("فرم " + AFormId + " در برنامه نیست");
+                return null;
+            }
+            var withId = type.GetConstructor(new[] { typeof(TData), typeof(int) });
+            var form = (Form)(withId != null && AId != 0 ? withId.Invoke(new object[] { this, AId })
+                : Activator.CreateInstance(type, this));
+            if (form is BaseF2.frmBase frm)
+                frm.FFormInfo.FormId = AFormId;
+            if (AShow)
+            {
+                if (AModal)
+                    form.ShowDialog();
+                else
+                {
+                    SetParentForm(form.Handle.ToInt32());
+                    form.Show();
+                }
+            }
+            return form;
+        }
+
+        /// <summary>Makes the form of the handle a child of the main window.</summary>
+        public void SetParentForm(int AHandle)
+        {
+            var form = Control.FromHandle(new IntPtr(AHandle)) as Form;
+            if (form != null && MainForm != null && MainForm.IsMdiContainer && form != MainForm)
+                form.MdiParent = MainForm;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Types;
+
+namespace MHMiddle
+{
+    /// <summary>The conditions a query runs with; they become its where clause.</summary>
+    public class Filters
+    {
+        readonly List<FilterInfo> FManualFilters = new List<FilterInfo>();
+
+        public void AddManualFilters(string AFilterName, object AValue, FilterInfo.eOperationType AOperationType)
+        {
+            FManualFilters.Add(new FilterInfo(AFilterName, AValue, AOperationType));
+        }
+
+        public void AddManualTupleFilters(string AFilterName, FilterInfo.eOperationType AOperationType, params object[] AValues)
+        {
+            FManualFilters.Add(new FilterInfo(AFilterName, AValues, AOperationType));
+        }
+
+        public List<FilterInfo> GetManualFilters()
+        {
+            return FManualFilters;
+        }
+
+        /// <summary>"where …" for the filters (empty when there are none), values added as @pN.</summary>
+        public string WhereClause(ArrayList AParams)
+        {
+            if (FManualFilters.Count == 0)
+                return "";
+            return " where " + string.Join(" and ", FManualFilters.Select(f => f.ToSql(AParams)));
+        }
+    }
+}
