@@ -202,7 +202,7 @@ namespace AccF
             AccVoucher accDoc = new AccVoucher(FData.MiddleLayer);
             // The count labels are filled only when the call reports success. On failure they keep
             // their designer text.
-            if (accDoc.GetVoucherStatCount(FData.SessionId, _ShowVoucherPlaceInfo, out Draft, out Waitprint, out Print, out Daft, out Deleted, out waitacceptedit))
+            if (accDoc.GetVoucherStatCount(FData.SessionId, _ShowVoucherPlaceInfo, ref Draft, ref Waitprint, ref Print, ref Daft, ref Deleted, ref waitacceptedit))
             {
                 lblwaitingchech.Text = Draft.ToString();
                 labelX1.Text = Waitprint.ToString();
@@ -302,7 +302,7 @@ namespace AccF
                 string msg = string.Empty;
                 // A failed ShowReport is turned into an exception so that it reaches the same
                 // message path as data errors.
-                if (!myReportManager.ShowReport(info, out msg))
+                if (!myReportManager.ShowReport(info, ref msg))
                     throw new Exception(msg);
             }
             catch (Exception ex)
@@ -386,7 +386,7 @@ namespace AccF
             string msg = string.Empty;
             string reportPath = GetReportPath(out repPath);
 
-            if (!myReportManager.ShowReportDesign(reportPath, out msg))
+            if (!myReportManager.ShowReportDesign(reportPath, ref msg))
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage(msg);
                 return;
@@ -426,12 +426,18 @@ namespace AccF
             FilterInfo.eOperationType operationtype = new FilterInfo.eOperationType();
             // The operator for the year filter comes from the filter bar itself, so the year ids
             // are passed through unchanged.
-            List<int> Years = fastFilter1.GetYear(out operationtype);
+            List<int> Years = fastFilter1.GetYear(ref operationtype);
 
             MI.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).YearId.GridFieldName,
                 operationtype, Years.OfType<object>().ToArray());
 
             MI.Filters.AddManualFilters("", "", FilterInfo.eOperationType.Equal);
+            //وضعیت دفتر: the chosen book state and the deleted vouchers unless chkDelete is checked
+            if (rdbNoDafateVoucher.Checked) MI.Filters.AddManualFilters(AccVoucher1.DafterState.GridFieldName, AccVoucher.DafterRegistered, FilterInfo.eOperationType.NotEqual);
+            if (rdbDaftar.Checked) MI.Filters.AddManualFilters(AccVoucher1.DafterState.GridFieldName, AccVoucher.DafterRegistered, FilterInfo.eOperationType.Equal);
+            if (rdbPrint.Checked) MI.Filters.AddManualFilters(AccVoucher1.DafterState.GridFieldName, AccVoucher.DafterPrinted, FilterInfo.eOperationType.Equal);
+            if (rdbWating.Checked) MI.Filters.AddManualFilters(AccVoucher1.DafterState.GridFieldName, AccVoucher.DafterWaiting, FilterInfo.eOperationType.Equal);
+            if (!chkDelete.Checked) MI.Filters.AddManualFilters(AccVoucher1.IsDeleted.GridFieldName, 0, FilterInfo.eOperationType.Equal);
 
             //باقی مومند حساب
             MI.Filters.AddManualFilters(((AccVoucher)AccVoucher1).Remainder.GridFieldName, 0, FilterInfo.eOperationType.GreaterThan);

@@ -23,6 +23,8 @@ namespace BaseF2
         public FormInfo FFormInfo = new FormInfo();
         protected UIPanelManager PanelManagerMain;
         protected DataTable _dtAllReportsInfo = new DataTable();
+        /// <summary>The places whose vouchers the form shows (all, unless PlaceIds lists some).</summary>
+        protected Types.ShowVoucherPlaceInfo _ShowVoucherPlaceInfo = new Types.ShowVoucherPlaceInfo();
 
         #endregion
 

@@ -142,7 +142,7 @@ namespace CustomControls
     }
 
     /// <summary>The visual filter a grid can carry (set by the designer code).</summary>
-    public class VisualFilter : UserControl
+    public partial class VisualFilter : UserControl
     {
     }
 }

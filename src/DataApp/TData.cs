@@ -21,6 +21,15 @@ namespace DataApp
         /// <summary>The window the forms open inside (the main window), when there is one.</summary>
         public Form MainForm;
 
+        /// <summary>The program's settings the forms read (FData.SysSetting.CommonSystem.…).</summary>
+        public readonly TSysSetting SysSetting = new TSysSetting();
+
+        /// <summary>How many places the database holds.</summary>
+        public int PlaceCount
+        {
+            get { return Convert.ToInt32(MiddleLayer.Scalar("select count(*) from Com_Place")); }
+        }
+
         #endregion
 
         #region Ctor
@@ -87,5 +96,16 @@ namespace DataApp
         }
 
         #endregion
+    }
+
+    public class TSysSetting
+    {
+        public readonly TCommonSystem CommonSystem = new TCommonSystem();
+    }
+
+    public class TCommonSystem
+    {
+        /// <summary>The places whose report rows are offered (empty: every place's).</summary>
+        public string Reports_PlaceIds = "";
     }
 }

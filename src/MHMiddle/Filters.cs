@@ -28,9 +28,11 @@ namespace MHMiddle
         /// <summary>"where …" for the filters (empty when there are none), values added as @pN.</summary>
         public string WhereClause(ArrayList AParams)
         {
-            if (FManualFilters.Count == 0)
+            // A filter with no column name is a placeholder: it adds no condition.
+            var filters = FManualFilters.Where(f => !string.IsNullOrEmpty(f.FilterName)).ToList();
+            if (filters.Count == 0)
                 return "";
-            return " where " + string.Join(" and ", FManualFilters.Select(f => f.ToSql(AParams)));
+            return " where " + string.Join(" and ", filters.Select(f => f.ToSql(AParams)));
         }
     }
 }

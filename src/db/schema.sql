@@ -59,3 +59,20 @@ insert into Acc_Account values (17, '5101', 'هزینه حقوق', 3, 16, 2);
 
 insert into Acc_AccountTafsiliType values (1, 5, 1, 1);
 insert into Acc_AccountTafsiliType values (2, 8, 1, 1);
+
+-- The voucher lines (debit Bed / credit Bes on a moeen account).
+create table Acc_VoucherDetail (VoucherDetailID integer primary key, Acc_VoucherID int, RowNum int, AccountID int, TafsilID int,
+    FifthID int, SixthID int, SeventhID int, Bed decimal, Bes decimal, DetailDesc text, CurrencyID int, CurrencyNumber decimal,
+    BedCurrencyCount decimal, BesCurrencyCount decimal, ReferNum text, ReferDate text, ReferCount decimal);
+-- The legal books: a voucher's book state (0 not in the books, 1 waiting to print, 2 printed, 3 in the books), deletion, part and close flags.
+alter table Acc_Voucher add column DafterState int default 0;
+alter table Acc_Voucher add column IsDeleted int default 0;
+alter table Acc_Voucher add column VoucherPartId int default 0;
+alter table Acc_Voucher add column CloseShow int default 1;
+-- The report rows: per form and show mode (0 form, 1 voucher books), the key (State) that picks a report, its caption and path.
+create table Sys_Report (ReportId integer primary key, FormId int not null, State text, ReportCaption text, ReportPath text,
+    ShowMode int default 0, PlaceIds text);
+insert into Sys_Form values (900, 'FrmDafater', 'دفاتر قانونی', 900);
+insert into Sys_Form values (901, 'FrmTahrirDafater', 'تحریر دفاتر', 901);
+insert into Sys_Report (FormId, State, ReportCaption, ReportPath, ShowMode) values (901, '[FirstDocument][GroupByMaNoh]02', 'دفتر روزنامه', 'Journal', 1);
+insert into Sys_Report (FormId, State, ReportCaption, ReportPath, ShowMode) values (901, '[SecondDocument][GroupByMaNoh]02', 'دفتر کل', 'Ledger', 1);

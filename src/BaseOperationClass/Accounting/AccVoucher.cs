@@ -4,7 +4,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>Accounting vouchers (Acc_Voucher).</summary>
-    public class AccVoucher : TBaseOperation
+    public partial class AccVoucher : TBaseOperation
     {
         public readonly FieldInfo Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc,
             VoucherStat, FormId, SystemId, VoucherHeaderID, UserId;

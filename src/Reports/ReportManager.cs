@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DataApp;
+
+namespace Reports
+{
+    /// <summary>A report's parameter that the form is asked to fill (ParameterValue).</summary>
+    public class ParamSettingEventArgs : EventArgs
+    {
+        public string ParameterName;
+        public object ParameterValue;
+
+        public ParamSettingEventArgs(string AParameterName)
+        {
+            ParameterName = AParameterName;
+        }
+    }
+
+    /// <summary>What a report is shown with: its caption, its rows and its path.</summary>
+    public class ShowRepInfo
+    {
+        public string Caption;
+        public DataView dw;
+        public string ReportPath;
+    }
+
+    /// <summary>
+    /// Hands a report's rows and parameters to the report renderer. The parameters of the
+    /// reports are asked of the form through ParamSetting; report paths are taken under the
+    /// Reports folder beside the program unless they are absolute.
+    /// </summary>
+    public class ReportManager
+    {
+        /// <summary>Preview: a window beside the form; Dialog: a modal window.</summary>
+        public enum eShowMode { Preview, Dialog }
+
+        public delegate void OnParamSetting(object sender, ParamSettingEventArgs e);
+        public event OnParamSetting ParamSetting;
+
+        /// <summary>The parameters the reports take (dates, voucher numbers, signatures, today's date, the filter's text).</summary>
+        public static readonly string[] ReportParameters = { "FromDate", "ToDate", "FromVoucherNumber", "ToVoucherNumber", "ServerDate",
+            "FullLocalFilter", "StartDate", "FinishDate", "Signed1", "Signed2", "DateToday", "FilterText" };
+
+        readonly TData FData;
+        readonly int FSessionId;
+
+        public eShowMode ShowMode = eShowMode.Preview;
+        public string ReportsFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+
+        public ReportManager(TData AData, int ASessionId)
+        {
+            FData = AData;
+            FSessionId = ASessionId;
+        }
+
+        public string GetReportFullPath(string AReportPath)
+        {
+            return Path.IsPathRooted(AReportPath) ? AReportPath : Path.Combine(ReportsFolder, AReportPath);
+        }
+
+        /// <summary>The parameters the form fills, by name.</summary>
+        public Dictionary<string, object> GetParameters()
+        {
+            var result = new Dictionary<string, object>();
+            foreach (var name in ReportParameters)
+            {
+                var e = new ParamSettingEventArgs(name);
+                ParamSetting?.Invoke(this, e);
+                if (e.ParameterValue != null)
+                    result[name] = e.ParameterValue;
+            }
+            return result;
+        }
+
+        /// <summary>Shows (or prints) the report with its rows and parameters; false with AMessage when it cannot.</summary>
+        public bool ShowReport(ShowRepInfo AInfo, ref string AMessage)
+        {
+            try
+            {
+                if (AInfo == null || AInfo.dw == null || string.IsNullOrEmpty(AInfo.ReportPath))
+                {
+                    AMessage = "گزارش مشخص نیست";
+                    return false;
+                }
+                var window = new ReportViewer.ReportWindow(AInfo.Caption, GetReportFullPath(AInfo.ReportPath), AInfo.dw.ToTable(), GetParameters());
+                if (ShowMode == eShowMode.Dialog)
+                    window.ShowDialog();
+                else
+                    window.Show();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                AMessage = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>Opens the report of the path for design.</summary>
+        public bool ShowReportDesign(string AReportPath, ref string AMessage)
+        {
+            try
+            {
+                new ReportViewer.ReportWindow(Path.GetFileName(AReportPath), GetReportFullPath(AReportPath), null, GetParameters(), true).Show();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                AMessage = ex.Message;
+                return false;
+            }
+        }
+    }
+}
