@@ -110,20 +110,20 @@ namespace AccF
             this.uiCombo_RpWay.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
             uiComboBoxItem1.FormatStyle.Alpha = 0;
             uiComboBoxItem1.IsSeparator = false;
-            uiComboBoxItem1.Text = "";
-            uiComboBoxItem1.Value = "";
+            uiComboBoxItem1.Text = "نقدی";
+            uiComboBoxItem1.Value = 1;
             uiComboBoxItem2.FormatStyle.Alpha = 0;
             uiComboBoxItem2.IsSeparator = false;
-            uiComboBoxItem2.Text = "";
-            uiComboBoxItem2.Value = "";
+            uiComboBoxItem2.Text = "چک";
+            uiComboBoxItem2.Value = 2;
             uiComboBoxItem3.FormatStyle.Alpha = 0;
             uiComboBoxItem3.IsSeparator = false;
-            uiComboBoxItem3.Text = "";
-            uiComboBoxItem3.Value = "";
+            uiComboBoxItem3.Text = "حواله بانکی";
+            uiComboBoxItem3.Value = 3;
             uiComboBoxItem4.FormatStyle.Alpha = 0;
             uiComboBoxItem4.IsSeparator = false;
-            uiComboBoxItem4.Text = "";
-            uiComboBoxItem4.Value = "";
+            uiComboBoxItem4.Text = "کارت";
+            uiComboBoxItem4.Value = 4;
             this.uiCombo_RpWay.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             uiComboBoxItem1,
             uiComboBoxItem2,

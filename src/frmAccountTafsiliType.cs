@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BaseF2 ;
 using BaseOperationClass.Accounting;
-using BaseOperationClass.Tools;
 using DataApp;
 using Types;
 using Janus.Windows.EditControls ;

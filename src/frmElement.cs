@@ -83,6 +83,7 @@ namespace AccF
             FOperationClass.AddRealation(AccReport.IsSum, chkIsSum, XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(39460));
             FOperationClass.AddRealation(AccReport.RunPriority, numRunPriority, XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(39478));
             FOperationClass.AddRealation(AccReport.ReportItemType, cmbReportItemType, XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(39490));
+            FOperationClass.ResumeBinding();
         }
 
         /// <summary>
@@ -654,33 +655,33 @@ namespace AccF
             this.uiPanel1.Id = new System.Guid("577bf3ba-4f62-483b-8a54-f10985cb8f43");
             this.uiPanelGroup1.Panels.Add(this.uiPanel1);
             this.PanelManagerMain.Panels.Add(this.uiPanelGroup1);
-            this.pnlBaseBottom.Id = new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40536));
+            this.pnlBaseBottom.Id = new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40536).PadLeft(32, '0'));
             this.PanelManagerMain.Panels.Add(this.pnlBaseBottom);
             this.uiPanel0.Id = new System.Guid("e8d5aba3-dc59-4233-aadf-2957f8aca1b0");
             this.PanelManagerMain.Panels.Add(this.uiPanel0);
-            this.pnlJanusBaseGrid.Id = new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40688));
+            this.pnlJanusBaseGrid.Id = new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40688).PadLeft(32, '0'));
             this.PanelManagerMain.Panels.Add(this.pnlJanusBaseGrid);
             // 
             // Design Time Panel Info
             // 
             this.PanelManagerMain.BeginPanelInfo();
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40764)), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, Janus.Windows.UI.Dock.PanelDockStyle.Bottom, true, new System.Drawing.Size(827, 192), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40840)), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40916)), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, 399, true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40992)), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41068)), 309, true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41144)), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41220)), 26, true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41296)), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41372)), 310, true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41448)), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(827, 102), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41524)), Janus.Windows.UI.Dock.PanelDockStyle.Top, new System.Drawing.Size(827, 22), true);
-            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41600)), Janus.Windows.UI.Dock.PanelDockStyle.Fill, new System.Drawing.Size(827, 181), true);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41676)), new System.Drawing.Point(195, 476), new System.Drawing.Size(200, 200), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41752)), new System.Drawing.Point(327, 469), new System.Drawing.Size(200, 200), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41828)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41904)), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41980)), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42056)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42132)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42208)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42284)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40764).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, Janus.Windows.UI.Dock.PanelDockStyle.Bottom, true, new System.Drawing.Size(827, 192), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40840).PadLeft(32, '0')), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40916).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, 399, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40992).PadLeft(32, '0')), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41068).PadLeft(32, '0')), 309, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41144).PadLeft(32, '0')), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41220).PadLeft(32, '0')), 26, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41296).PadLeft(32, '0')), new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41372).PadLeft(32, '0')), 310, true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41448).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(827, 102), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41524).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelDockStyle.Top, new System.Drawing.Size(827, 22), true);
+            this.PanelManagerMain.AddDockPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41600).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelDockStyle.Fill, new System.Drawing.Size(827, 181), true);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41676).PadLeft(32, '0')), new System.Drawing.Point(195, 476), new System.Drawing.Size(200, 200), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41752).PadLeft(32, '0')), new System.Drawing.Point(327, 469), new System.Drawing.Size(200, 200), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41828).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41904).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(41980).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelGroupStyle.HorizontalTiles, true, new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42056).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42132).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42208).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+            this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(42284).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
             this.PanelManagerMain.EndPanelInfo();
             // 
             // uiPanelGroup1

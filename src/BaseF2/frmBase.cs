@@ -15,7 +15,7 @@ namespace BaseF2
     /// The base of the AccF forms: the data, the form's info, its panel manager and the grid
     /// column settings saved for it.
     /// </summary>
-    public class frmBase : Form
+    public class frmBase : Form, System.ComponentModel.ISupportInitialize
     {
         #region Fields
 
@@ -23,6 +23,28 @@ namespace BaseF2
         public FormInfo FFormInfo = new FormInfo();
         protected UIPanelManager PanelManagerMain;
         protected DataTable _dtAllReportsInfo = new DataTable();
+
+        /// <summary>Set by small dialogs that need no list loading.</summary>
+        protected bool _MinimumLoadForm;
+
+        /// <summary>The place whose voucher information the lists show when asked (the session's place).</summary>
+        protected Types.ShowVoucherPlaceInfo _ShowVoucherPlaceInfo
+        {
+            get
+            {
+                if (FData == null) return null;
+                var info = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
+                return new Types.ShowVoucherPlaceInfo { PlaceId = info.PlaceId, PlaceDesc = info.PlaceDesc };
+            }
+        }
+
+        /// <summary>The form's look settings (set by the designer code).</summary>
+        public readonly RootElementInfo RootElement = new RootElementInfo();
+
+        public class RootElementInfo
+        {
+            public bool ApplyShapeToControl { get; set; }
+        }
 
         #endregion
 
@@ -43,6 +65,29 @@ namespace BaseF2
         protected void InitControl()
         {
             RightToLeft = RightToLeft.Yes;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        /// <summary>The print shortcut (Ctrl+P) was pressed.</summary>
+        protected virtual void OnPrintshortcut(object Sender)
+        {
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == (Keys.Control | Keys.P))
+            {
+                OnPrintshortcut(this);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         #endregion

@@ -48,6 +48,9 @@ namespace BaseF2
         protected TOnOpenMainSp FOnOpenMainSp;
         protected TFormStat FFormStat = TFormStat.fsNew;
 
+        /// <summary>Whether the shown record has unsaved changes.</summary>
+        protected bool IsChangedFieldValue { get; set; }
+
         #endregion
 
         #region Ctor
@@ -99,7 +102,7 @@ namespace BaseF2
             pnlJanusBaseGridContainer.Controls.Add(pnlBaseMain);
             pnlJanusBaseGrid = new UIPanel { Dock = DockStyle.Fill };
             pnlJanusBaseGrid.InnerContainer = pnlJanusBaseGridContainer;
-            MainGrid.CurrentRowChanged += (s, e) => ShowCurrentRow();
+            MainGrid.CurrentRowChanged += r => ShowCurrentRow();
 
             pictureBox1 = new PictureBox();
             lblVoucherStatus = new Label();
@@ -175,6 +178,13 @@ namespace BaseF2
             if (IsResetBinding && FOperationClass != null)
                 FOperationClass.LoadRow(null);
             FFormStat = TFormStat.fsNew;
+            return true;
+        }
+
+        /// <summary>Shows the current row for editing.</summary>
+        protected virtual bool SetBrowseMode(bool AIsResetBinding)
+        {
+            ShowCurrentRow();
             return true;
         }
 

@@ -9,6 +9,8 @@ namespace CustomControls
         {
             if (AControl is CustomEdit edit) return edit.Value;
             if (AControl is CheckBox check) return check.Checked;
+            if (AControl is NumericUpDown number) return (int)number.Value;
+            if (AControl is Janus.Windows.EditControls.UIComboBox combo) return combo.SelectedValue;
             return AControl.Text;
         }
 
@@ -16,6 +18,8 @@ namespace CustomControls
         {
             if (AControl is CustomEdit edit) edit.Value = AValue;
             else if (AControl is CheckBox check) check.Checked = AValue != null && System.Convert.ToBoolean(AValue);
+            else if (AControl is NumericUpDown number) number.Value = AValue == null ? number.Minimum : System.Convert.ToDecimal(AValue);
+            else if (AControl is Janus.Windows.EditControls.UIComboBox combo) combo.SelectedValue = AValue;
             else AControl.Text = AValue == null ? "" : AValue.ToString();
         }
     }

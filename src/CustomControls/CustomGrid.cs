@@ -15,12 +15,13 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
         public delegate void OnSelectColumnSettingItem(object sender, SelectColumnSettingItemEventArgs e);
-        public delegate void OnCurrentRowChanged(object sender, EventArgs e);
+        public delegate void OnCurrentRowChanged(DataRow ACurrentRow);
+        public delegate void onCrystalButtonClick(object sender, CrystalButtonClickEventArgs e);
 
         #endregion
 
@@ -33,6 +34,7 @@ namespace CustomControls
         public event OnFormattingRow FormattingRow;
         public event OnSelectColumnSettingItem SelectColumnSettingItem;
         public event OnCurrentRowChanged CurrentRowChanged;
+        public event onCrystalButtonClick CrystalButtonClick;
 
         #endregion
 
@@ -89,12 +91,15 @@ namespace CustomControls
             var settings = new ToolStripDropDownButton("تنظیمات ستونها");
             settings.DropDownItems.Add("نمایش ستونهای پیش فرض", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.ShowColumnChangeShowForm));
             settings.DropDownItems.Add("ذخیره عرض ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.DoSaveWidthGrid));
+            settings.DropDownItems.Add("تنظیم جدید ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.NewColumnSetting));
+            settings.DropDownItems.Add("ذخیره تنظیم ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.SaveColumnSetting));
             FToolBar.Items.Add(settings);
+            FToolBar.Items.Add("چاپ", null, (s, e) => PrintButtonClick());
             Controls.Add(gridMain);
             Controls.Add(FToolBar);
             gridMain.RowDoubleClick += (s, e) => { if (CellDoubleClick != null) CellDoubleClick(this, new CellDoubleClickEventArgs { Row = GetCurrentRow(false) }); };
             gridMain.FormattingRow += (s, e) => { if (FormattingRow != null) FormattingRow(this, e); };
-            gridMain.CurrentCellChanged += (s, e) => { if (CurrentRowChanged != null) CurrentRowChanged(this, e); };
+            gridMain.CurrentCellChanged += (s, e) => { if (CurrentRowChanged != null) CurrentRowChanged(GetCurrentRow(false)); };
         }
 
         #endregion
@@ -136,6 +141,48 @@ namespace CustomControls
         {
             if (SelectColumnSettingItem != null)
                 SelectColumnSettingItem(this, new SelectColumnSettingItemEventArgs(AAction));
+        }
+
+        /// <summary>Raises the print button's event, as clicking it does.</summary>
+        public void PrintButtonClick()
+        {
+            if (CrystalButtonClick != null)
+                CrystalButtonClick(this, new CrystalButtonClickEventArgs());
+        }
+
+        /// <summary>The data rows of the selected grid rows, or of the current row when none is selected.</summary>
+        public System.Collections.Generic.List<DataRow> GetSelectedOrCurrentDataRow()
+        {
+            var rows = new System.Collections.Generic.List<DataRow>();
+            foreach (var row in gridMain.GetSelectedRows())
+                if ((row.DataRow as DataRowView) != null)
+                    rows.Add(((DataRowView)row.DataRow).Row);
+            return rows;
+        }
+
+        /// <summary>The selected grid rows (a new list).</summary>
+        public System.Collections.Generic.List<GridEXRow> GetSelectedRow()
+        {
+            return new System.Collections.Generic.List<GridEXRow>(gridMain.GetSelectedRows());
+        }
+
+        public GridEXRow GetCurrentGridRow()
+        {
+            return gridMain.CurrentRow;
+        }
+
+        /// <summary>Shows or hides the row selector; the stand-in grid always shows it.</summary>
+        public void btnShowSelector_Click()
+        {
+        }
+
+        /// <summary>Makes the row whose AField equals AValue current.</summary>
+        public bool selectRow(string AField, object AValue)
+        {
+            foreach (var row in gridMain.GetRows())
+                if (Convert.ToString(row.Cells[AField].Value) == Convert.ToString(AValue))
+                    return gridMain.MoveTo(row);
+            return false;
         }
 
         #endregion

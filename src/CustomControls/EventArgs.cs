@@ -11,7 +11,7 @@ namespace CustomControls
     /// <summary>An item chosen in the grid's column-setting menu.</summary>
     public class SelectColumnSettingItemEventArgs : EventArgs
     {
-        public enum eAction { ShowColumnChangeShowForm, DoSaveWidthGrid }
+        public enum eAction { ShowColumnChangeShowForm, DoSaveWidthGrid, NewColumnSetting, SaveColumnSetting }
 
         public eAction Action;
 
@@ -19,5 +19,10 @@ namespace CustomControls
         {
             Action = AAction;
         }
+    }
+
+    /// <summary>The grid's print button was clicked.</summary>
+    public class CrystalButtonClickEventArgs : EventArgs
+    {
     }
 }

@@ -21,6 +21,14 @@ namespace DataApp
         /// <summary>The window the forms open inside (the main window), when there is one.</summary>
         public Form MainForm;
 
+        /// <summary>The info of the form that works with the data now (the print form reads its FormId).</summary>
+        readonly BaseF2.FormInfo FFormInfo = new BaseF2.FormInfo();
+
+        public BaseF2.FormInfo GetFormInfo()
+        {
+            return FFormInfo;
+        }
+
         #endregion
 
         #region Ctor

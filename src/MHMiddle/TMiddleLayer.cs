@@ -136,6 +136,19 @@ namespace MHMiddle
 
         #endregion
 
+        #region Messages
+
+        /// <summary>The error the last failed operation left, shown by ShowFormatedMess_Stop.</summary>
+        public string LastError = "";
+
+        /// <summary>Shows the last operation's error as a stop message.</summary>
+        public void ShowFormatedMess_Stop()
+        {
+            MessageCenter.ShowMessageError(string.IsNullOrEmpty(LastError) ? "عملیات انجام نشد" : LastError);
+        }
+
+        #endregion
+
         #region Session
 
         /// <summary>Opens a session for the user, place and fiscal year, and returns its id.</summary>
@@ -164,6 +177,11 @@ namespace MHMiddle
         public TSessionInfo GetSessionInfo(int SessionId)
         {
             return FSessions[SessionId];
+        }
+
+        public TSessionInfo GetSessionInfo(long SessionId)
+        {
+            return FSessions[(int)SessionId];
         }
 
         #endregion

@@ -38,6 +38,7 @@ namespace Types
         /// <summary>The condition as SQL, its values added to AParams as @pN.</summary>
         public string ToSql(ArrayList AParams)
         {
+            string FilterName = this.FilterName.All(char.IsDigit) ? "\"" + this.FilterName + "\"" : this.FilterName; // a column named by a hidden string
             Func<object, string> p = v => { AParams.Add(v); return "@p" + (AParams.Count - 1); };
             var values = ValueList();
             string list = string.Join(", ", values.Select(p));

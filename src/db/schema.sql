@@ -19,6 +19,16 @@ create table Acc_TafsiliType (TafsiliTypeId integer primary key, TafsiliTypeDesc
 -- The detail-account types linked to an account, per level.
 create table Acc_AccountTafsiliType (AccountTafsiliTypeId integer primary key, AccountId int not null, TafsiliTypeId int not null, TafsiliLevel int not null);
 
+-- Coded lists (CommonType 1: accounting report types, 2: report element types).
+create table Com_CommonInfo (CommonId integer primary key, CommonType int not null, CommonDesc text not null);
+-- Report elements and the accounts linked to each.
+create table Acc_ReportDefine (ReportDefineId integer primary key, ReportDefineCode text, ReportDefineLDesc text,
+    ReportDefineNumber text, ReportDefineDesc text, BookMark text, IsSum bit, RunPriority int, ReportItemType int,
+    ReportDefineTypeID int, YearID int, ElementIdentity bit);
+create table Acc_ReportDefineAccount (RepoerDefineAccId integer primary key, ReportDefineId int not null, AccountId int not null);
+-- How each account is received or paid.
+create table Trh_AccountRPWay (AccountId integer primary key, RPWayRefer int not null);
+
 create table Acc_VoucherType (VoucherTypeId integer primary key, VoucherTypeDesc text not null);
 create table Acc_Voucher (Acc_VoucherID integer primary key, VoucherNo int, VoucherDate text, YearId int, PlaceId int,
     VoucherTypeId int, VoucherDesc text, VoucherStat int default 1, FormId int default 202, SystemId int,
@@ -31,6 +41,15 @@ insert into Com_Year values (2, 1405, 'سال مالی ۱۴۰۵', '1405/01/01', 
 
 insert into Sys_Form values (1, 'frmAccountDesc', 'شرح حساب', 1);
 insert into Sys_Form values (2, 'FrmAccountInvalid', 'حسابهاي فاقد تفصیلی', 2);
+insert into Sys_Form values (400, 'frmAccountTafsiliType', 'انواع تفصیلی حسابها', 400);
+insert into Sys_Form values (401, 'FrmAccountRpWaySetting', 'روش دریافت و پرداخت حساب', 401);
+insert into Sys_Form values (402, 'frmElement', 'تعریف عناصر گزارشهای حسابداری', 402);
+
+insert into Com_CommonInfo values (1, 1, 'ترازنامه');
+insert into Com_CommonInfo values (2, 1, 'سود و زیان');
+insert into Com_CommonInfo values (3, 1, 'جریان وجوه نقد');
+insert into Com_CommonInfo values (4, 2, 'دارایی');
+insert into Com_CommonInfo values (5, 2, 'بدهی');
 
 insert into Acc_VoucherType values (1, 'عمومی');
 insert into Acc_VoucherType values (2, 'افتتاحیه');

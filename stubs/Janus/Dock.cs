@@ -279,6 +279,7 @@ namespace Janus.Windows.UI.Dock
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
+            if (Panels == null) return; // laid out by the base constructor, before the panels exist
             List<UIPanelBase> shown = new List<UIPanelBase>();
             foreach (UIPanelBase p in Panels)
                 if (!p.Closed && p.Visible) shown.Add(p);

@@ -809,6 +809,12 @@ namespace Janus.Windows.GridEX
             set { FView.ColumnHeadersVisible = value; }
         }
 
+        /// <summary>The filter row; the stand-in grid has none.</summary>
+        public GridEXRow FilterRow
+        {
+            get { return null; }
+        }
+
         /// <summary>The current row (null when there is none).</summary>
         public GridEXRow CurrentRow
         {

@@ -1,0 +1,23 @@
+using System;
+using System.Linq;
+
+namespace Types
+{
+    /// <summary>Small conversions the forms call on values.</summary>
+    public static class ObjectExtensions
+    {
+        /// <summary>The value as an int; 0 (or ADefault) for null, DBNull or text that is not a number.</summary>
+        public static int ToInt(this object AValue, int ADefault = 0)
+        {
+            if (AValue == null || AValue == DBNull.Value) return ADefault;
+            int result;
+            return int.TryParse(Convert.ToString(AValue), out result) ? result : ADefault;
+        }
+
+        /// <summary>True when the value is one of the given ones.</summary>
+        public static bool ExistIN<T>(this T AValue, params T[] AValues)
+        {
+            return AValues.Contains(AValue);
+        }
+    }
+}
