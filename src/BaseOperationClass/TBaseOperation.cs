@@ -117,6 +117,7 @@ namespace BaseOperationClass
         {
             try
             {
+                ADataTable = ADataTable ?? DataTable; // null: the record's own last rows
                 if (ADataTable != null)
                     AGrid.DataSource = ADataTable;
                 foreach (var field in FFields)

@@ -62,6 +62,13 @@ namespace BaseOperationClass.Accounting
             }
             return id;
         }
+
+        /// <summary>Deletes the element with its account links.</summary>
+        public override bool Delete(object AId)
+        {
+            FMiddleLayer.Execute("delete from Acc_ReportDefineAccount where ReportDefineId = @p0", AId);
+            return base.Delete(AId);
+        }
     }
 
     /// <summary>
