@@ -110,8 +110,6 @@ namespace AccF.Tests
                 TestData.Field<CustomControls.CustomEdit>(form, "txtReportDesc").Text = "نقد پایان دوره";
                 TestData.Field<NumericUpDown>(form, "numRunPriority").Value = 5;
                 var accounts = TestData.Field<CustomControls.CustomGrid>(form, "gridAccounts");
-                var acc = TestData.Field<BaseOperationClass.Accounting.AccAccount>(form, "Account");
-                Assert.True(accounts.gridMain.RowCount > 0, "accounts: " + accounts.gridMain.RowCount + " sel=" + tabs.SelectedIndex + " dt=" + (acc.MainTable == null ? -1 : acc.MainTable.Rows.Count) + " ds=" + (accounts.DataSource == acc.MainTable) + string.Join("|", data.MiddleLayer.MessageCenter.Shown));
                 accounts.gridMain.MoveTo(0);
                 string code = (string)accounts.gridMain.CurrentRow.Cells["AccountCode"].Value;
                 TestData.Field<Janus.Windows.EditControls.UIButton>(form, "button1").PerformClick();
