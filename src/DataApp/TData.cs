@@ -30,6 +30,14 @@ namespace DataApp
             get { return Convert.ToInt32(MiddleLayer.Scalar("select count(*) from Com_Place")); }
         }
 
+        /// <summary>The info of the form that works with the data now (the print form reads its FormId).</summary>
+        readonly BaseF2.FormInfo FFormInfo = new BaseF2.FormInfo();
+
+        public BaseF2.FormInfo GetFormInfo()
+        {
+            return FFormInfo;
+        }
+
         #endregion
 
         #region Ctor

@@ -6,5 +6,7 @@ namespace Types
     public class ShowVoucherPlaceInfo
     {
         public List<int> PlaceIds;
+        public int PlaceId;
+        public string PlaceDesc;
     }
 }

@@ -1,0 +1,4 @@
+namespace CustomControls.Common
+{
+    public enum eDesignMode { normal, design }
+}
