@@ -20,6 +20,7 @@ namespace AccF
             RightToLeftLayout = true;
             IsMdiContainer = true;
             WindowState = FormWindowState.Maximized;
+            Size = new System.Drawing.Size(1200, 850);
             var menu = new MenuStrip();
             var forms = new ToolStripMenuItem("فرم ها");
             foreach (DataRow r in FData.GetForms().Rows)
