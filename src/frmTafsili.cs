@@ -106,6 +106,7 @@ namespace AccF
             {
                 return;
             }
+            _opTafsiliType.LoadRow(CurrentRow);
 
             // The description can't be typed when the type points to a refer table, or when its
             // FatherId equals 10000001. In those cases it is filled from the search list instead.

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using BaseOperationClass;
 using BaseOperationClass.Common;
-using BaseOperationClass.Enums;
 using BaseOperationClass.System;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
@@ -268,7 +267,7 @@ namespace AccF
             DataRow h = MainGrid.GetCurrentRow(false);
             if(h==null || h["FieldName"].ToStringDBNULL()=="")
                 return;
-            object op = Activator.CreateInstance(Assembly.LoadFrom(FData.ExePath_EndedWithSlash + "BaseOperationClass.Base.dll").GetType(h["TafsiliTypeBindClass"].ToString(), true), FData.MiddleLayer);
+            object op = Activator.CreateInstance(typeof(TBaseOperation).Assembly.GetType(h["TafsiliTypeBindClass"].ToString(), true), FData.MiddleLayer);
             foreach (var var in 
            ((TBaseOperation)op).GetFieldInfos().Where(ai => ai.FieldName != "" && ai.Caption != ""))
             {

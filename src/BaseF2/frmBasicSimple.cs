@@ -16,7 +16,7 @@ namespace BaseF2
     {
         #region Types
 
-        public enum TFormStat { fsNew, fsEdit }
+        public enum TFormStat { fsNew, fsEdit, New = fsNew, Edit = fsEdit, Delete }
 
         public delegate DataTable TOnOpenMainSp();
 
@@ -28,6 +28,7 @@ namespace BaseF2
         protected UICommandManager CommandManagerBaseMain;
         protected UICommandBar CommandBarBase, CommandBarBaseSetting, CommandBarFromSetting;
         protected UICommand cmdNew, cmdSave, cmdDelete, cmdCancel, cmdRefresh;
+        protected UICommand cmdOtherInfo;
         protected UIPanel pnlBaseBottom, pnlJanusBaseGrid;
         protected UIPanelInnerContainer PanelContBaseBottom, pnlJanusBaseGridContainer;
         protected Panel pnlBaseControl, pnlBaseMain;
@@ -47,6 +48,12 @@ namespace BaseF2
         protected BaseOperationClass.TBaseOperation FOperationClass;
         protected TOnOpenMainSp FOnOpenMainSp;
         protected TFormStat FFormStat = TFormStat.fsNew;
+
+        /// <summary>Set when the user changes a value the binding does not track (radio buttons…).</summary>
+        protected bool IsChangedFieldValue;
+
+        /// <summary>Whether the lists show the place columns of the base information.</summary>
+        protected bool _ShowBaseInfoPlaceInfo;
 
         #endregion
 
@@ -81,6 +88,9 @@ namespace BaseF2
             CommandBarFromSetting = new UICommandBar { Key = "CommandBarFromSetting" };
             CommandManagerBaseMain.CommandBars.AddRange(new[] { CommandBarBase, CommandBarBaseSetting, CommandBarFromSetting });
             CommandBarBase.CommandManager = CommandManagerBaseMain;
+            cmdOtherInfo = new UICommand("cmdOtherInfo", "سایر");
+            CommandBarBaseSetting.Commands.AddRange(new[] { cmdOtherInfo });
+            CommandBarBaseSetting.CommandManager = CommandManagerBaseMain;
             toolBarBaseMain.Controls.Add(CommandBarBase);
             toolBarBaseMain.Controls.Add(CommandBarBaseSetting);
             toolBarBaseMain.Controls.Add(CommandBarFromSetting);
@@ -99,7 +109,7 @@ namespace BaseF2
             pnlJanusBaseGridContainer.Controls.Add(pnlBaseMain);
             pnlJanusBaseGrid = new UIPanel { Dock = DockStyle.Fill };
             pnlJanusBaseGrid.InnerContainer = pnlJanusBaseGridContainer;
-            MainGrid.CurrentRowChanged += (s, e) => ShowCurrentRow();
+            MainGrid.CurrentRowChanged += r => ShowCurrentRow();
 
             pictureBox1 = new PictureBox();
             lblVoucherStatus = new Label();
@@ -127,18 +137,18 @@ namespace BaseF2
 
         protected override void OnLoad(EventArgs e)
         {
-            base.OnLoad(e);
             if (FData != null)
                 RefreshList();
+            base.OnLoad(e);
         }
 
         /// <summary>Reloads the list through FOnOpenMainSp and binds it with the operation's columns.</summary>
         protected void RefreshList()
         {
-            if (FOnOpenMainSp == null) return;
-            DataTable dt = FOnOpenMainSp();
+            if (FOnOpenMainSp == null && FOperationClass == null) return;
+            DataTable dt = FOnOpenMainSp != null ? FOnOpenMainSp() : FOperationClass.MainShow(FData.SessionId, null);
             string error = "";
-            if (dt != null && FOperationClass != null && !FOperationClass.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref error, dt))
+            if (dt != null && FOperationClass != null && !FOperationClass.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref error, FOperationClass.DataTable))
                 FData.MiddleLayer.MessageCenter.ShowMessageError(error);
             SetNewMode();
         }
@@ -216,6 +226,20 @@ namespace BaseF2
             bool ok = FOperationClass.Delete(row[FOperationClass.KeyField.GridFieldName]);
             RefreshList();
             return ok;
+        }
+
+        /// <summary>Shows the grid's current row for browsing (ABrowse) or leaves the edit; false when the form can't.</summary>
+        protected virtual bool SetBrowseMode(bool ABrowse)
+        {
+            if (ABrowse)
+                ShowCurrentRow();
+            return true;
+        }
+
+        /// <summary>Marks a value as changed by the user.</summary>
+        protected void FTextChanged(object sender, EventArgs e)
+        {
+            IsChangedFieldValue = true;
         }
 
         protected virtual bool DoCancel()

@@ -26,6 +26,7 @@ namespace BaseOperationClass
             public bool Visible;
             public object Value;
             public Control Control;
+            public int DisplayIndex;
 
             public FieldInfo(string AFieldName, string ACaption, int AWidth, bool AVisible)
             {
@@ -103,6 +104,18 @@ namespace BaseOperationClass
             return ShowFiltered(SelectSql, AMethodInfo);
         }
 
+        /// <summary>
+        /// The rows that no detail account links to yet: a detail account links a row of this table
+        /// when its type's ReferTable names the table ("acc.baseperson" for acc_baseperson) and its
+        /// FieldId is the row's key.
+        /// </summary>
+        public virtual DataTable MainShowWithoutTafsili(int SessionId, TMethodInfo AMethodInfo)
+        {
+            return ShowFiltered("select * from (" + SelectSql + ") s where not exists (select 1 from Acc_Tafsili t"
+                + " join Acc_TafsiliType y on y.TafsiliTypeId = t.TafsiliTypeId where t.FieldId = s." + KeyField.FieldName
+                + " and replace(lower(y.ReferTable), '.', '_') = '" + FTableName.ToLower() + "')", AMethodInfo);
+        }
+
         #endregion
 
         #region Grid
@@ -117,7 +130,7 @@ namespace BaseOperationClass
         {
             try
             {
-                if (ADataTable != null)
+                if ((ADataTable = ADataTable ?? DataTable) != null)
                     AGrid.DataSource = ADataTable;
                 foreach (var field in FFields)
                     AGrid.SetColumn(field.GridFieldName, field.Caption, field.Width, field.Visible);
@@ -138,6 +151,21 @@ namespace BaseOperationClass
             AField.Visible = AVisible;
         }
 
+        /// <summary>Shows the listed fields in the grids and hides all others.</summary>
+        public void SetFieldInfoVisible(List<FieldInfo> AFields)
+        {
+            foreach (var field in FFields)
+                field.Visible = AFields.Contains(field);
+        }
+
+        public List<FieldInfo> GetFieldInfos()
+        {
+            return FFields;
+        }
+
+        /// <summary>The key column's name in the result rows.</summary>
+        public string KeyFieldName { get { return KeyField.GridFieldName; } }
+
         #endregion
 
         #region Binding
@@ -153,6 +181,12 @@ namespace BaseOperationClass
         public void ResumeBinding()
         {
             FBindingResumed = true;
+        }
+
+        /// <summary>Empties the fields and their bound controls.</summary>
+        public void ResetBinding()
+        {
+            LoadRow(null);
         }
 
         /// <summary>Reads the bound controls into the fields.</summary>

@@ -5,13 +5,20 @@ namespace CustomControls
     /// <summary>A text box with a caption label; Value is its text.</summary>
     public class CustomEdit : TextBox
     {
-        public enum eTextType { String, Number, Float, Date }
+        public enum eTextType { String, Number, Float, Date, Text }
 
         public bool AllowNewline { get; set; }
         public bool IsCurency { get; set; }
         public string LabelText { get; set; }
         public bool LabelVisable { get; set; }
         public eTextType TextType { get; set; }
+
+        public bool AllowNegative { get; set; }
+        public bool CanShowBigTextEdit { get; set; }
+        public bool CanShowCalculate { get; set; }
+        public new Common.eDesignMode DesignMode { get; set; }
+        public int FloatCount { get; set; }
+        public Common.eLabelPosition LabelPosition { get; set; }
 
         public object Value
         {

@@ -15,12 +15,13 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint }
+        public enum ePrintButtonMode { Normal, Default, ShowMenu, dropDown, all, NoPrint }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
         public delegate void OnSelectColumnSettingItem(object sender, SelectColumnSettingItemEventArgs e);
-        public delegate void OnCurrentRowChanged(object sender, EventArgs e);
+        public delegate void OnCurrentRowChanged(DataRow CurrentRow);
+        public delegate void OnRowChanging(object Sender, RowChangingEventArgs e);
 
         #endregion
 
@@ -33,6 +34,7 @@ namespace CustomControls
         public event OnFormattingRow FormattingRow;
         public event OnSelectColumnSettingItem SelectColumnSettingItem;
         public event OnCurrentRowChanged CurrentRowChanged;
+        public event OnRowChanging RowChanging;
 
         #endregion
 
@@ -94,7 +96,7 @@ namespace CustomControls
             Controls.Add(FToolBar);
             gridMain.RowDoubleClick += (s, e) => { if (CellDoubleClick != null) CellDoubleClick(this, new CellDoubleClickEventArgs { Row = GetCurrentRow(false) }); };
             gridMain.FormattingRow += (s, e) => { if (FormattingRow != null) FormattingRow(this, e); };
-            gridMain.CurrentCellChanged += (s, e) => { if (CurrentRowChanged != null) CurrentRowChanged(this, e); };
+            gridMain.CurrentCellChanged += (s, e) => { if (CurrentRowChanged != null) CurrentRowChanged(GetCurrentRow(false)); };
         }
 
         #endregion
@@ -129,6 +131,26 @@ namespace CustomControls
         {
             var row = gridMain.CurrentRow;
             return row == null ? null : (row.DataRow as DataRowView)?.Row;
+        }
+
+        /// <summary>Moves to the row whose AFieldName column reads AValue; false when there is none.</summary>
+        public bool selectRow(string AFieldName, string AValue)
+        {
+            foreach (var row in gridMain.GetRows())
+            {
+                var data = (row.DataRow as DataRowView)?.Row;
+                if (data != null && data.Table.Columns.Contains(AFieldName) && Convert.ToString(data[AFieldName]) == AValue)
+                    return gridMain.MoveTo(row);
+            }
+            return false;
+        }
+
+        /// <summary>Asks the RowChanging handlers whether the current row may be left; false when one cancels.</summary>
+        public bool CanChangeRow()
+        {
+            var e = new RowChangingEventArgs();
+            if (RowChanging != null) RowChanging(this, e);
+            return !e.Cancel;
         }
 
         /// <summary>Raises the column-setting menu's event, as choosing an item there does.</summary>

@@ -20,4 +20,9 @@ namespace CustomControls
             Action = AAction;
         }
     }
+
+    /// <summary>Raised before a grid leaves its current row; Cancel keeps it there.</summary>
+    public class RowChangingEventArgs : System.ComponentModel.CancelEventArgs
+    {
+    }
 }

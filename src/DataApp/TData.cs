@@ -21,6 +21,15 @@ namespace DataApp
         /// <summary>The window the forms open inside (the main window), when there is one.</summary>
         public Form MainForm;
 
+        /// <summary>The number of places (Com_Place).</summary>
+        public int PlaceCount { get { return Convert.ToInt32(MiddleLayer.Scalar("select count(*) from Com_Place")); } }
+
+        /// <summary>The folder of the exe, ending with a slash.</summary>
+        public string ExePath_EndedWithSlash
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar; }
+        }
+
         #endregion
 
         #region Ctor

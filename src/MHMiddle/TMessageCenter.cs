@@ -53,6 +53,12 @@ namespace MHMiddle
             return Show(AMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, DialogResult.Yes);
         }
 
+        /// <summary>Asks with the given answers (the first two as yes / no); returns the 1-based answer chosen.</summary>
+        public int ShowMessage(string AMessage, string[] AButtons)
+        {
+            return Show(AMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, DialogResult.Yes) ? 1 : 2;
+        }
+
         /// <summary>Asks yes or no with No as the default button.</summary>
         public bool ShowMessage_NoYes(string AMessage)
         {

@@ -59,3 +59,45 @@ insert into Acc_Account values (17, '5101', 'هزینه حقوق', 3, 16, 2);
 
 insert into Acc_AccountTafsiliType values (1, 5, 1, 1);
 insert into Acc_AccountTafsiliType values (2, 8, 1, 1);
+
+-- Detail-account types (issue 3): numbering, levels, and the refer table whose rows the type's detail accounts stand for.
+alter table Acc_TafsiliType add column Startnumber text;
+alter table Acc_TafsiliType add column Autonumber bit default 0;
+alter table Acc_TafsiliType add column AutoDelete bit default 0;
+alter table Acc_TafsiliType add column IsTafsili bit default 0;
+alter table Acc_TafsiliType add column IsFifth bit default 0;
+alter table Acc_TafsiliType add column IsSix bit default 0;
+alter table Acc_TafsiliType add column IsSeven bit default 0;
+alter table Acc_TafsiliType add column InfoFieldName text;
+alter table Acc_TafsiliType add column FatherId int;
+alter table Acc_TafsiliType add column TafsiliKindId int default 0;
+alter table Acc_TafsiliType add column IsNameFirst bit default 1;
+alter table Acc_TafsiliType add column ReferTable text;
+alter table Acc_TafsiliType add column TafsiliTypeBindClass text;
+alter table Acc_TafsiliType add column FieldName text;
+update Acc_TafsiliType set Startnumber = '1001', ReferTable = 'acc.baseperson', TafsiliTypeBindClass = 'BaseOperationClass.Common.PersonCompnay', FieldName = 'PersonId' where TafsiliTypeId = 1;
+update Acc_TafsiliType set Startnumber = '2001' where TafsiliTypeId = 2;
+
+-- Detail accounts; FieldId is the row of the type's refer table.
+create table Acc_Tafsili (TafsiliId integer primary key, TafsiliCode text, TafsiliDesc text, TafsiliDescL text, InActive bit default 0,
+    Info1 text, TafsiliTypeId int not null, FieldId int);
+
+-- The refer tables, named as the types' ReferTable with "_" for ".".
+create table acc_baseperson (PersonId integer primary key, PersonFName text, PersonLName text, NationalCode text, PhoneNo text, MobileNo text);
+create table inv_sggroup (SGGroupId integer primary key, SGGroupCode text, SGGroupDesc text);
+create table com_servicegoods (ServiceGoodsId integer primary key, ServiceGoodsCode text, ServiceGoodsDesc text);
+create table com_basecurrency (ProjectId integer primary key, ProjectCode text, ProjectDesc text, IsBorrower bit default 0, ProjectTypeId int);
+create table fin_baseacccollectedhead (BankAccountID integer primary key, BankDesc text, BranchDesc text, BankAccCode text, BankAccountTypeDesc text, BranchTypeDesc text);
+create table com_basecostcenter (CostCenterID integer primary key, CostCenterCode text, CostCenterDesc text, IsEnd bit default 1, CostCenterTypeId int);
+create table fin_basebank (BankID integer primary key, BankCode text, BankDesc text);
+create table com_basestock (StockID integer primary key, StockCode text, StockDesc text);
+create table stf_basestfoffice (OfficeId integer primary key, OfficeCode text, OfficeDesc text);
+create table ast_astasset (AssetID integer primary key, AssetCode text, AssetDesc text);
+create table cnt_cntcontract (VoucherHeaderId integer primary key, VoucherNumber text, VoucherTypeDesc text, VoucherDate text, Name text, ContractTypeID int);
+create table stock_stockoperationperiods (OperationPeriodId integer primary key, OperationPeriodCode text, OperationPeriodDesc text);
+create table acc_accbudgetitem (ItemId integer primary key, ItemCode text, ItemDesc text);
+insert into acc_baseperson values (1, 'علی', 'رضایی', '0012345678', '021-22223333', '09121112233');
+insert into acc_baseperson values (2, 'مریم', 'احمدی', '0023456789', '021-44445555', '09123334455');
+
+insert into Sys_Form values (300, 'frmTafsiliType', 'انواع تفصیلی', 300);
+insert into Sys_Form values (301, 'frmTafsili', 'تعریف تفصیلی', 301);
