@@ -108,9 +108,13 @@ namespace CustomControls
             get { return gridMain.DataSource; }
             set
             {
+                int position = gridMain.Row;
                 gridMain.DataSource = value;
                 if (value != null)
                     gridMain.RetrieveStructure();
+                // Binding the list again (after a save) keeps the row the user was on.
+                if (value != null && position > 0 && position < gridMain.RowCount)
+                    gridMain.MoveTo(position);
             }
         }
 
