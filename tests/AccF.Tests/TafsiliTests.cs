@@ -30,6 +30,17 @@ namespace AccF.Tests
                 var row = data.MiddleLayer.Select("select * from Acc_TafsiliType where TafsiliTypeDesc = 'مراکز'").Rows[0];
                 Assert.Equal("3001", row["Startnumber"]);
                 Assert.Equal(1, Convert.ToInt32(row["Autonumber"]));
+
+                var grid = F<CustomControls.CustomGrid>(form, "MainGrid");
+                grid.gridMain.MoveTo(2);
+                F<CustomControls.CustomEdit>(form, "txtTafsiliDesc").Text = "مراکز هزینه";
+                F<CustomControls.CustomRadioButton>(form, "rbKind2").Checked = true;
+                Click(form, "cmdSave");
+                Assert.Equal(2, Convert.ToInt32(data.MiddleLayer.Scalar("select TafsiliKindId from Acc_TafsiliType where TafsiliTypeDesc = 'مراکز هزینه'")));
+
+                grid.gridMain.MoveTo(2);
+                Click(form, "cmdDelete");
+                Assert.Equal(2L, data.MiddleLayer.Scalar("select count(*) from Acc_TafsiliType"));
                 form.Close();
             });
         }
