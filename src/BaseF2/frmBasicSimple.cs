@@ -16,7 +16,7 @@ namespace BaseF2
     {
         #region Types
 
-        public enum TFormStat { fsNew, fsEdit }
+        public enum TFormStat { fsNew, fsEdit, New = fsNew, Edit = fsEdit, Delete }
 
         public delegate DataTable TOnOpenMainSp();
 
@@ -28,6 +28,7 @@ namespace BaseF2
         protected UICommandManager CommandManagerBaseMain;
         protected UICommandBar CommandBarBase, CommandBarBaseSetting, CommandBarFromSetting;
         protected UICommand cmdNew, cmdSave, cmdDelete, cmdCancel, cmdRefresh;
+        protected UICommand cmdOtherInfo;
         protected UIPanel pnlBaseBottom, pnlJanusBaseGrid;
         protected UIPanelInnerContainer PanelContBaseBottom, pnlJanusBaseGridContainer;
         protected Panel pnlBaseControl, pnlBaseMain;
@@ -48,8 +49,11 @@ namespace BaseF2
         protected TOnOpenMainSp FOnOpenMainSp;
         protected TFormStat FFormStat = TFormStat.fsNew;
 
-        /// <summary>Whether the shown record has unsaved changes.</summary>
+        /// <summary>Whether the shown record has unsaved changes (set too where the binding does not track a value).</summary>
         protected bool IsChangedFieldValue { get; set; }
+
+        /// <summary>Whether the lists show the place columns of the base information.</summary>
+        protected bool _ShowBaseInfoPlaceInfo;
 
         #endregion
 
@@ -84,6 +88,9 @@ namespace BaseF2
             CommandBarFromSetting = new UICommandBar { Key = "CommandBarFromSetting" };
             CommandManagerBaseMain.CommandBars.AddRange(new[] { CommandBarBase, CommandBarBaseSetting, CommandBarFromSetting });
             CommandBarBase.CommandManager = CommandManagerBaseMain;
+            cmdOtherInfo = new UICommand("cmdOtherInfo", "سایر");
+            CommandBarBaseSetting.Commands.AddRange(new[] { cmdOtherInfo });
+            CommandBarBaseSetting.CommandManager = CommandManagerBaseMain;
             toolBarBaseMain.Controls.Add(CommandBarBase);
             toolBarBaseMain.Controls.Add(CommandBarBaseSetting);
             toolBarBaseMain.Controls.Add(CommandBarFromSetting);
@@ -130,20 +137,28 @@ namespace BaseF2
 
         protected override void OnLoad(EventArgs e)
         {
+            // The list is bound before the Load handlers format it; the new mode follows them.
+            if (FData != null)
+                LoadList();
             base.OnLoad(e);
             if (FData != null)
-                RefreshList();
+                SetNewMode();
         }
 
         /// <summary>Reloads the list through FOnOpenMainSp and binds it with the operation's columns.</summary>
         protected void RefreshList()
         {
-            if (FOnOpenMainSp == null) return;
-            DataTable dt = FOnOpenMainSp();
-            string error = "";
-            if (dt != null && FOperationClass != null && !FOperationClass.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref error, dt))
-                FData.MiddleLayer.MessageCenter.ShowMessageError(error);
+            LoadList();
             SetNewMode();
+        }
+
+        void LoadList()
+        {
+            if (FOnOpenMainSp == null && FOperationClass == null) return;
+            DataTable dt = FOnOpenMainSp != null ? FOnOpenMainSp() : FOperationClass.MainShow(FData.SessionId, null);
+            string error = "";
+            if (dt != null && FOperationClass != null && !FOperationClass.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref error, FOperationClass.DataTable))
+                FData.MiddleLayer.MessageCenter.ShowMessageError(error);
         }
 
         void ShowCurrentRow()
@@ -161,7 +176,7 @@ namespace BaseF2
         void CommandBarBase_CommandClick(object sender, CommandEventArgs e)
         {
             if (e.Command == cmdNew) SetNewMode();
-            else if (e.Command == cmdSave) { if (SaveChange()) RefreshList(); }
+            else if (e.Command == cmdSave) { if (SaveChange()) { LoadList(); ShowCurrentRow(); } }
             else if (e.Command == cmdDelete) DoDelete();
             else if (e.Command == cmdCancel) DoCancel();
             else if (e.Command == cmdRefresh) RefreshList();
@@ -178,13 +193,6 @@ namespace BaseF2
             if (IsResetBinding && FOperationClass != null)
                 FOperationClass.LoadRow(null);
             FFormStat = TFormStat.fsNew;
-            return true;
-        }
-
-        /// <summary>Shows the current row for editing.</summary>
-        protected virtual bool SetBrowseMode(bool AIsResetBinding)
-        {
-            ShowCurrentRow();
             return true;
         }
 
@@ -226,6 +234,19 @@ namespace BaseF2
             bool ok = FOperationClass.Delete(row[FOperationClass.KeyField.GridFieldName]);
             RefreshList();
             return ok;
+        }
+
+        /// <summary>Shows the grid's current row for browsing and editing.</summary>
+        protected virtual bool SetBrowseMode(bool IsResetBinding)
+        {
+            ShowCurrentRow();
+            return true;
+        }
+
+        /// <summary>Marks a value as changed by the user.</summary>
+        protected void FTextChanged(object sender, EventArgs e)
+        {
+            IsChangedFieldValue = true;
         }
 
         protected virtual bool DoCancel()

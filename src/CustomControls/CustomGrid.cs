@@ -15,13 +15,14 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
         public delegate void OnSelectColumnSettingItem(object sender, SelectColumnSettingItemEventArgs e);
         public delegate void OnCurrentRowChanged(DataRow ACurrentRow);
         public delegate void onCrystalButtonClick(object sender, CrystalButtonClickEventArgs e);
+        public delegate void OnRowChanging(object Sender, RowChangingEventArgs e);
 
         #endregion
 
@@ -35,6 +36,7 @@ namespace CustomControls
         public event OnSelectColumnSettingItem SelectColumnSettingItem;
         public event OnCurrentRowChanged CurrentRowChanged;
         public event onCrystalButtonClick CrystalButtonClick;
+        public event OnRowChanging RowChanging;
 
         #endregion
 
@@ -111,9 +113,13 @@ namespace CustomControls
             get { return gridMain.DataSource; }
             set
             {
+                int position = gridMain.Row;
                 gridMain.DataSource = value;
                 if (value != null)
                     gridMain.RetrieveStructure();
+                // Binding the list again (after a save) keeps the row the user was on.
+                if (value != null && position > 0 && position < gridMain.RowCount)
+                    gridMain.MoveTo(position);
             }
         }
 
@@ -134,6 +140,26 @@ namespace CustomControls
         {
             var row = gridMain.CurrentRow;
             return row == null ? null : (row.DataRow as DataRowView)?.Row;
+        }
+
+        /// <summary>Moves to the row whose AFieldName column reads AValue; false when there is none.</summary>
+        public bool selectRow(string AFieldName, string AValue)
+        {
+            foreach (var row in gridMain.GetRows())
+            {
+                var data = (row.DataRow as DataRowView)?.Row;
+                if (data != null && data.Table.Columns.Contains(AFieldName) && Convert.ToString(data[AFieldName]) == AValue)
+                    return gridMain.MoveTo(row);
+            }
+            return false;
+        }
+
+        /// <summary>Asks the RowChanging handlers whether the current row may be left; false when one cancels.</summary>
+        public bool CanChangeRow()
+        {
+            var e = new RowChangingEventArgs();
+            if (RowChanging != null) RowChanging(this, e);
+            return !e.Cancel;
         }
 
         /// <summary>Raises the column-setting menu's event, as choosing an item there does.</summary>

@@ -25,4 +25,9 @@ namespace CustomControls
     public class CrystalButtonClickEventArgs : EventArgs
     {
     }
+
+    /// <summary>Raised before a grid leaves its current row; Cancel keeps it there.</summary>
+    public class RowChangingEventArgs : System.ComponentModel.CancelEventArgs
+    {
+    }
 }

@@ -38,6 +38,12 @@ namespace DataApp
             return FFormInfo;
         }
 
+        /// <summary>The folder of the exe, ending with a slash.</summary>
+        public string ExePath_EndedWithSlash
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar; }
+        }
+
         #endregion
 
         #region Ctor

@@ -1,4 +1,4 @@
 namespace CustomControls.Common
 {
-    public enum eDesignMode { normal, design }
+    public enum eDesignMode { Normal, normal, Design, design, General, Code, None, Percent, Percent_float, String, Default }
 }
