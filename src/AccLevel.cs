@@ -39,6 +39,9 @@ namespace AccF
             }
         }
 
+        /// <summary>The level's number under the name the level combos read it.</summary>
+        public int ID { get { return Value; } }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AccLevel(int value_, string caption_)
         {

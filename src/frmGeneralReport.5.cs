@@ -2,26 +2,15 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using AccessControl;
 using BaseF2;
 using BaseOperationClass;
 using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
-using BaseOperationClass.Payable;
-using BaseOperationClass.Receivable;
-using BaseOperationClass.Settings;
-using BaseOperationClass.Warehouse;
 using CustomControls;
 using DataApp;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using MHF;
 
-using MHM;
-using MHO;
-using MHOF;
-using MHS;
-using MHT;
 using Types;
 
 namespace AccF

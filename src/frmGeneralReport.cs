@@ -3,9 +3,7 @@ namespace AccF
     using AccF.Class;
     using BaseF2;
     using BaseOperationClass.Accounting;
-    using BaseOperationClass.Clinic;
     using BaseOperationClass.Common;
-    using BaseOperationClass.Inventory;
     using BaseOperationClass.System;
     using CustomControls;
     using DataApp;
@@ -16,7 +14,6 @@ namespace AccF
     using System.Linq;
     using System.Text;
     using System.Windows.Forms;
-    using Telerik.WinControls.UI;
     using Types;
     using XyabPl8G7Hf0HLoLRT;
 

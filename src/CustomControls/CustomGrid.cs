@@ -15,7 +15,7 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Menu }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
@@ -66,6 +66,7 @@ namespace CustomControls
         public bool ShowSearchPanel { get; set; }
         public bool ShowSelectorButton { get; set; }
         public bool ShowSumPanel { get; set; }
+        public bool ShowToolTip { get; set; }
         public bool ShowTotalRow { get; set; }
         public bool ShowUsageButton { get; set; }
         public bool ShowViewButton { get; set; }
@@ -142,7 +143,7 @@ namespace CustomControls
     }
 
     /// <summary>The visual filter a grid can carry (set by the designer code).</summary>
-    public class VisualFilter : UserControl
+    public partial class VisualFilter : UserControl
     {
     }
 }

@@ -38,6 +38,12 @@ namespace DataApp
 
         #endregion
 
+        /// <summary>How many account levels the company uses: group, col, moeen and its detail levels (up to 7).</summary>
+        public int PlaceCount
+        {
+            get { return Math.Min(7, 3 + Convert.ToInt32(MiddleLayer.Scalar("select ifnull(max(TafsiliLevel), 1) from Acc_AccountTafsiliType"))); }
+        }
+
         #region Forms
 
         /// <summary>The forms registered by FormId (Sys_Form).</summary>

@@ -59,3 +59,12 @@ insert into Acc_Account values (17, '5101', 'هزینه حقوق', 3, 16, 2);
 
 insert into Acc_AccountTafsiliType values (1, 5, 1, 1);
 insert into Acc_AccountTafsiliType values (2, 8, 1, 1);
+
+-- Detail accounts (tafsili) and voucher lines: the general report sums them.
+create table Acc_Tafsili (TafsiliId integer primary key, TafsiliCode text, TafsiliDesc text, TafsiliTypeId int, InActive bit);
+create table Acc_VoucherDetail (VoucherDetailID integer primary key, Acc_VoucherID int, RowNum int, AccountID int, TafsilID int,
+    FifthID int, SixthID int, SeventhID int, Bed decimal, Bes decimal, DetailDesc text, CurrencyID int, CurrencyNumber decimal,
+    BedCurrencyCount decimal, BesCurrencyCount decimal, ReferNum text, ReferDate text, ReferCount decimal);
+-- Report layouts per form and state.
+create table Sys_Report (ReportId integer primary key, FormId int, State text, ReportPath text, ReportDesc text);
+insert into Sys_Form values (1200, 'frmGeneralReport', 'تراز آزمایشی و مرور حسابها', 1200);

@@ -62,10 +62,13 @@ namespace Janus.Windows.EditControls
         }
     }
 
-    public class UIGroupBox : GroupBox
+    public class UIGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
         public PanelVisualStyle VisualStyle { get; set; }
         public BackgroundStyle BackgroundStyle { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class UICheckBox : CheckBox

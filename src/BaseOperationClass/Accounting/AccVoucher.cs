@@ -35,5 +35,24 @@ namespace BaseOperationClass.Accounting
                 + " where v.VoucherHeaderID = @p0 order by v.VoucherNo", AVoucherHeaderId);
             return DataTable;
         }
-    }
+    
+        /// <summary>The voucher number under the name the report forms read it.</summary>
+        public FieldInfo VoucherNumber { get { return VoucherNo; } }
+
+        /// <summary>The session year's vouchers: all, and per state 1 to 5.</summary>
+        public bool GetVoucherStatCount(int SessionId, bool AShowPlaceInfo, ref int AAll, ref int AState1, ref int AState2,
+            ref int AState3, ref int AState4, ref int AState5)
+        {
+            var info = FMiddleLayer.GetSessionInfo(SessionId);
+            int[] counts = new int[6];
+            foreach (DataRow r in FMiddleLayer.Select("select VoucherStat, count(*) from Acc_Voucher where YearId = @p0 group by VoucherStat", info.YearId).Rows)
+            {
+                int stat = global::System.Convert.ToInt32(r[0]), n = global::System.Convert.ToInt32(r[1]);
+                counts[0] += n;
+                if (stat >= 1 && stat <= 5) counts[stat] += n;
+            }
+            AAll = counts[0]; AState1 = counts[1]; AState2 = counts[2]; AState3 = counts[3]; AState4 = counts[4]; AState5 = counts[5];
+            return true;
+        }
+}
 }
