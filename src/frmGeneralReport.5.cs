@@ -49,7 +49,9 @@ namespace AccF
         {
             Analyis,
 
-            Simple
+            Simple,
+
+            CG = Analyis
         }
 
         /// <summary>

@@ -88,6 +88,30 @@ namespace AccF
         AccVoucher mYnNKshndP { get { return objAccVoucher2; } }
         BaseOperationClass.System.Reports RwvN0Z0RfZ { get { return objRpt; } }
 
+        BaseOperationClass.Accounting.AccGeneralReport ObjectOperationTMasterDetail { get { return FReport; } }
+        CustomComboBox[] CCmbBoxLevels { get { return dtLevel; } }
+        CustomComboBox CCmbLevelF { get { return cmbKind; } }
+        CustomComboBox CCmbBaseCGF { get { return comboBox1; } }
+        CustomComboBox CCmbAccPeriodF { get { return comboMetenNo; } }
+        CustomGrid DGridAnalisisF { get { return grdReport; } }
+        VisualFilter UPE36P67mL { get { return visualFilter1; } }
+        Janus.Windows.UI.StatusBar.UIStatusBar StatusBarF { get { return uiStatusBar1; } }
+        CustomRadioButton grBoxRepSelF { get { return radAnalysis; } }
+        CustomRadioButton grBoxSimpRepF { get { return radSimple; } }
+        CustomRadioButton RInitialBalF { get { return radBar; } }
+        CustomRadioButton RInitialBalS { get { return radGard; } }
+        CustomCheckBox CkCheqF { get { return checkVoucherSearch; } }
+        CustomCheckBox CkPayF { get { return checkSearchByVoucher; } }
+        CustomCheckBox CkReciveF { get { return checkSearchByDoc; } }
+        CustomCheckBox CkMandehF { get { return checkDateSearch; } }
+        CustomCheckBox CkViewDate { get { return customCheckBox1; } }
+        CustomCheckBox CkBoxTerF { get { return comLevelFilter; } }
+        BaseOperationClass.System.Reports RctReportInfo { get { return objRpt; } }
+        DataTable _DTable { get { return _dtRpt1; } set { _dtRpt1 = value; } }
+        DataTable _DtRepInfo { get { return _dtRpt2; } set { _dtRpt2 = value; } }
+        bool _IsFirstTimeShowRep { get { return _IsFirstLoad; } set { _IsFirstLoad = value; } }
+        string GetTagSaveColumn(eReportType AType) { return BuildFilter(AType); }
+
         #endregion
 
         #region Handlers under the names the designer code and frmGeneralReport_Load attach
@@ -103,7 +127,7 @@ namespace AccF
         void searchBox_Selected(object sender, EventArgs e) { ReloadData(sender, e); }
         void accVoucherTypeFilter_CheckedValuesChanged(object sender, EventArgs e) { }
         void accVoucherTypeFilter_ButtonClick(object sender, EventArgs e) { ReloadData(sender, e); }
-        void cmbMode_SelectedIndexChanged(object sender, EventArgs e) { ReloadData(sender, e); }
+        void cmbMode_SelectedIndexChanged(object sender, EventArgs e) { cmbExportSimple_SelectedIndexChanged(sender, e); }
         void comboBox1_SelectedIndexChanged(object sender, EventArgs e) { if (radSimple.Checked) ReloadData(sender, e); }
         void comboMetenNo_SelectedIndexChanged(object sender, EventArgs e) { ReloadData(sender, e); }
         void comboBox3_SelectedIndexChanged(object sender, EventArgs e) { ReloadData(sender, e); }
@@ -135,11 +159,9 @@ namespace AccF
             GetReport(radSimple.Checked ? eReportType.Simple : eReportType.Analyis);
         }
 
-        /// <summary>The simple report's combo holds the levels below the group: its value 1 is the col level (2).</summary>
-        int[] ChosenLevels(eReportType AType)
+        /// <summary>The analysis levels picked in the level combos.</summary>
+        int[] ChosenLevels()
         {
-            if (AType == eReportType.Simple)
-                return comboBox1.SelectedValue == null ? new int[0] : new[] { Convert.ToInt32(comboBox1.SelectedValue) + 1 };
             return getlevelIds().Split(new[] { nmCalbevan.xp.uNeiPsxUAy(46212) }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
         }
 
@@ -149,29 +171,15 @@ namespace AccF
             // frmGeneralReport_Load raises the combos' handlers before it has filled dtLevel.
             if (FReport == null || dtLevel[0] == null) return;
             if (FUserAsked) { FDrillLevels = null; FDrillParents.Clear(); }
-            int[] levels = FDrillLevels ?? ChosenLevels(AType);
-            if (levels.Length == 0) return;
-
-            string[] dates = visualFilter1.GetVisualFilterDate();
-            var criteria = new AccGeneralReport.Criteria
+            FReport.AnalysisLevels = ChosenLevels();
+            FReport.ForcedLevels = FDrillLevels;
+            FReport.Extra = new AccGeneralReport.Criteria
             {
-                FromYearId = Convert.ToInt32(SearchBox1.KeyValue),
-                ToYearId = Convert.ToInt32(searchBox3.KeyValue ?? SearchBox1.KeyValue),
-                FromDate = dates[0],
-                ToDate = string.IsNullOrEmpty(dates[1]) ? dates[0] : dates[1],
                 FromVoucherNo = searchBox2.KeyValue == null ? null : searchBox2.Desc1Value,
                 ToVoucherNo = searchBox4.KeyValue == null ? null : searchBox4.Desc1Value,
-                VoucherTypeIds = accVoucherTypeFilter.GetSelectedVoucherType(),
-                Parents = FDrillParents,
-                LineKind = radGard.Checked ? 1 : radBar.Checked ? 2 : 0
+                Parents = FDrillParents
             };
-            CustomCheckBox[] states = { checkVoucherSearch, checkSearchByVoucher, checkSearchByDoc, checkDateSearch };
-            for (int i = 0; i < states.Length; i++)
-                if (states[i].Checked) criteria.States.Add(i + 1);
-
-            _dtRpt1 = FReport.TrialBalance(levels, criteria);
-            string s = string.Empty;
-            FReport.SetDataMDGrid(grdReport, null, ref s, cmbKind.SelectedValue);
+            ShowGeneralReport(AType);
         }
 
         bool FUserAsked = true;
@@ -179,7 +187,7 @@ namespace AccF
         /// <summary>A level down: the lines of the next level that belong to the double-clicked line.</summary>
         void grdReport_CellDoubleClick(object sender, CellDoubleClickEventArgs e)
         {
-            if (e.Row == null || FReport.Levels == null) return;
+            if (e.Row == null || FReport.Levels == null || FReport.Levels.Length == 0) return;
             int deepest = FReport.Levels.Max();
             if (deepest >= Math.Min(7, FData.PlaceCount)) return;
             foreach (int level in FReport.Levels)
@@ -199,26 +207,19 @@ namespace AccF
         }
 
         /// <summary>The report button: the same lines and the filter values go to the report renderer.</summary>
-        void btnAction1_Click(object sender, EventArgs e)
+        void btnAction1_Click(object sender, EventArgs e) { BtnShowReport1_Click(sender, e); }
+        void btnAction2_Click(object sender, EventArgs e) { BtnEditReportF_Click(sender, e); }
+        void btnAction3_Click(object sender, EventArgs e) { BtnAddReportF_Click(sender, e); }
+
+        /// <summary>The session's place, the one the vouchers are read for.</summary>
+        string GetPlaceIds()
         {
-            if (FReport.DataTable == null) ReloadData(sender, e);
-            if (FReport.DataTable == null) return;
-            rpt.ShowReport(Text, FReport.DataTable.Copy(), new[] { "vparam_level", "vparam_fromdate", "vparam_todate" }, ReportParameterValue);
+            return FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId.ToString();
         }
 
-        object ReportParameterValue(string ClassName, string MethodName, string ParamName)
-        {
-            string[] strRegDate = visualFilter1.GetVisualFilterDate();
-            if (ParamName == "vparam_level") return string.Join(",", FReport.Levels.Select(l => AccGeneralReport.LevelNames[l]));
-            if (ParamName == "vparam_fromdate") return strRegDate[0];
-            if (ParamName == "vparam_todate") return strRegDate[1];
-            return "";
-        }
-
-        // The report layout editor and adder (BtnEditReportF_Click / BtnAddReportF_Click) stand in frmGeneralReport.2.cs, which is not built yet.
-        void btnAction2_Click(object sender, EventArgs e) { }
-        void btnAction3_Click(object sender, EventArgs e) { }
-        void frmGeneralReport_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) { }
+        /// <summary>The tree of levels; no code builds it, so it stays unset.</summary>
+        NoHScrollTree GTreeLevelF;
+        ReportForm.ReportInstance InstanceReportF = new ReportForm.ReportInstance();
 
         #endregion
     }

@@ -69,5 +69,26 @@ namespace BaseF2
         }
 
         #endregion
-    }
+    
+        #region Reports
+
+        /// <summary>The value of a report parameter; a form that has parameters answers them.</summary>
+        public virtual object GetCrystalParameterValue(string ClassName, string MethodName, string ParamName)
+        {
+            return "";
+        }
+
+        /// <summary>The rows a report run asks the form for.</summary>
+        protected object GetReportDataTable(ReportForm.ConstantInfo.ReportData rd)
+        {
+            return GetReportDataTable_Form(rd);
+        }
+
+        protected virtual object GetReportDataTable_Form(ReportForm.ConstantInfo.ReportData rd)
+        {
+            return null;
+        }
+
+        #endregion
+}
 }

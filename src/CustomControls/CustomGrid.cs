@@ -27,6 +27,7 @@ namespace CustomControls
         #region Fields
 
         public readonly GridEX gridMain = new GridEX();
+        public GridEX GridMain { get { return gridMain; } }
         readonly ToolStrip FToolBar = new ToolStrip();
 
         public event OnCellDoubleClick CellDoubleClick;

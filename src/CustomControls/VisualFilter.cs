@@ -90,6 +90,12 @@ namespace CustomControls
             return list;
         }
 
+        /// <summary>The conditions of the strip besides the dates and years (none are added on this strip).</summary>
+        public object GetFilter()
+        {
+            return new MHMiddle.Filters();
+        }
+
         /// <summary>The strip's confirm button raises ButtonConfirmClick.</summary>
         public VisualFilter()
         {

@@ -44,6 +44,32 @@ namespace DataApp
             get { return Math.Min(7, 3 + Convert.ToInt32(MiddleLayer.Scalar("select ifnull(max(TafsiliLevel), 1) from Acc_AccountTafsiliType"))); }
         }
 
+        /// <summary>The settings of the systems: which places the reports read.</summary>
+        public class TSysSetting
+        {
+            public class TCommonSystem
+            {
+                public string Reports_PlaceIds;
+            }
+
+            public readonly TCommonSystem CommonSystem = new TCommonSystem();
+        }
+
+        TSysSetting FSysSetting;
+
+        public TSysSetting SysSetting
+        {
+            get
+            {
+                if (FSysSetting == null)
+                {
+                    FSysSetting = new TSysSetting();
+                    FSysSetting.CommonSystem.Reports_PlaceIds = MiddleLayer.GetSessionInfo(SessionId).PlaceId.ToString();
+                }
+                return FSysSetting;
+            }
+        }
+
         #region Forms
 
         /// <summary>The forms registered by FormId (Sys_Form).</summary>

@@ -161,6 +161,25 @@ namespace MHMiddle
             return sessionId;
         }
 
+        /// <summary>A Persian-calendar date (as AFormat, yyyy/MM/dd) in the Gregorian calendar, same format; false when it is no date.</summary>
+        public bool ShamsiToMiladi(int SessionId, string AShamsi, string AFormat, out string AMiladi)
+        {
+            AMiladi = "";
+            var parts = (AShamsi ?? "").Split('/');
+            int y, m, d;
+            if (parts.Length != 3 || !int.TryParse(parts[0], out y) || !int.TryParse(parts[1], out m) || !int.TryParse(parts[2], out d))
+                return false;
+            try
+            {
+                AMiladi = new System.Globalization.PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0).ToString(AFormat, System.Globalization.CultureInfo.InvariantCulture);
+                return true;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return false;
+            }
+        }
+
         public TSessionInfo GetSessionInfo(int SessionId)
         {
             return FSessions[SessionId];

@@ -66,5 +66,9 @@ create table Acc_VoucherDetail (VoucherDetailID integer primary key, Acc_Voucher
     FifthID int, SixthID int, SeventhID int, Bed decimal, Bes decimal, DetailDesc text, CurrencyID int, CurrencyNumber decimal,
     BedCurrencyCount decimal, BesCurrencyCount decimal, ReferNum text, ReferDate text, ReferCount decimal);
 -- Report layouts per form and state.
-create table Sys_Report (ReportId integer primary key, FormId int, State text, ReportPath text, ReportDesc text);
+create table Sys_Report (ReportId integer primary key, FormId int, State text, ReportPath text, ReportDesc text, Params text);
 insert into Sys_Form values (1200, 'frmGeneralReport', 'تراز آزمایشی و مرور حسابها', 1200);
+insert into Sys_Report values (1, 1200, '-1-1015', 'GeneralReport2.rpt', 'تراز دو ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report values (2, 1200, '-1-1017', 'GeneralReport4.rpt', 'تراز چهار ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report values (3, 1200, '-1-1019', 'GeneralReport6.rpt', 'تراز شش ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report values (4, 1200, '-1-(1006-1018)', 'GeneralReport8.rpt', 'تراز هشت ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');

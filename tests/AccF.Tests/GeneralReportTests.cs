@@ -43,6 +43,8 @@ namespace AccF.Tests
 
                 TestData.Field<Janus.Windows.EditControls.UIButton>(form, "uiButton5").PerformClick();
                 Assert.Equal(2, ReportViewer.FrmReportViewer.Last.Rows.Rows.Count);
+                Assert.Equal("1405/01/01", ReportViewer.FrmReportViewer.Last.Parameters["vparam_fromdate"]);
+                Assert.Empty(data.MiddleLayer.MessageCenter.Shown);
                 ReportViewer.FrmReportViewer.Last.Close();
                 form.Close();
             });

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,9 +13,21 @@ namespace BaseOperationClass.Accounting
     /// the chosen levels (1 group, 2 col, 3 moeen, 4 detail, 5 fifth, 6 sixth, 7 seventh) with its
     /// opening, debit and credit turnover, totals and remainder.
     /// </summary>
-    public class AccGeneralReport : TBaseOperation
+    public class AccGeneralReport : TBaseMasterDetailOperation
     {
-        public readonly FieldInfo FirstperiodBed, FirstperiodBes, GardeshBed, GardeshBes, SumBed, SumBes, Bed, Bes;
+        public readonly FieldInfo FirstperiodBed, FirstperiodBes, GardeshBed, GardeshBes, SumBed, SumBes, Bed, Bes,
+            AccCode, AccDesc, GroupCode, GroupDesc, ColCode, ColDesc, MoeenCode, MoeenDesc, TafsiliCode, TafsiliDesc,
+            FifthCode, FifthDesc, SixthCode, SixthDesc, SeventhCode, SeventhDesc, PirorMonthBed, PirorMonthBes;
+
+        /// <summary>The report's lines: the fields of one line (the report has no separate header).</summary>
+        public AccGeneralReport Detail { get { return this; } }
+
+        /// <summary>The levels the analysis report groups by (the form's level combos).</summary>
+        public int[] AnalysisLevels = new int[0];
+        /// <summary>When set, the levels of a level-down, for either report.</summary>
+        public int[] ForcedLevels;
+        /// <summary>The filters the form sets besides the report methods' arguments.</summary>
+        public Criteria Extra = new Criteria();
 
         /// <summary>The level names: the columns of level n are {name}Id, {name}Code, {name}Desc.</summary>
         public static readonly string[] LevelNames = { "", "Group", "Col", "Moeen", "Tafsili", "Fifth", "Sixth", "Seventh" };
@@ -51,6 +64,62 @@ namespace BaseOperationClass.Accounting
             SumBes = NewField("SumBes", "جمع گردشهای بستانكار", 110);
             Bed = NewField("Bed", "مانده بدهكار", 110);
             Bes = NewField("Bes", "مانده بستانكار", 110);
+            AccCode = NewField("AccCode", "كد حساب", 80);
+            AccDesc = NewField("AccDesc", "نام حساب", 180);
+            FieldInfo[] levelFields = new FieldInfo[14];
+            for (int level = 1; level <= 7; level++)
+            {
+                NewField(LevelNames[level] + "Id", "", 60, false);
+                levelFields[2 * level - 2] = NewField(LevelNames[level] + "Code", "كد " + LevelCaptions[level], 80, false);
+                levelFields[2 * level - 1] = NewField(LevelNames[level] + "Desc", "نام " + LevelCaptions[level], 180, false);
+            }
+            GroupCode = levelFields[0]; GroupDesc = levelFields[1]; ColCode = levelFields[2]; ColDesc = levelFields[3];
+            MoeenCode = levelFields[4]; MoeenDesc = levelFields[5]; TafsiliCode = levelFields[6]; TafsiliDesc = levelFields[7];
+            FifthCode = levelFields[8]; FifthDesc = levelFields[9]; SixthCode = levelFields[10]; SixthDesc = levelFields[11];
+            SeventhCode = levelFields[12]; SeventhDesc = levelFields[13];
+            PirorMonthBed = NewField("PirorMonthBed", "گردش ماههای قبل بدهكار", 110, false);
+            PirorMonthBes = NewField("PirorMonthBes", "گردش ماههای قبل بستانكار", 110, false);
+        }
+
+        /// <summary>
+        /// The analysis report: lines at AnalysisLevels. Dates come in the Gregorian calendar (yyyy/MM/dd); the
+        /// initial-balance mode picks the lines (2 all, 1 with turnover, 0 with a remainder); each '1' of
+        /// AKindDet (positions 1 to 4) takes the vouchers of that state.
+        /// </summary>
+        public DataTable VouchersRepAnalysis(int SessionId, string APlaceIds, string AFromDate, string AToDate, int AFirstYear, int ALastYear,
+            int AInitialBalance, string AReserved, TMethodInfo AMethodInfo, string AVoucherTypes, bool AShowPlaceInfo, string AKindDet, byte AColumnCount)
+        {
+            return TrialBalance(ForcedLevels ?? AnalysisLevels, Arguments(AFromDate, AToDate, AFirstYear, ALastYear, AInitialBalance, AVoucherTypes, AKindDet));
+        }
+
+        /// <summary>The simple report: lines of one level; the base level's value 1 is the col level.</summary>
+        public DataTable SimpleGeneralReport(int SessionId, byte AColumnCount, byte ABaseLevel, string AFromDate, string AToDate, int AFirstYear, int ALastYear,
+            TMethodInfo AMethodInfo, string AVoucherTypes, bool AShowPlaceInfo, int AInitialBalance, string AKindDet)
+        {
+            return TrialBalance(ForcedLevels ?? new[] { ABaseLevel + 1 }, Arguments(AFromDate, AToDate, AFirstYear, ALastYear, AInitialBalance, AVoucherTypes, AKindDet));
+        }
+
+        Criteria Arguments(string AFromDate, string AToDate, int AFirstYear, int ALastYear, int AInitialBalance, string AVoucherTypes, string AKindDet)
+        {
+            var c = new Criteria
+            {
+                FromYearId = AFirstYear, ToYearId = ALastYear, FromDate = ToShamsi(AFromDate), ToDate = ToShamsi(AToDate),
+                FromVoucherNo = Extra.FromVoucherNo, ToVoucherNo = Extra.ToVoucherNo, VoucherTypeIds = AVoucherTypes,
+                Parents = Extra.Parents, LineKind = AInitialBalance == 0 ? 2 : AInitialBalance == 1 ? 1 : 0
+            };
+            for (int i = 0; i < AKindDet.Length; i++)
+                if (AKindDet[i] == '1') c.States.Add(i + 1);
+            return c;
+        }
+
+        /// <summary>A Gregorian yyyy/MM/dd date as the vouchers store it (Persian calendar, yyyy/MM/dd); "" stays "".</summary>
+        static string ToShamsi(string ADate)
+        {
+            DateTime d;
+            if (string.IsNullOrEmpty(ADate) || !DateTime.TryParseExact(ADate, "yyyy/MM/dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                return ADate ?? "";
+            var pc = new PersianCalendar();
+            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
         public int[] Levels { get; private set; }
@@ -101,7 +170,9 @@ namespace BaseOperationClass.Accounting
                 table.Columns.Add(LevelNames[level] + "Code", typeof(string));
                 table.Columns.Add(LevelNames[level] + "Desc", typeof(string));
             }
-            foreach (var f in FFields) table.Columns.Add(f.GridFieldName, typeof(decimal));
+            foreach (var f in new[] { FirstperiodBed, FirstperiodBes, GardeshBed, GardeshBes, SumBed, SumBes, Bed, Bes }) table.Columns.Add(f.GridFieldName, typeof(decimal));
+            table.Columns.Add("AccCode", typeof(string));
+            table.Columns.Add("AccDesc", typeof(string));
             foreach (DataRow r in raw.Rows)
             {
                 decimal openBed = Dec(r["OpenBed"]), openBes = Dec(r["OpenBes"]), gBed = Dec(r["GardeshBed"]), gBes = Dec(r["GardeshBes"]);
@@ -116,6 +187,7 @@ namespace BaseOperationClass.Accounting
                 row["GardeshBed"] = gBed; row["GardeshBes"] = gBes;
                 row["SumBed"] = sBed; row["SumBes"] = sBes;
                 row["Bed"] = Math.Max(rest, 0); row["Bes"] = Math.Max(-rest, 0);
+                row["AccCode"] = r[LevelNames[ALevels.Last()] + "Code"]; row["AccDesc"] = r[LevelNames[ALevels.Last()] + "Desc"];
                 table.Rows.Add(row);
             }
             DataTable = table;
@@ -125,26 +197,6 @@ namespace BaseOperationClass.Accounting
         static decimal Dec(object AValue)
         {
             return AValue == null || AValue == DBNull.Value ? 0 : Convert.ToDecimal(AValue);
-        }
-
-        /// <summary>Binds the last lines to the grid: the level columns captioned, the Id columns hidden; with a column count (2, 4, 6, 8) only that many amount columns show.</summary>
-        public bool SetDataMDGrid(CustomControls.CustomGrid AGrid, Types.InfoColumnValue[] AColumns, ref string AErrorMsg, object AColumnCount)
-        {
-            if (DataTable == null) return false;
-            if (!SetDataGrid1(AGrid, null, ref AErrorMsg, DataTable)) return false;
-            foreach (int level in Levels)
-            {
-                AGrid.SetColumn(LevelNames[level] + "Id", null, 60, false);
-                AGrid.SetColumn(LevelNames[level] + "Code", "كد " + LevelCaptions[level], 80, true);
-                AGrid.SetColumn(LevelNames[level] + "Desc", "نام " + LevelCaptions[level], 180, true);
-            }
-            int count = AColumnCount == null ? 8 : Convert.ToInt32(AColumnCount);
-            FieldInfo[][] shown = { new[] { Bed, Bes }, new[] { GardeshBed, GardeshBes }, new[] { FirstperiodBed, FirstperiodBes }, new[] { SumBed, SumBes } };
-            for (int i = 0; i < shown.Length; i++)
-                foreach (var f in shown[i]) AGrid.SetColumn(f.GridFieldName, null, f.Width, i < count / 2);
-            if (AColumns != null)
-                foreach (var c in AColumns) AGrid.SetColumn(c.ColumnName, null, c.Width, c.Visible);
-            return true;
         }
     }
 }

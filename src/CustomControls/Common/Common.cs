@@ -32,3 +32,12 @@ namespace CustomControls.Common
         public string ParentDataMember { get; set; }
     }
 }
+
+namespace CustomControls
+{
+    /// <summary>What a search form hands back: the rows checked or picked.</summary>
+    public class SearchFormOutputData : EventArgs
+    {
+        public System.Data.DataRow[] Rows;
+    }
+}
