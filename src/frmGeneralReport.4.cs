@@ -1394,7 +1394,7 @@ namespace AccF
             statusPanel2.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
             statusPanel2.BorderColor = System.Drawing.Color.Empty;
             statusPanel2.DrawBorder = false;
-            statusPanel2.Key = "Panel2";
+            statusPanel2.Key = "SBPanelSelectReport";
             statusPanel2.ProgressBarValue = 0;
             statusPanel2.Text = "";
             statusPanel2.Width = 832;

@@ -91,6 +91,8 @@ namespace CustomControls
             var settings = new ToolStripDropDownButton("تنظیمات ستونها");
             settings.DropDownItems.Add("نمایش ستونهای پیش فرض", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.ShowColumnChangeShowForm));
             settings.DropDownItems.Add("ذخیره عرض ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.DoSaveWidthGrid));
+            settings.DropDownItems.Add("ثبت تنظیمات ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.Recorded));
+            settings.DropDownItems.Add("بازگشت به تنظیمات ثبت شده", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.Saved));
             FToolBar.Items.Add(settings);
             Controls.Add(gridMain);
             Controls.Add(FToolBar);
