@@ -43,9 +43,9 @@ namespace BaseOperationClass
         {
             var view = AGrid.gridMain.Controls.OfType<DataGridView>().FirstOrDefault();
             if (view == null) return;
-            int i = 0;
-            foreach (var f in FFields.Where(f => view.Columns.Contains(f.GridFieldName)).OrderBy(f => f.DisplayIndex))
-                view.Columns[f.GridFieldName].DisplayIndex = i++;
+            // Each column in turn goes to the front, the last placed first, so they end up in their order.
+            foreach (var f in FFields.Where(f => view.Columns.Contains(f.GridFieldName)).OrderBy(f => f.DisplayIndex < 0 ? int.MaxValue : f.DisplayIndex).Reverse())
+                view.Columns[f.GridFieldName].DisplayIndex = 0;
         }
     }
 }

@@ -26,8 +26,8 @@ namespace BaseOperationClass
             public bool Visible;
             public object Value;
             public Control Control;
-            /// <summary>The column's place in a report grid (set by the report forms).</summary>
-            public int DisplayIndex;
+            /// <summary>The column's place in a report grid (set by the report forms; -1: after the placed ones).</summary>
+            public int DisplayIndex = -1;
 
             public FieldInfo(string AFieldName, string ACaption, int AWidth, bool AVisible)
             {
