@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Types;
+using AccVoucherType = BaseOperationClass.Accounting.AccVoucherType;
 
 namespace AccF
 {

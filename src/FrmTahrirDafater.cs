@@ -16,6 +16,7 @@ using Reports;
 using CustomControls;
 using MHMiddle;
 using Types;
+using AccVoucherType = BaseOperationClass.Accounting.AccVoucherType;
 
 
 

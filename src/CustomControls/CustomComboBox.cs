@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Janus.Windows.EditControls;
 
 namespace CustomControls

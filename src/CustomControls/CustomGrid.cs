@@ -15,7 +15,7 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal, Menu }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
@@ -29,6 +29,7 @@ namespace CustomControls
         #region Fields
 
         public readonly GridEX gridMain = new GridEX();
+        public GridEX GridMain { get { return gridMain; } }
         readonly ToolStrip FToolBar = new ToolStrip();
 
         public event OnCellDoubleClick CellDoubleClick;
@@ -70,6 +71,7 @@ namespace CustomControls
         public bool ShowSearchPanel { get; set; }
         public bool ShowSelectorButton { get; set; }
         public bool ShowSumPanel { get; set; }
+        public bool ShowToolTip { get; set; }
         public bool ShowTotalRow { get; set; }
         public bool ShowUsageButton { get; set; }
         public bool ShowViewButton { get; set; }
@@ -95,6 +97,8 @@ namespace CustomControls
             settings.DropDownItems.Add("ذخیره عرض ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.DoSaveWidthGrid));
             settings.DropDownItems.Add("تنظیم جدید ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.NewColumnSetting));
             settings.DropDownItems.Add("ذخیره تنظیم ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.SaveColumnSetting));
+            settings.DropDownItems.Add("ثبت تنظیمات ستونها", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.Recorded));
+            settings.DropDownItems.Add("بازگشت به تنظیمات ثبت شده", null, (s, e) => RaiseColumnSetting(SelectColumnSettingItemEventArgs.eAction.Saved));
             FToolBar.Items.Add(settings);
             FToolBar.Items.Add("چاپ", null, (s, e) => PrintButtonClick());
             Controls.Add(gridMain);

@@ -5,13 +5,23 @@ using System.Windows.Forms;
 using MHMiddle;
 using Types;
 
-namespace CustomControls
+namespace CustomControls.Common
 {
     public class RaisedErrorEventArg : EventArgs
     {
         public string MethodName;
         public string FMessage;
         public string EMessage;
+    }
+}
+
+namespace CustomControls
+{
+    using CustomControls.Common;
+
+    /// <summary>The confirm button of a visual filter was clicked.</summary>
+    public class ButtonConfirmClickEventArgs : EventArgs
+    {
     }
 
     /// <summary>What one filter of the bar holds: the column, the two values and their captions.</summary>
@@ -78,7 +88,9 @@ namespace CustomControls
     public partial class VisualFilter : UserControl
     {
         public delegate void OnRaiseError(object sender, RaisedErrorEventArg e);
+        public delegate void OnButtonConfirmClick(object sender, ButtonConfirmClickEventArgs e);
         public event OnRaiseError RaiseError;
+        public event OnButtonConfirmClick ButtonConfirmClick;
 
         readonly List<VisualFilterItem> FItems = new List<VisualFilterItem>();
         readonly FlowLayoutPanel FPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false };
@@ -89,6 +101,9 @@ namespace CustomControls
             RightToLeft = RightToLeft.Yes;
             Controls.Add(FPanel);
             Height = 8;
+            var btnConfirm = new Button { Name = "btnConfirm", Text = "تایید", Width = 70 };
+            btnConfirm.Click += (s, e) => { if (ButtonConfirmClick != null) ButtonConfirmClick(this, new ButtonConfirmClickEventArgs()); };
+            FPanel.Controls.Add(btnConfirm);
         }
 
         #region Designer properties

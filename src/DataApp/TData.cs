@@ -24,12 +24,6 @@ namespace DataApp
         /// <summary>The program's settings the forms read (FData.SysSetting.CommonSystem.…).</summary>
         public readonly TSysSetting SysSetting = new TSysSetting();
 
-        /// <summary>How many places the database holds.</summary>
-        public int PlaceCount
-        {
-            get { return Convert.ToInt32(MiddleLayer.Scalar("select count(*) from Com_Place")); }
-        }
-
         /// <summary>The info of the form that works with the data now (the print form reads its FormId).</summary>
         readonly BaseF2.FormInfo FFormInfo = new BaseF2.FormInfo();
 
@@ -60,6 +54,12 @@ namespace DataApp
         }
 
         #endregion
+
+        /// <summary>How many account levels the company uses: group, col, moeen and its detail levels (up to 7).</summary>
+        public int PlaceCount
+        {
+            get { return Math.Min(7, 3 + Convert.ToInt32(MiddleLayer.Scalar("select ifnull(max(TafsiliLevel), 1) from Acc_AccountTafsiliType"))); }
+        }
 
         #region Forms
 

@@ -50,6 +50,49 @@ namespace Reports
         public eShowMode ShowMode = eShowMode.Preview;
         public string ReportsFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
 
+        public delegate object OnGetParameterValue(string ClassName, string MethodName, string ParamName);
+        public delegate object OnGetReportData(Types.ReportData rd);
+
+        /// <summary>A report to run: its layout row, its path and the parameters the layout asks for.</summary>
+        public class ReportParam
+        {
+            public DataRow ReportInfo;
+            public string ReportPath;
+            public string[] ParamNames;
+            public ReportForm.ConstantInfo.eExecuteReportType ExecuteType;
+        }
+
+        public static ReportParam CreateReportParam(TData AData, int ASessionId, DataRow AReportInfo, bool ADesign,
+            ReportForm.ConstantInfo.eExecuteReportType AExecuteType, int AReserved, object ATag)
+        {
+            string names = AReportInfo.Table.Columns.Contains("Params") ? Convert.ToString(AReportInfo["Params"]) : "";
+            return new ReportParam
+            {
+                ReportInfo = AReportInfo,
+                ReportPath = Convert.ToString(AReportInfo["ReportPath"]),
+                ParamNames = names.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries),
+                ExecuteType = AExecuteType
+            };
+        }
+
+        /// <summary>Asks the form for the rows and for each parameter of the layout, and hands them to the report renderer.</summary>
+        public static bool ExecReport(TData AData, int ASessionId, ReportParam AParam, OnGetReportData AGetData, OnGetParameterValue AGetValue,
+            string AReserved, out string AErrorMsg)
+        {
+            AErrorMsg = "";
+            var rows = AGetData(new Types.ReportData { ReportInfo = AParam.ReportInfo, DataSourceName = AParam.ReportPath }) as DataTable;
+            if (rows == null)
+            {
+                AErrorMsg = AParam.ReportPath;
+                return false;
+            }
+            var values = new Dictionary<string, object>();
+            foreach (string name in AParam.ParamNames)
+                values[name] = AGetValue(typeof(ReportManager).Name, "ExecReport", name);
+            new ReportViewer.ReportWindow(Convert.ToString(AParam.ReportInfo["ReportDesc"]), AParam.ReportPath, rows, values).Show();
+            return true;
+        }
+
         public ReportManager(TData AData, int ASessionId)
         {
             FData = AData;

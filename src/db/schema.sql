@@ -136,3 +136,11 @@ insert into acc_baseperson values (2, 'مریم', 'احمدی', '0023456789', '0
 
 insert into Sys_Form values (300, 'frmTafsiliType', 'انواع تفصیلی', 300);
 insert into Sys_Form values (301, 'frmTafsili', 'تعریف تفصیلی', 301);
+-- Report layouts of the general report: their description and the parameters they take.
+alter table Sys_Report add column ReportDesc text;
+alter table Sys_Report add column Params text;
+insert into Sys_Form values (1200, 'frmGeneralReport', 'تراز آزمایشی و مرور حسابها', 1200);
+insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (11, 1200, '-1-1015', 'GeneralReport2.rpt', 'تراز دو ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (12, 1200, '-1-1017', 'GeneralReport4.rpt', 'تراز چهار ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (13, 1200, '-1-1019', 'GeneralReport6.rpt', 'تراز شش ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (14, 1200, '-1-(1006-1018)', 'GeneralReport8.rpt', 'تراز هشت ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
