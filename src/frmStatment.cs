@@ -560,7 +560,7 @@ namespace AccF
 
         protected override object GetReportDataTable_Form(ReportData rd)
         {
-            return new DataTable();
+            return _statment.DetailDataTable;
         }
 
         /// <summary>

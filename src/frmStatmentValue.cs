@@ -14,8 +14,6 @@ using Janus.Windows.EditControls;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.UI;
 using Janus.Windows.GridEX;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using Janus.Windows.Common;
 
 namespace AccF

@@ -134,6 +134,22 @@ namespace BaseF2
             return null;
         }
 
+        /// <summary>The parameter types of a report's data method; a form that calls one answers them.</summary>
+        protected virtual Type[] GetMethodParameterType(string ClassName, string MethodName)
+        {
+            return null;
+        }
+
+        /// <summary>The value of a report data method's parameter; a form that calls one answers them.</summary>
+        public virtual object GetMethodParameterValue(string ClassName, string MethodName, string ParamName,
+            Type ParamType, Reports.ReportParamType rt, int RowIndex)
+        {
+            return null;
+        }
+
+        /// <summary>Whether the form shows its tool bar (the statement values' editor opens without it for report 8).</summary>
+        public bool ShowFormInToolBar { get; set; } = true;
+
         #endregion
 }
 }

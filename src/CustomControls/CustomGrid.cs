@@ -11,11 +11,11 @@ namespace CustomControls
     /// The list grid of the forms: a GridEX (gridMain) under a tool bar whose column-setting menu
     /// rebuilds the columns or saves their widths.
     /// </summary>
-    public class CustomGrid : UserControl
+    public partial class CustomGrid : UserControl
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal, Menu }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal, Menu, PrintPriview }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);

@@ -21,9 +21,9 @@ namespace CustomControls
     {
         #region Types
 
-        public enum eGridShowMode { Normal, Grid, Tree }
+        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth }
 
-        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox }
+        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture }
 
         /// <summary>Returns the rows to pick from (the typed filter text is passed).</summary>
         public delegate DataTable OnMethodGetData(string AFilter);

@@ -93,6 +93,34 @@ namespace Reports
             return true;
         }
 
+        /// <summary>
+        /// Runs a report of the layout AParam.ReportPath: the rows come from the form (AGetData); with
+        /// IsUseFormData false they come from the data method AParam.ClassName.MethodName of this program,
+        /// which must exist. The rows and the parameter values of AParamNames go to the report renderer.
+        /// </summary>
+        public static bool ExecReport(TData AData, int ASessionId, ExceReportParam AParam, OnGetReportData AGetData, OnGetParameterValue AGetValue,
+            string AReserved, out string AErrorMsg, params string[] AParamNames)
+        {
+            AErrorMsg = "";
+            if (!AParam.IsUseFormData && typeof(ReportManager).Assembly.GetType(AParam.ClassName ?? "") == null)
+            {
+                AErrorMsg = AParam.ClassName + "." + AParam.MethodName;
+                AData.MiddleLayer.MessageCenter.ShowMessage(AErrorMsg, true);
+                return false;
+            }
+            var rows = AGetData(new Types.ReportData { ReportName = AParam.ReportPath, ClassName = AParam.ClassName, DataSourceName = AParam.ReportPath }) as DataTable;
+            if (rows == null)
+            {
+                AErrorMsg = AParam.ReportPath;
+                return false;
+            }
+            var values = new Dictionary<string, object>();
+            foreach (string name in AParamNames)
+                values[name] = AGetValue(AParam.ClassName, AParam.MethodName, name);
+            new ReportViewer.ReportWindow(Path.GetFileName(AParam.ReportPath), AParam.ReportPath, rows, values).Show();
+            return true;
+        }
+
         public ReportManager(TData AData, int ASessionId)
         {
             FData = AData;

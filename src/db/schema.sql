@@ -144,3 +144,19 @@ insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params)
 insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (12, 1200, '-1-1017', 'GeneralReport4.rpt', 'تراز چهار ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
 insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (13, 1200, '-1-1019', 'GeneralReport6.rpt', 'تراز شش ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
 insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (14, 1200, '-1-(1006-1018)', 'GeneralReport8.rpt', 'تراز هشت ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
+
+-- The financial statements (issue 13): each line belongs to a report (ReportID, ReportName), prints on a page
+-- and sums the balances of the accounts whose code starts with AccountCode (BalanceSign 1: debit, -1: credit nature).
+create table Acc_StatmentDetail (StatmentDetailID integer primary key, ReportID int not null, ReportName text, LineDesc text,
+    AccountCode text not null, BalanceSign int not null default 1, PageNum int, FromDbOrUser bit default 1);
+-- The values the user gives a statement's report (frmStatmentValue), per report and place.
+create table Acc_StatmentValue (StatmentValueID integer primary key, ReportID int not null, PlaceId int not null, ItemKey text,
+    ItemValue1 text, ItemValue2 text, ItemValue3 text, ItemValue4 text);
+insert into Acc_StatmentDetail values (1, 1, 'Balance', 'دارایی جاری', '11', 1, 1, 1);
+insert into Acc_StatmentDetail values (2, 1, 'Balance', 'بدهی جاری', '21', -1, 1, 1);
+insert into Acc_StatmentDetail values (3, 1, 'Balance', 'سرمایه', '31', -1, 1, 1);
+insert into Acc_StatmentDetail values (4, 2, 'Profit', 'درآمد عملیاتی', '41', -1, 2, 1);
+insert into Acc_StatmentDetail values (5, 2, 'Profit', 'هزینه عملیاتی', '51', 1, 2, 1);
+insert into Acc_StatmentDetail values (6, 0, 'StatmentNotes', 'یادداشت ها: صندوق', '1101', 1, 3, 1);
+insert into Acc_StatmentDetail values (7, 8, 'Notes8', 'یادداشت ها: حسابهای دریافتنی', '1103', 1, 4, 1);
+insert into Sys_Form values (1300, 'frmStatment', 'صورت های مالی', 1300);

@@ -1,0 +1,4 @@
+namespace CustomControls.Common
+{
+    public enum eCalendarType { Shamsi, Miladi }
+}
