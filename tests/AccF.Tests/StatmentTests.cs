@@ -59,5 +59,65 @@ namespace AccF.Tests
                 form.Close();
             });
         }
+        /// <summary>Opens the values of the current line's report from the statements form and runs AAct on the dialog.</summary>
+        static void OnValues(frmStatment form, Action<frmStatmentValue> AAct)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<frmStatmentValue>().FirstOrDefault();
+                if (dialog == null || !dialog.Visible) return;
+                timer.Stop();
+                AAct(dialog);
+            };
+            timer.Start();
+            TestData.Field<Janus.Windows.UI.CommandBars.UICommand>(form, "cmdViewLayOutRpt").PerformClick();
+        }
+
+        [Fact]
+        public void StatmentValue_Report1And8ValuesSaved_ComeBack()
+        {
+            var data = TestData.Create();
+            Ui.Run(() =>
+            {
+                var form = (frmStatment)data.CreateForm("", "", "", 1300, false, null, 0, null, true, false);
+                var grid = TestData.Field<CustomControls.CustomGrid>(form, "gridStatment");
+                grid.selectRow("AccountCode", "11");   // report 1
+                OnValues(form, d =>
+                {
+                    Assert.False(TestData.Field<Janus.Windows.UI.Tab.UITabPage>(d, "tpRep08").TabVisible);
+                    TestData.Field<CustomControls.CustomMaskEdit>(d, "Text_Name01").Text = "مدیر";
+                    var t = (DataTable)TestData.Field<CustomControls.StringGridEX>(d, "stgList").stringGrid.DataSource;
+                    t.Rows.Add("2", "5000");
+                    TestData.Field<Janus.Windows.EditControls.UIButton>(d, "btnSave").PerformClick();
+                });
+                grid.selectRow("AccountCode", "1103");  // report 8
+                OnValues(form, d =>
+                {
+                    Assert.False(TestData.Field<Janus.Windows.UI.Tab.UITabPage>(d, "tpRep01").TabVisible);
+                    ((DataTable)TestData.Field<CustomControls.StringGridEX>(d, "stgList8").stringGrid.DataSource).Rows.Add("عنوان", "فرعی", "Status2");
+                    TestData.Field<Janus.Windows.EditControls.UIButton>(d, "btnSave").PerformClick();
+                });
+                Assert.Equal(3L, data.MiddleLayer.Scalar("select count(*) from Acc_StatmentValue"));
+
+                grid.selectRow("AccountCode", "11");
+                OnValues(form, d =>
+                {
+                    Assert.Equal("مدیر", TestData.Field<CustomControls.CustomMaskEdit>(d, "Text_Name01").Text);
+                    var t = (DataTable)TestData.Field<CustomControls.StringGridEX>(d, "stgList").stringGrid.DataSource;
+                    Assert.Equal(new[] { "2:5000" }, t.Rows.Cast<DataRow>().Select(r => r["Col1"] + ":" + r["Col2"]));
+                    d.Close();
+                });
+                grid.selectRow("AccountCode", "1103");
+                OnValues(form, d =>
+                {
+                    var t = (DataTable)TestData.Field<CustomControls.StringGridEX>(d, "stgList8").stringGrid.DataSource;
+                    Assert.Equal(new[] { "عنوان|فرعی|Status2" }, t.Rows.Cast<DataRow>().Select(r => r["Col1"] + "|" + r["Col2"] + "|" + r["Col3"]));
+                    d.Close();
+                });
+                Assert.Empty(data.MiddleLayer.MessageCenter.Shown);
+                form.Close();
+            });
+        }
     }
 }
