@@ -6,15 +6,12 @@ using System.Windows.Forms;
 
 using BaseOperationClass;
 using BaseOperationClass.Accounting;
-using BaseOperationClass.BaseF2;
-using BaseOperationClass.Storage;
 using BaseF2;
 using CustomControls;
 using DataApp;
 
 
 using Types;
-using Reports;
 
 namespace AccF
 {

@@ -7,12 +7,10 @@ using BaseOperationClass;
 using BaseF2;
 using FDataSchema;
 using Janus.Windows.GridEX;
-using Reports;
 using System.Runtime.ExceptionServices;
 using Types;
 using System.Linq;
 using System.Data.Common;
-using DataApp.DataSchema;
 using Janus.Windows.GridEX.EditControls;
 
 namespace AccF

@@ -152,7 +152,7 @@ namespace AccF
             // 
             // imageList1.ImageStream
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            for (int i = 0; i < 15; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16)); // blank images: Mono cannot serialize an ImageListStreamer into the .resx
             this.imageList1.Images.SetKeyName(0, "1.ico");
             this.imageList1.Images.SetKeyName(1, "2.ico");
             this.imageList1.Images.SetKeyName(2, "3.ico");
@@ -1268,5 +1268,12 @@ namespace AccF
             ((System.ComponentModel.ISupportInitialize)(this.PanelManagerMain)).EndInit();
             this.ResumeLayout(false);
         }
+
+        #region Designer.Fields
+        private CustomEdit txtExtraNumber, txtSecondNumber, txtVoucherSubject, txtSimilarGroupSum;
+        private SearchBox sbProject, sbWorkshop, sbCurrentVoucher, sbMonthYear, sbVoucherDesc, sbInvoiceDate, sbInvoiceNumber, sbAccountNumber;
+        private CustomMaskEdit dpVoucherDateFarsi;
+        private Janus.Windows.UI.CommandBars.UICommand cmdOFRRoles, cmdEditVoucher;
+        #endregion
     }
 }

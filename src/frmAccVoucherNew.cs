@@ -42,8 +42,8 @@ namespace AccF
         protected bool _IsBudgetForm;
 
         private System.ComponentModel.IContainer components;
-        private CustomEdit txtEdit1;
-        private CustomEdit txtEdit2;
+        private CustomEdit txtEdit1 = new CustomEdit { Name = "txtEdit1", Location = new Point(300, 60), Width = 500 };
+        private CustomEdit txtEdit2 = new CustomEdit { Name = "txtEdit2", Location = new Point(300, 35), Width = 80 };
         protected CustomEdit txtDetailDesc;
         protected CustomEdit txtSevenDesc;
         protected CustomEdit txtSixthDesc;
@@ -58,20 +58,20 @@ namespace AccF
         protected CustomEdit txtBesSum;
         protected System.Windows.Forms.Label label3;
         protected CustomEdit txtBedSum;
-        private SearchBox sbAccount;
-        private SearchBox sbTafsili4;
-        private SearchBox sbTafsili2;
-        private SearchBox sbTafsili;
-        private SearchBox sbTafsili3;
-        private SearchBox sbVoucherType;
+        private SearchBox sbAccount = new SearchBox();
+        private SearchBox sbTafsili4 = new SearchBox();
+        private SearchBox sbTafsili2 = new SearchBox();
+        private SearchBox sbTafsili = new SearchBox();
+        private SearchBox sbTafsili3 = new SearchBox();
+        private SearchBox sbVoucherType = new SearchBox { Name = "sbVoucherType", Location = new Point(400, 35), Width = 200 };
         private SearchBox sbCurrency;
         private CustomEdit txtEdit3;
-        private SearchBox sbSearch;
+        private SearchBox sbSearch = new SearchBox();
         private CustomMaskEdit txtMaskEdit;
         private CustomEdit txtEdit4;
-        private SearchBox sbCurrency2;
-        private UICommand cmdCommand1;
-        private UICommand cmdCommand2;
+        private SearchBox sbCurrency2 = new SearchBox { Location = new Point(150, 35), Width = 120 };
+        private UICommand cmdCommand1 = new UICommand("cmdCommand1", "اسناد مرتبط");
+        private UICommand cmdCommand2 = new UICommand("cmdCommand2", "تایید اسناد");
 
         #region سازنده
         /// <summary>
@@ -356,6 +356,87 @@ namespace AccF
         {
             accvoucheroperation.SetFromCurrencyVoucher(true);
         }
+        #endregion
+        #region نام های دیگر فیلدها و متدها در بخش های فرم
+        // The pieces .2-.6 and the designer name these fields, boxes and handlers otherwise.
+        AccVoucher XCIduo8DsL { get { return accvoucheroperation; } set { accvoucheroperation = value; } }
+        AccVoucher FVoucher => accvoucheroperation;
+        AccAccount _Account => accountOperation;
+        AccAccount QdndMysDpg => accountOperation;
+        AccTafsili _Tafsili => tafsiliOperation;
+        AccTafsili _FifthTafsili => tafsiliOperation2;
+        AccTafsili _SixthTafsili => tafsiliOperation3;
+        AccTafsili _SeventhTafsili => tafsiliOperation4;
+        AccTafsili EycdexSdfZ => tafsiliOperation;
+        AccTafsili vpnd1KamUm => tafsiliOperation2;
+        AccTafsili iVddg6P7AI => tafsiliOperation3;
+        AccTafsili RvYd5TxagI => tafsiliOperation4;
+        ComCurrency _Currency => currencyOperation;
+        ComCurrency a5QdSnv9hu => currencyOperation;
+        AccVoucherType fBZd9sE1WK => voucherTypeoperation;
+        AccAccountDesc FcOdhGBjrY => accAccountDescOperation;
+        SearchBox sbMoeen => sbAccount;
+        SearchBox QgZdvwTuxx => sbAccount;
+        SearchBox STidEgmFp3 => sbAccount;
+        SearchBox ENEdl036gy => sbAccount;
+        SearchBox sbFifth => sbTafsili2;
+        SearchBox sbSixth => sbTafsili3;
+        SearchBox sbSeventh => sbTafsili4;
+        SearchBox DKJdj6vTVq => sbTafsili;
+        SearchBox sbDetailDescription => sbSearch;
+        SearchBox dm4dtI0sgY => sbSearch;
+        SearchBox sJ6dUlikZM => sbVoucherType;
+        SearchBox utsdygtely => sbVoucherType;
+        SearchBox IMFH6jROtZ => sbCurrency2;
+        CustomEdit MjgdsJkZZ2 => txtEdit1;
+        CustomEdit qatdzaGwwY => txtEdit2;
+        CustomEdit rTNdoaK8EY => txtExtraNumber;
+        CustomEdit e0mdk6Wfeh => txtSecondNumber;
+        UICommand p2aHbEjsQn => cmdCommand1;
+        UICommand xPVHmmyWc0 => cmdCommand2;
+        IContainer MqldAKggHC => components;
+        int GUOdxo95Eq => SystemId;
+        bool mFodWelMdP => AccLock_;
+        bool POOdBNN2ci => POperationFromOutSide;
+
+        DetailGridHandlers FHandlers;
+        DetailGridHandlers Handlers => FHandlers ?? (FHandlers = new DetailGridHandlers { Owner = this, VTmi = _methodinfo });
+        void rGXdHGYWt9(CustomControls.PrimaryGrid grid) => SumColumns_Update(grid);
+        void alfd7K6iXu(DataRow row) => CheckRowAccountBaseInfo(row);
+        DataTable T47dGQYxyt(string filter) => ShowAccountDescForCurrentRow(filter);
+        void CalcSumRow() => SumColumns_Update(DetailGrid.stringGrid);
+        void FillAccCustEditFromDetail(DataRow row) => CheckRowAccountBaseInfo(row);
+        DataTable MoeenList_Get(string filter) => Handlers.ShowMoeen(filter);
+        DataTable AccDisplayOdMoeenAccountID_MethodGetData(string filter) => ShowMoeenTafsiliLevel0(filter);
+        DataTable AccDisplayOdVouchertype_omMethodGetData(string filter) => Handlers.ShowMain(filter);
+        DataTable AccDisplayOdMoeen_OnMethodGetData(string filter) => Handlers.ShowMoeen(filter);
+        DataTable AccDisplayOdKol_OnMethodGetData(string filter) => Handlers.ShowMoeen(filter);
+        DataTable GetTafsiliNameListForExcel() => Handlers.ShowTafsiliLevel0();
+        DataTable GetTafsiliNameListForExcel2() => Handlers.ShowTafsiliLevel1();
+        DataTable GetTafsiliNameListForExcel3() => Handlers.ShowTafsiliLevel2();
+        DataTable GetTafsiliNameListForExcel4() => Handlers.ShowTafsiliLevel3();
+        DataTable GetCurrencyNameListData(string filter) => Handlers.ShowOther(filter);
+        void frm_OpenDetail(object sender, EventArgs e) => SetDetailGridVisible();
+        void magridview_CurrentCellChanged(object sender, EventArgs e) => Handlers.OnCurrentRowChanged(sender, e);
+        void dgDetail_ChangedAnyValue(object sender, ChangedAnyValueEventArgs e) => Handlers.OnDetailValueChanged(sender, e);
+        void DetailGrid_RowChanged(object sender, EventArgs e) => Handlers.OnDetailGridChanged(sender, e);
+        void dgDetail_SelectedBox(object sender, SelectedBoxEventArgs e) => AccDisplayOdTafsili_AfterSelected(sender, e);
+        void Form1Load(object sender, EventArgs e)
+        {
+            tpHeader.Controls.AddRange(new Control[] { sbVoucherType, txtEdit1, txtEdit2, sbCurrency2, txtExtraNumber, txtSecondNumber });
+            cbOtherInfo.Commands.AddRange(new[] { cmdCommand1, cmdCommand2 });
+            frmAccVoucherNew_Load(sender, e);
+        }
+        void DetailGridFormattingRow(object sender, RowLoadEventArgs e) { }
+        void DetailGridDarwCustomCellStyle(object sender, DarwCustomCellStyleEventArgs e) => DetailGrid_DrawCustomFields(sender, e);
+        void cbOtherInfo_CommandClick(object sender, CommandEventArgs e) => cmd_Command(sender, e);
+        void sbWorkshopSelected(object sender, SearchFormOutputData e) { }
+        void sbAccountNumberSelected(object sender, SearchFormOutputData e) { }
+        void sbWorkshopShowing(object sender) { }
+        void sbCurrentVoucherShowing(object sender) { }
+        void sbMonthYearShowing(object sender) { }
+        void sbCurrencyShowing(object sender) { }
+        void sbInvoiceNumberShowing(object sender) { }
         #endregion
 
     }

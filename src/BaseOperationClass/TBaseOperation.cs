@@ -45,6 +45,12 @@ namespace BaseOperationClass
             public TMethodInfo(TMiddleLayer AMiddleLayer)
             {
             }
+
+            /// <summary>A search box's data method that holds only these filters: the box runs its record class's ShowForSearch with them.</summary>
+            public DataTable GetData(string AFilter)
+            {
+                return null;
+            }
         }
 
         #endregion
@@ -97,6 +103,12 @@ namespace BaseOperationClass
             DataTable = FMiddleLayer.Select("select * from (" + ASql + ") q" + where
                 + (AOrderBy == null ? "" : " order by " + AOrderBy), parameters.ToArray());
             return DataTable;
+        }
+
+        /// <summary>The rows a search box offers under the method's filters.</summary>
+        public virtual DataTable ShowForSearch(TMethodInfo AMethodInfo)
+        {
+            return MainShow(0, AMethodInfo);
         }
 
         public virtual DataTable MainShow(int SessionId, TMethodInfo AMethodInfo)

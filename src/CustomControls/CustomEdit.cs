@@ -5,7 +5,7 @@ namespace CustomControls
     /// <summary>A text box with a caption label; Value is its text.</summary>
     public class CustomEdit : TextBox
     {
-        public enum eTextType { String, Number, Float, Date, Text }
+        public enum eTextType { String, Number, Float, Date, Text, Money, Integer }
 
         public bool AllowNewline { get; set; }
         public bool IsCurency { get; set; }
@@ -18,6 +18,7 @@ namespace CustomControls
         public bool CanShowCalculate { get; set; }
         public new Common.eDesignMode DesignMode { get; set; }
         public int FloatCount { get; set; }
+        public string Formul { get; set; }
         public Common.eLabelPosition LabelPosition { get; set; }
 
         public object Value

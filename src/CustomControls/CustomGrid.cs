@@ -15,7 +15,7 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Normal, Default, ShowMenu, dropDown, all, NoPrint }
+        public enum ePrintButtonMode { Normal, Default, ShowMenu, dropDown, all, NoPrint, None }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
@@ -127,6 +127,21 @@ namespace CustomControls
         }
 
         /// <summary>The data row under the grid's current row, or null.</summary>
+        /// <summary>Shows the row selector (rows are picked by selecting them).</summary>
+        public void btnShowSelector_Click()
+        {
+            ShowSelectorButton = true;
+        }
+
+        /// <summary>The data rows of the selected grid rows.</summary>
+        public System.Collections.Generic.List<DataRow> GetSelectedDataRow()
+        {
+            var rows = new System.Collections.Generic.List<DataRow>();
+            foreach (var r in gridMain.GetSelectedRows())
+                if ((r.DataRow as DataRowView) != null) rows.Add(((DataRowView)r.DataRow).Row);
+            return rows;
+        }
+
         public DataRow GetCurrentRow(bool AIncludeNew)
         {
             var row = gridMain.CurrentRow;

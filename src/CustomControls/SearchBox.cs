@@ -17,19 +17,19 @@ namespace CustomControls
     }
 
     /// <summary>The lookup box: picks a row of a record class's list; KeyValue is the picked key.</summary>
-    public class SearchBox : UserControl
+    public partial class SearchBox : UserControl
     {
         #region Types
 
-        public enum eGridShowMode { Normal, Grid, Tree }
+        public enum eGridShowMode { Normal, Grid, Tree, General, SpecialMode }
 
-        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox }
+        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Long }
 
         /// <summary>Returns the rows to pick from (the typed filter text is passed).</summary>
-        public delegate DataTable TMethodGetData(string AFilter);
+        public delegate DataTable OnMethodGetData(string AFilter);
 
         /// <summary>Binds the rows to the list grid, with the record class's columns (TBaseOperation.SetDataGrid1).</summary>
-        public delegate bool TSetDataGrid(CustomGrid AGrid, DataTable AColumnInfo, ref string AErrorMsg, DataTable ADataTable);
+        public delegate bool OnSetDataGrid(CustomGrid AGrid, DataTable AColumnInfo, ref string AErrorMsg, DataTable ADataTable);
 
         public delegate void OnSelected(object Sender, SearchFormOutputData Data);
 
@@ -40,8 +40,8 @@ namespace CustomControls
         #region Fields
 
         public object KeyValue { get; set; }
-        public TMethodGetData MethodGetData { get; set; }
-        public TSetDataGrid SetDataGrid { get; set; }
+        public OnMethodGetData MethodGetData { get; set; }
+        public OnSetDataGrid SetDataGrid { get; set; }
         public string KeyFieldName { get; set; }
         public string Desc1FieldName { get; set; }
         public string Desc2FieldName { get; set; }
@@ -90,7 +90,7 @@ namespace CustomControls
         {
             if (MethodGetData == null) return null;
             if (FData == null || ReOpenDataTable)
-                FData = MethodGetData("");
+                FData = MethodGetData("") ?? GetDataOfMethodInfo();
             return FData;
         }
 

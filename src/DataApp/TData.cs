@@ -30,6 +30,18 @@ namespace DataApp
             get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar; }
         }
 
+        /// <summary>The program's settings (accounting: currency, shown descriptions).</summary>
+        public readonly TSysSetting SysSetting = new TSysSetting();
+
+        /// <summary>Ids handed from a list to the form it opens (column ID).</summary>
+        public DataTable SelectedIds
+        {
+            get { var dt = new DataTable(); dt.Columns.Add("ID", typeof(int)); return dt; }
+        }
+
+        /// <summary>The code shown in a level that the row's account does not use.</summary>
+        public string _MoeenUndefinedCode = "--";
+
         #endregion
 
         #region Ctor

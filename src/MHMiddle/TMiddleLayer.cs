@@ -173,6 +173,12 @@ namespace MHMiddle
     {
         public int YearId, YearNum, PlaceId, UserId;
         public string YearDesc, YearStartDate, YearEndDate, PlaceDesc, DBName, ServerName;
+
+        public static implicit operator Types.SessionInformation(TSessionInfo s)
+        {
+            return new Types.SessionInformation { YearId = s.YearId, YearNum = s.YearNum, PlaceId = s.PlaceId, UserId = s.UserId,
+                YearDesc = s.YearDesc, YearStartDate = s.YearStartDate, YearEndDate = s.YearEndDate, PlaceDesc = s.PlaceDesc };
+        }
     }
 
     /// <summary>T-SQL's ISNULL(a, b), which the given SQL uses.</summary>

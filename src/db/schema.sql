@@ -101,3 +101,27 @@ insert into acc_baseperson values (2, 'مریم', 'احمدی', '0023456789', '0
 
 insert into Sys_Form values (300, 'frmTafsiliType', 'انواع تفصیلی', 300);
 insert into Sys_Form values (301, 'frmTafsili', 'تعریف تفصیلی', 301);
+
+-- Vouchers (issue 5): the header's further columns, the rows, currencies. VoucherStat: 1 normal, 2 temporary, 3 deleted.
+alter table Acc_Voucher add column DayNum int;
+alter table Acc_Voucher add column SecondNum int;
+alter table Acc_Voucher add column ReferNum text;
+alter table Acc_Voucher add column CurrencyId int;
+alter table Acc_Voucher add column CurrencyRate real;
+alter table Acc_Voucher add column LgFinished int;
+create table Acc_VoucherDetail (VoucherDetailID integer primary key, Acc_VoucherID int not null, RowNum int, AccountID int,
+    TafsilID int, FifthID int, SixthID int, SeventhID int, DetailDesc text, Bed numeric default 0, Bes numeric default 0,
+    ReferNum text, ReferDate text, ReferCount numeric, CurrencyID int, CurrencyNumber numeric, BedCurrencyCount numeric, BesCurrencyCount numeric);
+create table Com_Currency (CurrencyId integer primary key, CurrencyDesc text not null);
+-- Which lists show the type / account (bit flags; the voucher form asks for 2 or 8).
+alter table Acc_VoucherType add column IndExcptFrmVchrSrch int default 10;
+alter table Acc_Account add column IndExcptFrmVchrSrch int default 10;
+alter table Acc_Account add column LgCurrency bit default 0;
+alter table Acc_Account add column LgForward bit default 0;
+alter table Acc_Account add column LgNumber bit default 0;
+alter table Acc_AccountDesc add column PlaceID int;
+insert into Com_Currency values (1, 'دلار');
+insert into Com_Currency values (2, 'یورو');
+insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
+-- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
+create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);

@@ -735,6 +735,9 @@ namespace Janus.Windows.GridEX
         /// <summary>A cell's value was stored (after an edit or a check box click).</summary>
         public event ColumnActionEventHandler CellValueChanged;
 
+        /// <summary>The rows' filter changed (this stand-in has no filter row; raised by callers that filter).</summary>
+        public event EventHandler FilterApplied;
+
         protected virtual void OnCurrentCellChanged(EventArgs e)
         {
             if (CurrentCellChanged != null) CurrentCellChanged(this, e);
@@ -893,6 +896,7 @@ namespace Janus.Windows.GridEX
         /// <summary>Makes the row at this index current (and selected).</summary>
         public bool MoveTo(int index)
         {
+            if (index == -1) { FView.CurrentCell = null; FView.ClearSelection(); return true; }
             if (index < 0 || index >= FView.Rows.Count) return false;
             DataGridViewColumn column = null;
             foreach (DataGridViewColumn c in FView.Columns)

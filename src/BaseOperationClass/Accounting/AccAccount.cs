@@ -4,7 +4,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>The chart of accounts (Acc_Account): level 1 group, 2 col, 3 moeen.</summary>
-    public class AccAccount : TBaseOperation
+    public partial class AccAccount : TBaseOperation
     {
         public readonly FieldInfo AccountId, AccountCode, AccountDesc, AccountLevel, ParentId, YearId;
 

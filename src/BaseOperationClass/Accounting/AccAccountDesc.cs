@@ -3,7 +3,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>Free-text descriptions of an account (Acc_AccountDesc).</summary>
-    public class AccAccountDesc : TBaseOperation
+    public partial class AccAccountDesc : TBaseOperation
     {
         public readonly FieldInfo AccountDescId, AccountId, AccountDescValue;
 

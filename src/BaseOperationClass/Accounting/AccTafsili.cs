@@ -8,7 +8,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>Detail accounts (Acc_Tafsili) of a type; FieldId is the refer-table row they stand for.</summary>
-    public class AccTafsili : TBaseOperation
+    public partial class AccTafsili : TBaseOperation
     {
         public readonly FieldInfo TafsiliId, TafsiliCode, TafsiliDesc, TafsiliDescL, InActive, Info1, TafsiliTypeId, FieldId, TafsiliTypeDesc;
 

@@ -4,10 +4,11 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>Accounting vouchers (Acc_Voucher).</summary>
-    public class AccVoucher : TBaseOperation
+    public partial class AccVoucher : TBaseMasterDetailOperation
     {
         public readonly FieldInfo Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc,
             VoucherStat, FormId, SystemId, VoucherHeaderID, UserId;
+        public readonly FieldInfo DayNum, SecondNum, ReferNum, VoucherTypeText, CurrencyId, CurrencyDesc, CurrencyRate, LgFinished;
 
         public AccVoucher(TMiddleLayer AMiddleLayer)
             : base(AMiddleLayer, "Acc_Voucher")
@@ -24,6 +25,14 @@ namespace BaseOperationClass.Accounting
             SystemId = NewField("SystemId", "", 60, false);
             VoucherHeaderID = NewField("VoucherHeaderID", "", 60, false);
             UserId = NewField("UserId", "", 60, false);
+            DayNum = NewField("DayNum", "شماره روزانه", 60, false);
+            SecondNum = NewField("SecondNum", "شماره فرعی", 60, false);
+            ReferNum = NewField("ReferNum", "شماره عطف", 60, false);
+            VoucherTypeText = NewField("VoucherTypeText", "نوع سند", 100);
+            CurrencyId = NewField("CurrencyId", "", 60, false);
+            CurrencyDesc = NewField("CurrencyDesc", "ارز", 80, false);
+            CurrencyRate = NewField("CurrencyRate", "نرخ ارز", 80, false);
+            LgFinished = NewField("LgFinished", "", 60, false);
         }
 
         /// <summary>The vouchers linked to one voucher header, with the form that made each (Id, FormId).</summary>

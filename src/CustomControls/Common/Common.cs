@@ -1,6 +1,6 @@
 namespace CustomControls.Common
 {
-    public enum eDesignMode { Normal, Design }
+    public enum eDesignMode { Normal, Design, General }
 
     public enum eLabelPosition { Right, Left, Top }
 
