@@ -164,6 +164,7 @@ namespace BaseF2
             sbSelectReferHeader = new SearchBox { Visible = false };
             lblVoucherStatus = new Label { Location = new Point(151, 9), AutoSize = true };
             lblExportMess = new Label { Visible = false, AutoSize = true, Text = "سند از سیستم دیگر صادر شده است" };
+            txtVoucherNumber.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) OpenByNumber(txtVoucherNumber.Text); };
             tpHeader = new UITabPage("سند");
             tpHeader.Controls.AddRange(new Control[] { txtVoucherNumber, dpVoucherDate, txtReferNumber, dpReferDate, sbRefer, sbSelectReferHeader, lblVoucherStatus, lblExportMess });
 
@@ -286,6 +287,20 @@ namespace BaseF2
             SetCommandsState();
             TabMain.SelectedTab = tpHeader;
             if (OpenDetail != null) OpenDetail(this, EventArgs.Empty);
+        }
+
+        /// <summary>Opens the record of the list whose number (VoucherNo) is typed.</summary>
+        public bool OpenByNumber(string ANumber)
+        {
+            var list = _operationclass.MainShow(FData.SessionId, _methodinfo);
+            var row = list.Rows.Cast<DataRow>().FirstOrDefault(r => list.Columns.Contains("VoucherNo") && Convert.ToString(r["VoucherNo"]) == ANumber.Trim());
+            if (row == null)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessage("سندی با این شماره نیست");
+                return false;
+            }
+            LoadRecord(Convert.ToInt32(row[_operationclass.KeyFieldName]));
+            return true;
         }
 
         void BindDetail(DataTable ADetail)
@@ -431,8 +446,7 @@ namespace BaseF2
             txtVoucherNumber.Text = Convert.ToString(number);
             var detail = _operationclass.NewDetailTable();
             foreach (DataRow r in rows.Rows)
-                if (r.RowState != DataRowState.Deleted) detail.ImportRow(r);
-            foreach (DataRow r in detail.Rows) { r[_operationclass.DetailOperation.KeyField.GridFieldName] = DBNull.Value; r.SetAdded(); }
+                if (r.RowState != DataRowState.Deleted) detail.Rows.Add(r.ItemArray)[_operationclass.DetailOperation.KeyField.GridFieldName] = DBNull.Value;
             BindDetail(detail);
             _formStat = eFormStat.New;
             lblVoucherStatus.Text = "";
