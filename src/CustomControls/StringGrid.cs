@@ -83,7 +83,7 @@ namespace CustomControls
 
         public StringGrid()
         {
-            CellValueChanged += (s, e) => RaiseChanged(new ChangedAnyValueEventArgs { Column = e.Column });
+            CellValueChanged += (s, e) => { LookUp(e.Column); RaiseChanged(new ChangedAnyValueEventArgs { Column = e.Column }); };
         }
 
         public void RaiseChanged(ChangedAnyValueEventArgs e)
@@ -94,6 +94,27 @@ namespace CustomControls
         public void RaiseSelectedBox(SelectedBoxEventArgs e)
         {
             if (SelectedBox != null) SelectedBox(this, e);
+        }
+
+        /// <summary>A code typed in a search-box column: the box's row of that code fills the related columns (by their ShowField).</summary>
+        void LookUp(GridEXColumn AColumn)
+        {
+            var ci = ColInfo.FirstOrDefault(c => c.Name == AColumn.DataMember);
+            var row = GetCurrentRow();
+            if (ci == null || ci.SearchBox == null || ci.ColumnType != ColumnInfo.eColumnType.SearchBox || row == null || ci.AlloEditSearchBox) return;
+            var data = ci.SearchBox.GetData();
+            string code = Convert.ToString(row[ci.Name]);
+            var found = data == null || ci.SearchBox.Desc1FieldName == null || !data.Columns.Contains(ci.SearchBox.Desc1FieldName) ? null
+                : data.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[ci.SearchBox.Desc1FieldName]) == code);
+            if (found == null) return;
+            foreach (var name in ci.RelatedColumn)
+            {
+                var related = this[name];
+                string field = related.ShowField ?? ci.SearchBox.KeyFieldName;
+                if (row.Table.Columns.Contains(name) && field != null && data.Columns.Contains(field))
+                    row[name] = found[field];
+            }
+            RaiseSelectedBox(new SelectedBoxEventArgs { Type = SelectedBoxEventArgs.eType.AfterKeySelectInKeyValueExpress, SearchBox = ci.SearchBox });
         }
 
         public ColumnInfo this[string AName]
@@ -110,7 +131,9 @@ namespace CustomControls
             {
                 ci.Grid = this;
                 if (!ATable.Columns.Contains(ci.Name)) continue;
-                RootTable.Columns.Add(new GridEXColumn("Column" + ci.Name) { DataMember = ci.Name, Caption = ci.Caption, Width = ci.Width, Visible = ci.Visable });
+                bool readOnly = ci.ColumnType != ColumnInfo.eColumnType.SearchBox && (ci.ReadOnly || ci.ColumnType == ColumnInfo.eColumnType.Lable);
+                RootTable.Columns.Add(new GridEXColumn("Column" + ci.Name) { DataMember = ci.Name, Caption = ci.Caption, Width = ci.Width, Visible = ci.Visable,
+                    EditType = readOnly ? EditType.NoEdit : EditType.TextBox });
             }
             ATable.TableNewRow -= Table_TableNewRow;
             ATable.TableNewRow += Table_TableNewRow;
