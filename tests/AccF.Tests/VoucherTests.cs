@@ -134,6 +134,25 @@ namespace AccF.Tests
         }
 
         [Fact]
+        public void LockedVoucher_IsNotChanged()
+        {
+            var data = TestData.Create(text => true);
+            int id = Voucher(data, 5);
+            Ui.Run(() =>
+            {
+                var form = new frmAccVoucherNew(data, id, true, false);
+                form.Show();
+                Ui.Pump();
+                Rows(form).Rows[0]["Bed"] = 900m;
+                Rows(form).Rows[1]["Bes"] = 900m;
+                Click(form, "btnSave");
+                Assert.Contains("سندی که تایید شده است، تغییر پیدا نمی کند.", data.MiddleLayer.MessageCenter.Shown);
+                Assert.Equal(700.0, Convert.ToDouble(data.MiddleLayer.Scalar("select sum(Bed) from Acc_VoucherDetail")));
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void UnbalancedVoucher_IsRefusedByCheckVoucher_ButSavedTemporarilyAndCompletedLater()
         {
             var data = TestData.Create(text => true);
