@@ -5,7 +5,7 @@ namespace CustomControls
     /// <summary>A text box with a caption label; Value is its text.</summary>
     public class CustomEdit : TextBox
     {
-        public enum eTextType { String, Number, Float, Date, None, Text, Any }
+        public enum eTextType { String, Number, Float, Date, None, Text, Any, Money, Integer }
 
         public bool AllowNewline { get; set; }
         public bool IsCurency { get; set; }
@@ -17,6 +17,7 @@ namespace CustomControls
         public bool CanShowCalculate { get; set; }
         public new Common.eDesignMode DesignMode { get; set; }
         public long FloatCount { get; set; }
+        public string Formul { get; set; }
         public Common.eLabelPosition LabelPosition { get; set; }
 
         public object Value

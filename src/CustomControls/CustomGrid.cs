@@ -15,7 +15,7 @@ namespace CustomControls
     {
         #region Types
 
-        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal, Menu, PrintPriview }
+        public enum ePrintButtonMode { Default, ShowMenu, dropDown, all, NoPrint, Crystal, normal, Normal, Menu, PrintPriview, None }
 
         public delegate void OnCellDoubleClick(object sender, CellDoubleClickEventArgs e);
         public delegate void OnFormattingRow(object sender, RowLoadEventArgs e);
@@ -140,6 +140,21 @@ namespace CustomControls
         }
 
         /// <summary>The data row under the grid's current row, or null.</summary>
+        /// <summary>Shows the row selector (rows are picked by selecting them).</summary>
+        public void btnShowSelector_Click()
+        {
+            ShowSelectorButton = true;
+        }
+
+        /// <summary>The data rows of the selected grid rows.</summary>
+        public System.Collections.Generic.List<DataRow> GetSelectedDataRow()
+        {
+            var rows = new System.Collections.Generic.List<DataRow>();
+            foreach (var r in gridMain.GetSelectedRows())
+                if ((r.DataRow as DataRowView) != null) rows.Add(((DataRowView)r.DataRow).Row);
+            return rows;
+        }
+
         public DataRow GetCurrentRow(bool AIncludeNew)
         {
             var row = gridMain.CurrentRow;
@@ -202,9 +217,6 @@ namespace CustomControls
         }
 
         /// <summary>Shows or hides the row selector; the stand-in grid always shows it.</summary>
-        public void btnShowSelector_Click()
-        {
-        }
 
         /// <summary>Makes the row whose AField equals AValue current.</summary>
         public bool selectRow(string AField, object AValue)

@@ -5,8 +5,8 @@ namespace CustomControls
     /// <summary>A masked text box (dates, times, names) with a caption label; its Text is the value.</summary>
     public class CustomMaskEdit : TextBox
     {
-        public enum eBehaviorMonthButton { Normal, ToPrevMonth, ToNextMonth }
-        public enum eTextType { Any, String, Number, Date, Time }
+        public enum eBehaviorMonthButton { Normal, ToPrevMonth, ToNextMonth, Miladi, Shamsi }
+        public enum eTextType { Any, String, Number, Date, Time, DateTime }
 
         public eBehaviorMonthButton BehaviorMonthButton { get; set; }
         public Janus.Windows.GridEX.EditControls.EditButtonStyle ButtonStyle { get; set; }
@@ -24,5 +24,11 @@ namespace CustomControls
         public bool ShowMonthButton { get; set; }
         public eTextType TextType { get; set; }
         public Janus.Windows.GridEX.VisualStyle VisualStyle { get; set; }
+
+        public object Value
+        {
+            get { return Text; }
+            set { Text = value == null ? "" : value.ToString(); }
+        }
     }
 }

@@ -21,9 +21,9 @@ namespace CustomControls
     {
         #region Types
 
-        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth }
+        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth, General, SpecialMode }
 
-        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture }
+        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture, Long }
 
         /// <summary>Returns the rows to pick from (the typed filter text is passed).</summary>
         public delegate DataTable OnMethodGetData(string AFilter);
@@ -90,7 +90,7 @@ namespace CustomControls
         {
             if (MethodGetData == null) return null;
             if (FData == null || ReOpenDataTable)
-                FData = MethodGetData("");
+                FData = MethodGetData("") ?? GetDataOfMethodInfo();
             return FData;
         }
 

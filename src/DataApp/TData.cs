@@ -21,8 +21,6 @@ namespace DataApp
         /// <summary>The window the forms open inside (the main window), when there is one.</summary>
         public Form MainForm;
 
-        /// <summary>The program's settings the forms read (FData.SysSetting.CommonSystem.…).</summary>
-        public readonly TSysSetting SysSetting = new TSysSetting();
 
         /// <summary>The info of the form that works with the data now (the print form reads its FormId).</summary>
         readonly BaseF2.FormInfo FFormInfo = new BaseF2.FormInfo();
@@ -37,6 +35,18 @@ namespace DataApp
         {
             get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar; }
         }
+
+        /// <summary>The program's settings (accounting: currency, shown descriptions).</summary>
+        public readonly TSysSetting SysSetting = new TSysSetting();
+
+        /// <summary>Ids handed from a list to the form it opens (column ID).</summary>
+        public DataTable SelectedIds
+        {
+            get { var dt = new DataTable(); dt.Columns.Add("ID", typeof(int)); return dt; }
+        }
+
+        /// <summary>The code shown in a level that the row's account does not use.</summary>
+        public string _MoeenUndefinedCode = "--";
 
         #endregion
 
@@ -110,16 +120,5 @@ namespace DataApp
         }
 
         #endregion
-    }
-
-    public class TSysSetting
-    {
-        public readonly TCommonSystem CommonSystem = new TCommonSystem();
-    }
-
-    public class TCommonSystem
-    {
-        /// <summary>The places whose report rows are offered (empty: every place's).</summary>
-        public string Reports_PlaceIds = "";
     }
 }

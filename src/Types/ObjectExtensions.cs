@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Types
 {
-    /// <summary>Small conversions the forms call on values.</summary>
+    /// <summary>Small conversions the forms call on values that may be DBNull or null.</summary>
     public static class ObjectExtensions
     {
         /// <summary>The value as an int; 0 (or ADefault) for null, DBNull or text that is not a number.</summary>
@@ -19,5 +19,22 @@ namespace Types
         {
             return AValues.Contains(AValue);
         }
+
+        public static decimal ToDecimalDBNULL(this object AValue, decimal ADefault)
+        {
+            if (AValue == null || AValue == DBNull.Value || Convert.ToString(AValue) == "") return ADefault;
+            return Convert.ToDecimal(AValue);
+        }
+
+        public static bool ToBoolDBNULL(this object AValue, bool ADefault)
+        {
+            return AValue == null || AValue == DBNull.Value ? ADefault : Convert.ToBoolean(AValue);
+        }
+    }
+
+    /// <summary>The places whose rows a query shows (null: the session's place alone).</summary>
+    public class PlaceInfo
+    {
+        public int[] PlaceIds;
     }
 }

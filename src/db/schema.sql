@@ -160,3 +160,24 @@ insert into Acc_StatmentDetail values (5, 2, 'Profit', 'هزینه عملیات�
 insert into Acc_StatmentDetail values (6, 0, 'StatmentNotes', 'یادداشت ها: صندوق', '1101', 1, 3, 1);
 insert into Acc_StatmentDetail values (7, 8, 'Notes8', 'یادداشت ها: حسابهای دریافتنی', '1103', 1, 4, 1);
 insert into Sys_Form values (1300, 'frmStatment', 'صورت های مالی', 1300);
+
+-- Vouchers (issue 5): the header's further columns, the rows, currencies. VoucherStat: 1 normal, 2 temporary, 3 deleted.
+alter table Acc_Voucher add column DayNum int;
+alter table Acc_Voucher add column SecondNum int;
+alter table Acc_Voucher add column ReferNum text;
+alter table Acc_Voucher add column CurrencyId int;
+alter table Acc_Voucher add column CurrencyRate real;
+alter table Acc_Voucher add column LgFinished int;
+create table Com_Currency (CurrencyId integer primary key, CurrencyDesc text not null);
+-- Which lists show the type / account (bit flags; the voucher form asks for 2 or 8).
+alter table Acc_VoucherType add column IndExcptFrmVchrSrch int default 10;
+alter table Acc_Account add column IndExcptFrmVchrSrch int default 10;
+alter table Acc_Account add column LgCurrency bit default 0;
+alter table Acc_Account add column LgForward bit default 0;
+alter table Acc_Account add column LgNumber bit default 0;
+alter table Acc_AccountDesc add column PlaceID int;
+insert into Com_Currency values (1, 'دلار');
+insert into Com_Currency values (2, 'یورو');
+insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
+-- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
+create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);

@@ -6,7 +6,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>The chart of accounts (Acc_Account): level 1 group, 2 col, 3 moeen.</summary>
-    public class AccAccount : TBaseOperation
+    public partial class AccAccount : TBaseOperation
     {
         public readonly FieldInfo AccountId, AccountCode, AccountDesc, AccountLevel, ParentId, YearId;
 
@@ -31,8 +31,6 @@ namespace BaseOperationClass.Accounting
         }
 
         /// <summary>The names the report forms use for the id and the full code.</summary>
-        public FieldInfo AccountID { get { return AccountId; } }
-        public FieldInfo AccountFullCode { get { return AccountCode; } }
 
         public DataTable MainTable { get { return DataTable; } }
 
@@ -74,8 +72,8 @@ namespace BaseOperationClass.Accounting
             var info = AWhere ?? new TMethodInfo(FMiddleLayer);
             if (AExcluded.Count > 0)
                 info.Filters.AddManualFilters("AccountId", AExcluded, Types.FilterInfo.eOperationType.NotIn);
-            return ShowFiltered("select * from Acc_Account where YearId = " + FMiddleLayer.GetSessionInfo(SessionId).YearId
-                + " and AccountLevel " + (AIsSum ? "< 3" : "= 3"), info, "AccountCode");
+            info.Filters.AddManualFilters("YearId", FMiddleLayer.GetSessionInfo(SessionId).YearId, Types.FilterInfo.eOperationType.Equal);
+            return ShowFiltered("select *, AccountCode as AccountFullCode from Acc_Account where AccountLevel " + (AIsSum ? "< 3" : "= 3"), info, "AccountCode");
         }
     }
 }

@@ -22,6 +22,13 @@ namespace BaseOperationClass.Accounting
         /// <summary>The report's lines: the fields of one line (the report has no separate header).</summary>
         public AccGeneralReport Detail { get { return this; } }
 
+        // The report stores no rows of its own.
+        public override TBaseOperation DetailOperation { get { return null; } }
+        protected override string DetailLinkField { get { return null; } }
+        protected override string DetailSelectSql { get { return null; } }
+        protected override string DetailTableName { get { return null; } }
+        public override DataTable NewDetailTable() { return null; }
+
         /// <summary>The levels the analysis report groups by (the form's level combos).</summary>
         public int[] AnalysisLevels = new int[0];
         /// <summary>When set, the levels of a level-down, for either report.</summary>

@@ -13,8 +13,7 @@ namespace BaseOperationClass.Accounting
         public const int DafterNone = 0, DafterWaiting = 1, DafterPrinted = 2, DafterRegistered = 3;
 
         /// <summary>Columns of the books' rows (AccRepMDVoucher) that the filters name.</summary>
-        public readonly FieldInfo VoucherNumber = new FieldInfo("VoucherNumber", "شماره سند", 80, true),
-            VoucherDate_Shamsi = new FieldInfo("VoucherDate_Shamsi", "تاریخ", 90, true),
+        public readonly FieldInfo VoucherDate_Shamsi = new FieldInfo("VoucherDate_Shamsi", "تاریخ", 90, true),
             Remainder = new FieldInfo("Remainder", "مبلغ سند", 100, true),
             DocCircleTypeId = new FieldInfo("DocCircleTypeId", "", 60, false),
             VoucherEditorState = new FieldInfo("VoucherEditorState", "", 60, false),
@@ -23,7 +22,7 @@ namespace BaseOperationClass.Accounting
             IsDeleted = new FieldInfo("IsDeleted", "", 60, false);
 
         const string BookRowsSql =
-            "select v.Acc_VoucherID, v.VoucherNo as VoucherNumber, v.VoucherDate, v.VoucherDate as VoucherDate_Shamsi, v.YearId, v.PlaceId,"
+            "select v.Acc_VoucherID, v.VoucherNo, v.VoucherDate, v.VoucherDate as VoucherDate_Shamsi, v.YearId, v.PlaceId,"
             + " v.VoucherTypeId, v.VoucherTypeId as DocCircleTypeId, t.VoucherTypeDesc, v.VoucherStat, v.VoucherStat as VoucherEditorState,"
             + " v.VoucherPartId, v.CloseShow, v.DafterState, v.IsDeleted, v.VoucherDesc,"
             + " (select sum(x.Bed) from Acc_VoucherDetail x where x.Acc_VoucherID = v.Acc_VoucherID) as Remainder,"
@@ -52,7 +51,7 @@ namespace BaseOperationClass.Accounting
             string where = AMethodInfo == null ? "" : AMethodInfo.Filters.WhereClause(parameters);
             string placeWhere = PlaceWhere(APlaceInfo, parameters);
             if (where == "" && placeWhere != "") placeWhere = " where 1 = 1" + placeWhere;
-            var rows = FMiddleLayer.Select("select * from (" + BookRowsSql + ") q" + where + placeWhere + " order by VoucherNumber, Acc_VoucherID, RowNum",
+            var rows = FMiddleLayer.Select("select * from (" + BookRowsSql + ") q" + where + placeWhere + " order by VoucherNo, Acc_VoucherID, RowNum",
                 parameters.ToArray());
             foreach (var id in rows.AsEnumerable().Select(r => r["Acc_VoucherID"]).Distinct())
                 FMiddleLayer.Execute("update Acc_Voucher set DafterState = @p0 where Acc_VoucherID = @p1 and IsDeleted = 0", DafterRegistered, id);

@@ -10,7 +10,7 @@ namespace BaseOperationClass.Accounting
         public AccVoucherType(TMiddleLayer AMiddleLayer)
             : base(AMiddleLayer, "Acc_VoucherType")
         {
-            VoucherTypeId = NewField("VoucherTypeId", "", 60, false);
+            VoucherTypeId = NewField("VoucherTypeId", "کد", 50, false);
             VoucherTypeDesc = NewField("VoucherTypeDesc", "نوع سند", 150);
         }
     }

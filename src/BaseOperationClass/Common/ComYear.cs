@@ -18,6 +18,15 @@ namespace BaseOperationClass.Common
             YearEndDate = NewField("YearEndDate", "تا تاریخ", 90);
         }
 
+        /// <summary>The year's id, as the voucher form names it.</summary>
+        public FieldInfo YearId { get { return YearID; } }
+
+        /// <summary>The years with their start and end dates also as StartDate / EndDate.</summary>
+        protected override string SelectSql
+        {
+            get { return "select y.*, y.YearStartDate as StartDate, y.YearEndDate as EndDate from Com_Year y"; }
+        }
+
         /// <summary>The year's end date (the statements name it FinishDate).</summary>
         public FieldInfo FinishDate { get { return YearEndDate; } }
 

@@ -1,4 +1,4 @@
 namespace CustomControls.Common
 {
-    public enum eCalendarType { Shamsi, Miladi }
+    public enum eCalendarType { Shamsi, Miladi, Farsi }
 }
