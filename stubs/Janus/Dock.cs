@@ -399,7 +399,7 @@ namespace Janus.Windows.UI.Dock
 
     /// <summary>
     /// Lists a form's panels and docks them: the dock info given between BeginPanelInfo and
-    /// EndPanelInfo (matched to the panels by Id) sets each panel's dock side and size. Floating
+    /// EndPanelInfo (matched to the panels by Id) sets each panel's dock side, size and visibility. Floating
     /// info is accepted and ignored (panels never float here).
     /// </summary>
     public class UIPanelManager : Component, ISupportInitialize
@@ -412,6 +412,7 @@ namespace Janus.Windows.UI.Dock
             public PanelGroupStyle? GroupStyle;
             public Size? Size;
             public int TileSize;
+            public bool? Visible;
         }
 
         private readonly List<DockInfo> FInfos = new List<DockInfo>();
@@ -460,13 +461,13 @@ namespace Janus.Windows.UI.Dock
         /// <summary>A top-level panel: its dock side and size.</summary>
         public void AddDockPanelInfo(Guid id, PanelDockStyle dockStyle, Size size, bool visible)
         {
-            AddInfo(new DockInfo { Id = id, DockStyle = dockStyle, Size = size });
+            AddInfo(new DockInfo { Id = id, DockStyle = dockStyle, Size = size, Visible = visible });
         }
 
         /// <summary>A top-level group: how it tiles, its dock side and size.</summary>
         public void AddDockPanelInfo(Guid id, PanelGroupStyle groupStyle, PanelDockStyle dockStyle, bool visible, Size size, bool autoHide)
         {
-            AddInfo(new DockInfo { Id = id, GroupStyle = groupStyle, DockStyle = dockStyle, Size = size });
+            AddInfo(new DockInfo { Id = id, GroupStyle = groupStyle, DockStyle = dockStyle, Size = size, Visible = visible });
         }
 
         /// <summary>A group inside another group, with its share of the parent.</summary>
@@ -534,6 +535,8 @@ namespace Janus.Windows.UI.Dock
                     panel.Size = info.Size.Value;
                 if (info.DockStyle.HasValue)
                     panel.DockStyle = info.DockStyle.Value;
+                if (info.Visible.HasValue)
+                    panel.Visible = info.Visible.Value;
                 if (panel.PanelGroup != null)
                     panel.PanelGroup.PerformLayout();
             }
