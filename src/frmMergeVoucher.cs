@@ -11,7 +11,6 @@ using CustomControls;
 using CustomControls.Common;
 using DataApp;
 using Janus.Windows.UI.CommandBars;
-using MHOperation;
 using Types;
 
 namespace AccF

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MHMiddle
 {
     /// <summary>Shows the forms' messages in real message boxes.</summary>
-    public class TMessageCenter
+    public partial class TMessageCenter
     {
         /// <summary>Every message shown, newest last.</summary>
         public readonly List<string> Shown = new List<string>();

@@ -181,3 +181,8 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
+-- Issue 6: voucher housekeeping (swap the day order, merge vouchers): who changed a voucher and the voucher it was merged into.
+alter table Acc_Voucher add column OperatorId int;
+alter table Acc_Voucher add column MergedVoucherId int;
+insert into Sys_Form values (600, 'frmSwapVoucher', 'جابجایی اسناد', 600);
+insert into Sys_Form values (601, 'frmMergeVoucher', 'ادغام اسناد روزنامه', 601);

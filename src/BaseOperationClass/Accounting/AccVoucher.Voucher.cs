@@ -207,7 +207,7 @@ namespace BaseOperationClass.Accounting
             ReadHeaderControls();
             SetNewDefaults(SessionId);
             VoucherStat.Value = 1;
-            return SaveAll(ADetail, ref AError);
+            return SetOwnHeader(SaveAll(ADetail, ref AError));
         }
 
         public override int DoSaveChangeTemp(long SessionId, DataTable ADetail, ref string AError)
@@ -215,7 +215,7 @@ namespace BaseOperationClass.Accounting
             ReadHeaderControls();
             SetNewDefaults(SessionId);
             VoucherStat.Value = 2;
-            return SaveAll(ADetail, ref AError);
+            return SetOwnHeader(SaveAll(ADetail, ref AError));
         }
 
         public override bool MainDeleteTemp(long SessionId, int AId)

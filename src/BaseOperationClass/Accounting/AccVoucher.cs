@@ -40,6 +40,7 @@ namespace BaseOperationClass.Accounting
         {
             DataTable = FMiddleLayer.Select(
                 "select v.Acc_VoucherID as Id, v.FormId, v.VoucherNo, v.VoucherDate, v.VoucherDesc, t.VoucherTypeDesc"
+                + ", 'BaseOperationClass.Accounting.AccVoucher' as BaseOperationClass, 'AccVoucher' as BaseOpertationName, v.Acc_VoucherID as ClassID, ifnull(v.UserId, 0) as OperatorID"
                 + " from Acc_Voucher v left join Acc_VoucherType t on t.VoucherTypeId = v.VoucherTypeId"
                 + " where v.VoucherHeaderID = @p0 order by v.VoucherNo", AVoucherHeaderId);
             return DataTable;
