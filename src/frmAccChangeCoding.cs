@@ -7,7 +7,6 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.Common;
 using CustomControls;
 using Janus.Windows.GridEX;
-using MHMess;
 using Types;
 
 namespace AccF
@@ -222,7 +221,7 @@ namespace AccF
             if (e.Action == SelectColumnSettingItemEventArgs.eAction.SettingChoose)
             {
                 string tTOpenStatment = null;
-                _objVoucher.SetDataMDGrid(Grid_Details, null, ref tTOpenStatment, null);
+                _objVoucher.SetDataMDGrid(Grid_Details, (DataTable)null, ref tTOpenStatment, null);
             }
             else if (e.Action == SelectColumnSettingItemEventArgs.eAction.Save)
             {

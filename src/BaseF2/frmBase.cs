@@ -15,7 +15,7 @@ namespace BaseF2
     /// The base of the AccF forms: the data, the form's info, its panel manager and the grid
     /// column settings saved for it.
     /// </summary>
-    public class frmBase : Form, System.ComponentModel.ISupportInitialize
+    public partial class frmBase : Form, System.ComponentModel.ISupportInitialize
     {
         #region Fields
 

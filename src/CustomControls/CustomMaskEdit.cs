@@ -5,7 +5,7 @@ namespace CustomControls
     /// <summary>A masked text box (dates, times, names) with a caption label; its Text is the value.</summary>
     public class CustomMaskEdit : TextBox
     {
-        public enum eBehaviorMonthButton { Normal, ToPrevMonth, ToNextMonth, Miladi, Shamsi }
+        public enum eBehaviorMonthButton { Normal, ToPrevMonth, ToNextMonth, Miladi, Shamsi, Default }
         public enum eTextType { Any, String, Number, Date, Time, DateTime }
 
         public eBehaviorMonthButton BehaviorMonthButton { get; set; }

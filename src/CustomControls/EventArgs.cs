@@ -11,7 +11,7 @@ namespace CustomControls
     /// <summary>An item chosen in the grid's column-setting menu.</summary>
     public class SelectColumnSettingItemEventArgs : EventArgs
     {
-        public enum eAction { ShowColumnChangeShowForm, DoSaveWidthGrid, NewColumnSetting, SaveColumnSetting, Saved, Recorded, ClickExtraColumns, Clicksave }
+        public enum eAction { ShowColumnChangeShowForm, DoSaveWidthGrid, NewColumnSetting, SaveColumnSetting, Saved, Recorded, ClickExtraColumns, Clicksave, SettingChoose, Save }
 
         public eAction Action;
 

@@ -21,9 +21,9 @@ namespace CustomControls
     {
         #region Types
 
-        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth, General, SpecialMode }
+        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth, General, SpecialMode, Auto }
 
-        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture, Long }
+        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture, Long, FlowLayoutPanel }
 
         /// <summary>Returns the rows to pick from (the typed filter text is passed).</summary>
         public delegate DataTable OnMethodGetData(string AFilter);
@@ -65,7 +65,7 @@ namespace CustomControls
         public bool AllowChangeHeight { get; set; }
         public bool AllowOnlineSearch { get; set; }
         public object ColorScheme { get; set; }
-        public int Desc1With { get; set; }
+        public long Desc1With { get; set; }
         public Font GridFont { get; set; }
         public eGridShowMode GridShowMode { get; set; }
         public object InfoColumnValue { get; set; }

@@ -15,6 +15,12 @@ namespace MHMiddle
             FManualFilters.Add(new FilterInfo(AFilterName, AValue, AOperationType));
         }
 
+        /// <summary>An equality filter.</summary>
+        public void AddManualFilters(string AFilterName, object AValue)
+        {
+            AddManualFilters(AFilterName, AValue, FilterInfo.eOperationType.Equal);
+        }
+
         public void AddManualTupleFilters(string AFilterName, FilterInfo.eOperationType AOperationType, params object[] AValues)
         {
             FManualFilters.Add(new FilterInfo(AFilterName, AValues, AOperationType));

@@ -9,5 +9,15 @@ namespace AccF.Properties
         {
             get { return new Bitmap(16, 16); }
         }
+
+        internal static Bitmap Playback
+        {
+            get { return new Bitmap(16, 16); }
+        }
+
+        internal static Bitmap Refresh
+        {
+            get { return new Bitmap(16, 16); }
+        }
     }
 }

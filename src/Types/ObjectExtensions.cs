@@ -36,5 +36,7 @@ namespace Types
     public class PlaceInfo
     {
         public int[] PlaceIds;
+        /// <summary>The form whose lists the search boxes fill (the voucher form, 202).</summary>
+        public int FormId;
     }
 }

@@ -181,3 +181,14 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
+
+-- Moving voucher rows (issue 7): the transfer of vouchers from another database file and the change of coding.
+insert into Sys_Form values (700, 'frmAccTransfetVouchers', 'انتقال اسناد از بانک دیگر', 700);
+insert into Sys_Form values (701, 'frmAccChangeCoding', 'تغییر کدینگ اسناد', 701);
+-- The voucher states the change of coding filters by.
+create table Com_VoucherStat (VoucherStat integer primary key, VoucherStatDesc text not null);
+insert into Com_VoucherStat values (1, 'عادی');
+insert into Com_VoucherStat values (2, 'موقت');
+insert into Com_VoucherStat values (3, 'حذف شده');
+-- The unit of a detail account (st in the transfer's filters): corrected, calculated, its table cost.
+create table Acc_UnitStatus (TafsiliId integer primary key, IsEslah bit default 0, ishesab bit default 0, HazJadval decimal);

@@ -3,7 +3,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>Voucher types (Acc_VoucherType).</summary>
-    public class AccVoucherType : TBaseOperation
+    public partial class AccVoucherType : TBaseOperation
     {
         public readonly FieldInfo VoucherTypeId, VoucherTypeDesc;
 
