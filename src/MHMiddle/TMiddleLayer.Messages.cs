@@ -1,11 +1,19 @@
 namespace MHMiddle
 {
-    /// <summary>Issue 6: numbered messages (the caption table is hidden: the text is the number) and the done message.</summary>
     public partial class TMiddleLayer
     {
-        public void ShowFormatedMess(int ACode, bool AIsError, bool AShowDetail)
+        /// <summary>
+        /// Shows the message of the number AMessageId (a hidden string: it reads as its number), with the
+        /// values AParams after it; as an error when AIsError.
+        /// </summary>
+        public void ShowFormatedMess(int AMessageId, bool AIsError, bool AShowDetail, params string[] AParams)
         {
-            MessageCenter.ShowMessage(Language.GetLang(ACode), AIsError);
+            string text = Types.Language.GetLang(AMessageId) + (AParams.Length > 0 ? " " + string.Join(" ", AParams) : "")
+                + (AShowDetail && !string.IsNullOrEmpty(LastError) ? " " + LastError : "");
+            if (AIsError)
+                MessageCenter.ShowMessageError(text);
+            else
+                MessageCenter.ShowMessage(text);
         }
 
         public void ShowFormatedMess_OK()
