@@ -9,21 +9,14 @@ using BaseOperationClass.Accounting;
 using BaseOperationClass.System;
 using Types;
 using BaseOperationClass;
-using BaseF2.Reports;
 using Janus.Windows.GridEX.EditControls;
 using CustomControls;
 using Reports;
 using Janus.Windows.UI.CommandBars;
-using Telerik.WinControls.UI;
 using System.Threading;
-using BaseF2.ReportForm;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.StatusBar;
 using System.Linq;
-using CustomUserControls;
-using MHOperation;
-using MHOperation.Common;
-using MHOperation.Accounting;
 
 namespace AccF
 {
@@ -119,7 +112,7 @@ namespace AccF
             AddVoucherForDelete();
             _AccVoucher.AccShowEndYear(FData.SessionId, null, 2, null, _ShowVoucherPlaceInfo, Chk_ShowVoucherPlaceInfo.Checked);
             string errorMessage = "";
-            _AccVoucher.SetDataMDGrid(CustomGrid1, null, ref errorMessage, null);
+            _AccVoucher.SetDataMDGrid(CustomGrid1, (DataTable)null, ref errorMessage, null);
             CustomGrid1.btnShowSelector_Click();
             // All listed rows start selected, so by default the closing voucher covers every
             // balance.

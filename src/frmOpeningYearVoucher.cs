@@ -11,6 +11,7 @@ using CustomControls;
 using Janus.Windows.UI.CommandBars;
 using BaseOperationClass.Accounting;
 using Types;
+using BaseF2;
 
 
 namespace AccF
@@ -114,7 +115,7 @@ namespace AccF
             dt = FOVoucher.AccShowEndYear(FData.SessionId, null, 3, Convert.ToInt32(OutPutData.SelectRow.Rows[0][FomYear.YearID.GridFieldName]), _ShowVoucherPlaceInfo, null, lstheaderid, false);
 
             string Desc = "";
-            FOVoucher.SetDataMDGrid(customGrid1, null, ref Desc, null);
+            FOVoucher.SetDataMDGrid(customGrid1, (DataTable)null, ref Desc, null);
         }
 
         protected void uiCommandBar1_CommandClick(object sender, CommandEventArgs e)

@@ -25,7 +25,7 @@ namespace BaseF2
     /// records (GridTop, with a state filter) and the header-detail list (GridList); new / save / temporary
     /// save / delete / copy / cancel / refresh commands run through the operation (_operationclass).
     /// </summary>
-    public class frmMasterDetail : frmBase
+    public partial class frmMasterDetail : frmBase
     {
         #region Types
 
@@ -336,9 +336,10 @@ namespace BaseF2
         {
             EnsureColumns();
             _formStat = eFormStat.New;
-            _operationclass.LoadHeader(null);
+            var header = _ExportMode ? ExportHeaderRow() : null;
+            _operationclass.LoadHeader(header);
             _operationclass.SetAutoNumberField(FData.SessionId);
-            _operationclass.LoadHeader(null);
+            _operationclass.LoadHeader(header);
             _operationclass.SetAutoNumberField(FData.SessionId);
             txtVoucherNumber.Text = Convert.ToString(_operationclass.KeyField.Value == null ? GetFieldValue("VoucherNo") : null);
             var detail = _operationclass.NewDetailTable();
@@ -386,6 +387,7 @@ namespace BaseF2
             }
             int id = IsTempSave ? _operationclass.DoSaveChangeTemp(FData.SessionId, detail, ref error)
                 : wasTemp ? _operationclass.MainUpdateTemp(FData.SessionId, detail, ref error)
+                : _ExportMode && ExportSave != null ? ExportSaveChange(detail, ref error)
                 : _operationclass.DoSaveChange(FData.SessionId, detail, ref error);
             if (id == 0)
             {
@@ -395,6 +397,7 @@ namespace BaseF2
             _formStat = eFormStat.Edit;
             RefreshList();
             LoadRecord(id);
+            RaiseAfterSuccessFullSave();
             return true;
         }
 

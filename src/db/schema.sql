@@ -181,3 +181,6 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
+-- Issue 11: year end (final closing voucher) and the opening voucher of the next year.
+insert into Sys_Form values (1100, 'frmCloseEndYear', 'سند اختتامیه پایان سال', 1100);
+insert into Sys_Form values (1101, 'frmOpeningYearVoucher', 'سند افتتاحیه سال', 1101);

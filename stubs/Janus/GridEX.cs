@@ -884,6 +884,16 @@ namespace Janus.Windows.GridEX
             return rows.ToArray();
         }
 
+        /// <summary>Checks every row, and selects them (the selected rows are what the callers read).</summary>
+        public void CheckAllRecords()
+        {
+            foreach (GridEXRow r in GetRows())
+                r.IsChecked = true;
+            FView.MultiSelect = true;
+            for (int i = 0; i < FView.Rows.Count; i++)
+                if (!FView.Rows[i].IsNewRow) FView.Rows[i].Selected = true;
+        }
+
         /// <summary>The selected data rows in shown order (the current row when none is selected).</summary>
         public GridEXRow[] GetSelectedRows()
         {
