@@ -51,6 +51,25 @@ namespace BaseF2
             return row;
         }
 
+        /// <summary>Shows the handed rows before the form's load handler reads them.</summary>
+        void BindExportDetail()
+        {
+            // The voucher form's export path disables the 17th entry of the rows menu (12 base entries, then its own);
+            // the base entries are not written here, so empty places stand for them.
+            while (menuStringGrid1.Items.Count < 17)
+                menuStringGrid1.Items.Insert(0, new System.Windows.Forms.ToolStripMenuItem { Visible = false });
+            var detail = _ExportOperation.NewDetailTable();
+            if (FDefaultDetail != null)
+                foreach (DataRow r in FDefaultDetail.Rows)
+                {
+                    var row = detail.NewRow();
+                    foreach (DataColumn c in FDefaultDetail.Columns)
+                        if (detail.Columns.Contains(c.ColumnName)) row[c.ColumnName] = r[c];
+                    detail.Rows.Add(row);
+                }
+            BindDetail(detail);
+        }
+
         void RaiseAfterSuccessFullSave()
         {
             if (AfterSuccessFullSave != null) AfterSuccessFullSave();

@@ -226,6 +226,7 @@ namespace BaseF2
         protected override void OnLoad(EventArgs e)
         {
             EnsureColumns();
+            if (_ExportMode) BindExportDetail();
             base.OnLoad(e);
             if (FData == null || _operationclass == null) return;
             RefreshList();

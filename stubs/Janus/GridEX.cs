@@ -890,8 +890,12 @@ namespace Janus.Windows.GridEX
             foreach (GridEXRow r in GetRows())
                 r.IsChecked = true;
             FView.MultiSelect = true;
-            for (int i = 0; i < FView.Rows.Count; i++)
-                if (!FView.Rows[i].IsNewRow) FView.Rows[i].Selected = true;
+            FView.SelectAll();
+            if (FView.Visible) return;
+            // A view not shown yet selects its rows when it is shown.
+            EventHandler selectAll = null;
+            selectAll = (s, e) => { if (!FView.Visible) return; FView.VisibleChanged -= selectAll; FView.SelectAll(); };
+            FView.VisibleChanged += selectAll;
         }
 
         /// <summary>The selected data rows in shown order (the current row when none is selected).</summary>
