@@ -13,11 +13,32 @@ namespace BaseOperationClass
             public string Description = "";
         }
 
-        /// <summary>One queued statement with its @p0… values.</summary>
+        /// <summary>One queued statement with its @p0… values, or the save of a prepared record (Record).</summary>
         public class TOperation
         {
             public string Sql;
             public object[] Values;
+            public TBaseOperation Record;
+
+            /// <summary>Sets a header field of the prepared record.</summary>
+            public bool ChangeInfo(string AFieldName, object AValue, out string AResult)
+            {
+                AResult = "";
+                return Record != null && Record.ChangeInfo(AFieldName, AValue, out AResult);
+            }
+        }
+
+        /// <summary>Sets the header field named AFieldName; a name that is no field of the record changes nothing.</summary>
+        public bool ChangeInfo(string AFieldName, object AValue, out string AResult)
+        {
+            AResult = "";
+            foreach (var f in FFields)
+                if (f.FieldName == AFieldName)
+                {
+                    f.Value = AValue;
+                    return true;
+                }
+            return false;
         }
 
         public TOpInfo MainOpInfo = new TOpInfo();

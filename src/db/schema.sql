@@ -197,3 +197,6 @@ insert into Com_VoucherStat values (2, 'موقت');
 insert into Com_VoucherStat values (3, 'حذف شده');
 -- The unit of a detail account (st in the transfer's filters): corrected, calculated, its table cost.
 create table Acc_UnitStatus (TafsiliId integer primary key, IsEslah bit default 0, ishesab bit default 0, HazJadval decimal);
+-- Issue 11: year end (final closing voucher) and the opening voucher of the next year.
+insert into Sys_Form values (1100, 'frmCloseEndYear', 'سند اختتامیه پایان سال', 1100);
+insert into Sys_Form values (1101, 'frmOpeningYearVoucher', 'سند افتتاحیه سال', 1101);

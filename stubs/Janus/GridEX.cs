@@ -884,6 +884,20 @@ namespace Janus.Windows.GridEX
             return rows.ToArray();
         }
 
+        /// <summary>Checks every row, and selects them (the selected rows are what the callers read).</summary>
+        public void CheckAllRecords()
+        {
+            foreach (GridEXRow r in GetRows())
+                r.IsChecked = true;
+            FView.MultiSelect = true;
+            FView.SelectAll();
+            if (FView.Visible) return;
+            // A view not shown yet selects its rows when it is shown.
+            EventHandler selectAll = null;
+            selectAll = (s, e) => { if (!FView.Visible) return; FView.VisibleChanged -= selectAll; FView.SelectAll(); };
+            FView.VisibleChanged += selectAll;
+        }
+
         /// <summary>The selected data rows in shown order (the current row when none is selected).</summary>
         public GridEXRow[] GetSelectedRows()
         {

@@ -17,13 +17,6 @@ namespace BaseOperationClass.Accounting
         {
         }
 
-        /// <summary>Starts a new batch.</summary>
-        public void Initialize(int SessionId)
-        {
-            Operations.Clear();
-            ErrorListDatatable = null;
-        }
-
         public void SetNoCheckTafsilis()
         {
             SetNoCheckTafsilis(true);
@@ -109,9 +102,15 @@ namespace BaseOperationClass.Accounting
         }
 
         /// <summary>Runs the queued statements in one transaction; on an error nothing is stored and ErrorListDatatable says why.</summary>
-        public bool Commit()
+        public override bool Commit()
         {
             ErrorListDatatable = null;
+            var record = Operations.FirstOrDefault(o => o.Record != null);
+            if (record != null)
+            {
+                Operations.Remove(record);
+                if (!base.Commit()) return false;
+            }
             FMiddleLayer.Execute("begin");
             try
             {

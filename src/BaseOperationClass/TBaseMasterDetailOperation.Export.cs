@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Data;
+
+namespace BaseOperationClass
+{
+    /// <summary>
+    /// A record prepared by another form (export mode): the voucher form hands it the rows to store
+    /// (SetCommitDetail: the first of its Operations), the preparing form's save handler changes what it needs (ChangeInfo) and
+    /// stores it (Commit).
+    /// </summary>
+    public abstract partial class TBaseMasterDetailOperation
+    {
+        long FCommitSessionId;
+        DataTable FCommitDetail;
+
+        /// <summary>The key of the record the last Commit stored (0 when it failed).</summary>
+        public int CommitId { get; private set; }
+
+        /// <summary>Why the last Commit failed.</summary>
+        public string CommitError = "";
+
+        /// <summary>The rows (and session) the next Commit stores.</summary>
+        public void SetCommitDetail(long SessionId, DataTable ADetail)
+        {
+            FCommitSessionId = SessionId;
+            FCommitDetail = ADetail;
+            Operations.Clear();
+            Operations.Add(new TOperation { Record = this });
+        }
+
+        /// <summary>Stores the header and the rows handed by SetCommitDetail (a final save); false with CommitError on failure.</summary>
+        public virtual bool Commit()
+        {
+            string error = "";
+            CommitId = DoSaveChange(FCommitSessionId, FCommitDetail, ref error);
+            CommitError = error;
+            return CommitId != 0;
+        }
+    }
+}
