@@ -12,6 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Types;
 using XyabPl8G7Hf0HLoLRT;
+using BaseF2;
 
 namespace AccF
 {

@@ -27,6 +27,9 @@ namespace BaseF2
         /// <summary>Set by small dialogs that need no list loading.</summary>
         protected bool _MinimumLoadForm;
 
+        /// <summary>The places a search box's lists show (null: the session's place).</summary>
+        protected Types.PlaceInfo _SerachBoxPlaceInfo;
+
         /// <summary>The place whose voucher information the lists show when asked (the session's place).</summary>
         protected Types.ShowVoucherPlaceInfo _ShowVoucherPlaceInfo
         {

@@ -25,7 +25,7 @@ namespace BaseF2
     /// records (GridTop, with a state filter) and the header-detail list (GridList); new / save / temporary
     /// save / delete / copy / cancel / refresh commands run through the operation (_operationclass).
     /// </summary>
-    public class frmMasterDetail : frmBase
+    public partial class frmMasterDetail : frmBase
     {
         #region Types
 
@@ -109,7 +109,7 @@ namespace BaseF2
         {
             _ExportMode = true;
             _ExportOperation = Operation;
-            FDefaultDetail = DetailTable;
+            FDefaultDetail = Operation == null ? DetailTable : Operation.ImportDetail(DetailTable);
             FAccInfo = ai;
         }
 
@@ -384,7 +384,8 @@ namespace BaseF2
                 FData.MiddleLayer.MessageCenter.ShowMessage(error);
                 return false;
             }
-            int id = IsTempSave ? _operationclass.DoSaveChangeTemp(FData.SessionId, detail, ref error)
+            int id = _ExportMode && ExportSave != null ? ExportCommit(detail, ref error)
+                : IsTempSave ? _operationclass.DoSaveChangeTemp(FData.SessionId, detail, ref error)
                 : wasTemp ? _operationclass.MainUpdateTemp(FData.SessionId, detail, ref error)
                 : _operationclass.DoSaveChange(FData.SessionId, detail, ref error);
             if (id == 0)

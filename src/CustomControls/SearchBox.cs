@@ -21,9 +21,9 @@ namespace CustomControls
     {
         #region Types
 
-        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth, General, SpecialMode }
+        public enum eGridShowMode { Normal, Grid, Tree, FixedWidth, General, SpecialMode, Default, OneRowDiplayOfMainGrid }
 
-        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture, Long }
+        public enum eMultiSelectShowMode { Both, Grid, List, CheckBox, Picture, Long, NextToolTip }
 
         /// <summary>Returns the rows to pick from (the typed filter text is passed).</summary>
         public delegate DataTable OnMethodGetData(string AFilter);
@@ -123,6 +123,7 @@ namespace CustomControls
         {
             DataTable picked = ARow.Table.Clone();
             picked.ImportRow(ARow);
+            FSelectRows = picked;
             if (!string.IsNullOrEmpty(KeyFieldName) && picked.Columns.Contains(KeyFieldName))
                 KeyValue = ARow[KeyFieldName];
             if (!string.IsNullOrEmpty(Desc1FieldName) && picked.Columns.Contains(Desc1FieldName))

@@ -10,7 +10,7 @@ namespace MHMiddle
     /// The middle layer: owns the connection to the SQLite database, the sessions and the
     /// message and language services the forms reach through TData.MiddleLayer.
     /// </summary>
-    public class TMiddleLayer
+    public partial class TMiddleLayer
     {
         #region Fields
 

@@ -181,3 +181,15 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
+
+-- Closing accounts (issue 10): the stored settings (5018: the account a closing was last made to), the temporary
+-- (income and expense) accounts, the closing voucher types, the forms.
+create table Sys_Setting (SettingId integer primary key, SettingValue text);
+insert into Sys_Setting values (5018, '');
+alter table Acc_Account add column LgTemp bit default 0;
+update Acc_Account set LgTemp = 1 where substr(AccountCode, 1, 1) in ('4', '5');
+insert into Acc_VoucherType values (11, 'بستن درآمد و هزینه', 10);
+insert into Acc_VoucherType values (12, 'بستن سود و زیان', 10);
+insert into Sys_Form values (1000, 'frmCloseTemp', 'بستن حساب های موقت', 1000);
+insert into Sys_Form values (1001, 'frmCloseIncome', 'بستن درآمد و هزینه', 1001);
+insert into Sys_Form values (1002, 'frmCloseProfitAccount', 'بستن حساب سود و زیان', 1002);
