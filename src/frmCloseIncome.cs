@@ -440,15 +440,15 @@ namespace AccF
 			this.PanelManagerMain.PanelPadding.Left = 0;
 			this.PanelManagerMain.PanelPadding.Right = 0;
 			this.PanelManagerMain.PanelPadding.Top = 0;
-			((Janus.Windows.UI.Dock.UIPanelBase)this.uiPanel2).Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27740));
+			((Janus.Windows.UI.Dock.UIPanelBase)this.uiPanel2).Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27740).PadLeft(32, '0'));
 			this.PanelManagerMain.Panels.Add(this.uiPanel2);
-			((Janus.Windows.UI.Dock.UIPanelBase)this.MainUIPanel).Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27816));
+			((Janus.Windows.UI.Dock.UIPanelBase)this.MainUIPanel).Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27816).PadLeft(32, '0'));
 			this.PanelManagerMain.Panels.Add(this.MainUIPanel);
 			this.PanelManagerMain.BeginPanelInfo();
-			this.PanelManagerMain.AddDockPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27892)), Janus.Windows.UI.Dock.PanelDockStyle.Fill, new System.Drawing.Size(962, 424), true);
-			this.PanelManagerMain.AddDockPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27968)), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(962, 46), true);
-			this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28044)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
-			this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28120)), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+			this.PanelManagerMain.AddDockPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27892).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelDockStyle.Fill, new System.Drawing.Size(962, 424), true);
+			this.PanelManagerMain.AddDockPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27968).PadLeft(32, '0')), Janus.Windows.UI.Dock.PanelDockStyle.Bottom, new System.Drawing.Size(962, 46), true);
+			this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28044).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
+			this.PanelManagerMain.AddFloatingPanelInfo(new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28120).PadLeft(32, '0')), new System.Drawing.Point(-1, -1), new System.Drawing.Size(-1, -1), false);
 			this.PanelManagerMain.EndPanelInfo();
 			this.MainUIPanel.CaptionVisible = Janus.Windows.UI.InheritableBoolean.False;
 			this.MainUIPanel.InnerAreaStyle = Janus.Windows.UI.Dock.PanelInnerAreaStyle.ContainerPanel;
@@ -589,7 +589,7 @@ namespace AccF
 				this.ActionconditionBtn
 			});
 			this.uiCommandManager1.ContainerControl = this;
-			this.uiCommandManager1.Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28610));
+			this.uiCommandManager1.Id = new System.Guid(ibbE4NM5a1PvU340NP.uNeiPsxUAy(28610).PadLeft(32, '0'));
 			this.uiCommandManager1.LeftRebar = this.LeftRebar1;
 			this.uiCommandManager1.LockCommandBars = true;
 			this.uiCommandManager1.RightRebar = this.RightRebar1;

@@ -226,11 +226,13 @@ namespace BaseF2
         protected override void OnLoad(EventArgs e)
         {
             EnsureColumns();
+            // Rows handed over (export mode) are bound before the Load handlers, which read them.
+            if (_ExportMode && FData != null && _operationclass != null) SetNewMode(true);
             base.OnLoad(e);
             if (FData == null || _operationclass == null) return;
             RefreshList();
             if (FHeaderId > 0) LoadRecord(FHeaderId);
-            else if (_formStat == eFormStat.New) SetNewMode(true);
+            else if (_formStat == eFormStat.New && !_ExportMode) SetNewMode(true);
         }
 
         void EnsureColumns()

@@ -98,7 +98,8 @@ namespace DataApp
                 : Activator.CreateInstance(type, this));
             if (form is BaseF2.frmBase frm)
                 frm.FFormInfo.FormId = AFormId;
-            if (AShow)
+            // A form that closed itself while it was made (e.g. a closing form whose voucher check failed) is not shown.
+            if (AShow && !form.IsDisposed)
             {
                 if (AModal)
                     form.ShowDialog();
