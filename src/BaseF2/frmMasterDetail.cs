@@ -109,7 +109,7 @@ namespace BaseF2
         {
             _ExportMode = true;
             _ExportOperation = Operation;
-            FDefaultDetail = DetailTable;
+            FDefaultDetail = Operation == null ? DetailTable : Operation.ImportDetail(DetailTable);
             FAccInfo = ai;
         }
 
@@ -231,7 +231,7 @@ namespace BaseF2
             if (FData == null || _operationclass == null) return;
             RefreshList();
             if (FHeaderId > 0) LoadRecord(FHeaderId);
-            else if (_formStat == eFormStat.New) SetNewMode(true);
+            else if (_formStat == eFormStat.New && !_ExportMode) SetNewMode(true);
         }
 
         void EnsureColumns()

@@ -36,5 +36,11 @@ namespace BaseOperationClass
             CommitError = error;
             return CommitId != 0;
         }
+
+        /// <summary>The rows a caller hands to the form, in the form's row columns (as given unless a class maps them).</summary>
+        public virtual DataTable ImportDetail(DataTable ATable)
+        {
+            return ATable;
+        }
     }
 }

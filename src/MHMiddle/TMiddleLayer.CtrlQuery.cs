@@ -60,7 +60,7 @@ namespace MHMiddle
             {
                 var m = Regex.Match(AQuery ?? "", "^\\s*<Item\\s+Query=\"([^\"]*)\"\\s*>\\s*<operation\\s+Procedure=\"([^\"]*)\"\\s*>(?:\\s*<RowCollection>)?(.*?)(?:</RowCollection>.*)?$", RegexOptions.Singleline);
                 if (!m.Success)
-                    return Execute(AQuery);
+                    return AQuery.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase) ? (object)Select(AQuery) : Execute(AQuery);
                 Func<int, string, object> procedure;
                 if (!Procedures.TryGetValue(m.Groups[2].Value, out procedure))
                 {

@@ -200,3 +200,15 @@ create table Acc_UnitStatus (TafsiliId integer primary key, IsEslah bit default 
 -- Issue 11: year end (final closing voucher) and the opening voucher of the next year.
 insert into Sys_Form values (1100, 'frmCloseEndYear', 'سند اختتامیه پایان سال', 1100);
 insert into Sys_Form values (1101, 'frmOpeningYearVoucher', 'سند افتتاحیه سال', 1101);
+
+-- Closing accounts (issue 10): the stored settings (5018: the account a closing was last made to), the temporary
+-- (income and expense) accounts, the closing voucher types, the forms.
+create table Sys_Setting (SettingId integer primary key, SettingValue text);
+insert into Sys_Setting values (5018, '');
+alter table Acc_Account add column LgTemp bit default 0;
+update Acc_Account set LgTemp = 1 where substr(AccountCode, 1, 1) in ('4', '5');
+insert into Acc_VoucherType values (11, 'بستن درآمد و هزینه', 10);
+insert into Acc_VoucherType values (12, 'بستن سود و زیان', 10);
+insert into Sys_Form values (1000, 'frmCloseTemp', 'بستن حساب های موقت', 1000);
+insert into Sys_Form values (1001, 'frmCloseIncome', 'بستن درآمد و هزینه', 1001);
+insert into Sys_Form values (1002, 'frmCloseProfitAccount', 'بستن حساب سود و زیان', 1002);

@@ -7,16 +7,10 @@ namespace BaseOperationClass.Accounting
     public partial class AccVoucher
     {
         /// <summary>
-        /// AMode 3: the year-end balances that the closing vouchers AHeaderIds of year AYearId zeroed, as the rows of
-        /// an opening voucher (on the side that carries them).
+        /// The stored vouchers that match the filters, as the closing forms' delete menus list and filter them: ID, Code,
+        /// Partition, VoucherDate, and Acc_Year_ID, Places_Places_ID, Acc_Type, Acc_VoucherNo, Acc_VoucherDesc,
+        /// Moein_Hesab_Full_Desc (the first row's account).
         /// </summary>
-        public DataTable AccShowEndYear(int SessionId, TMethodInfo AMethodInfo, int AMode, int AYearId, Types.ShowVoucherPlaceInfo APlaceInfo,
-            object AExtra, List<int> AHeaderIds, bool AShowPlace)
-        {
-            return DataTable = EndYearRows(AYearId, FMiddleLayer.GetSessionInfo(SessionId).PlaceId, AHeaderIds, true);
-        }
-
-        /// <summary>The vouchers of the session's year that match the filters, as the delete menu lists them: ID, Code, Partition, VoucherDate.</summary>
         public DataTable MainShow(int SessionId, TMethodInfo AMethodInfo, int AMode, int AUserId)
         {
             // A filter that names a column and a value without an operation (Nothing) asks for that value.
@@ -24,8 +18,12 @@ namespace BaseOperationClass.Accounting
             if (AMethodInfo != null)
                 foreach (var f in AMethodInfo.Filters.GetManualFilters())
                     mi.Filters.AddManualFilters(f.FilterName, f.Values, f.OperationType == Types.FilterInfo.eOperationType.Nothing ? Types.FilterInfo.eOperationType.Equal : f.OperationType);
-            return ShowFiltered("select v.Acc_VoucherID as ID, v.VoucherNo as Code, v.VoucherPartId as Partition, v.VoucherDate,"
-                + " v.YearId, v.PlaceId, v.VoucherTypeId as VoucherTypeID, v.UserId from Acc_Voucher v where ifnull(v.VoucherStat, 1) = 1", mi, "Code");
+            return ShowFiltered("select v.Acc_VoucherID as ID, v.Acc_VoucherID, v.VoucherNo as Code, v.VoucherNo as Acc_VoucherNo, v.VoucherPartId as Partition,"
+                + " v.VoucherDate, v.YearId, v.YearId as Acc_Year_ID, v.PlaceId, v.PlaceId as Places_Places_ID, v.VoucherTypeId as VoucherTypeID,"
+                + " v.VoucherTypeId as Acc_Type, v.UserId, ifnull(v.VoucherDesc, '') as Acc_VoucherDesc,"
+                + " (select a.AccountCode || ' ' || a.AccountDesc from Acc_VoucherDetail d join Acc_Account a on a.AccountId = d.AccountID"
+                + " where d.Acc_VoucherID = v.Acc_VoucherID order by d.RowNum limit 1) as Moein_Hesab_Full_Desc"
+                + " from Acc_Voucher v where ifnull(v.VoucherStat, 1) = 1", mi, "Code");
         }
 
         /// <summary>The vouchers of any year that match the filters (alias p), with the voucher's id as VoucherHeaderID.</summary>
