@@ -14,7 +14,6 @@ using DataApp;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using MHMiddle;
-using MHMess;
 using System.Data.Common;
 using BaseF2;
 using CustomControls;

@@ -14,7 +14,6 @@ using DataApp;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using MHMiddle;
-using MHMess;
 using System.Data.Common;
 using BaseF2;
 using CustomControls;
@@ -482,11 +481,11 @@ namespace AccF
             tbl.Reset();
             if (this.cGrid1.DataSource != null)
             {
-                (this.cGrid1.DataSource as System.Data.DataView).Table.Clear();
+                ((System.Data.DataTable)this.cGrid1.DataSource).Clear();
             }
             if (this.CustomGridDest.DataSource != null)
             {
-                (this.CustomGridDest.DataSource as System.Data.DataView).Table.Clear();
+                ((System.Data.DataTable)this.CustomGridDest.DataSource).Clear();
             }
         }
 

@@ -12,7 +12,7 @@ namespace BaseOperationClass
     /// by the header's key. Header fields bind to controls by a property name ("Value", "LastValue");
     /// only the fields that are columns of the tables are stored.
     /// </summary>
-    public abstract class TBaseMasterDetailOperation : TBaseOperation
+    public abstract partial class TBaseMasterDetailOperation : TBaseOperation
     {
         #region Fields
 

@@ -12,7 +12,7 @@ namespace BaseOperationClass
     /// The base of the record classes: its FieldInfos map to the columns of one table and bind to
     /// the form's controls; it selects, filters, inserts, updates and deletes that table's rows.
     /// </summary>
-    public abstract class TBaseOperation
+    public abstract partial class TBaseOperation
     {
         #region Types
 

@@ -5,7 +5,7 @@ namespace CustomControls
     /// <summary>A text box with a caption label; Value is its text.</summary>
     public class CustomEdit : TextBox
     {
-        public enum eTextType { String, Number, Float, Date, None, Text, Any, Money, Integer }
+        public enum eTextType { String, Number, Float, Date, None, Text, Any, Money, Integer, AllString }
 
         public bool AllowNewline { get; set; }
         public bool IsCurency { get; set; }

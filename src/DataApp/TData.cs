@@ -11,7 +11,7 @@ namespace DataApp
     /// The application's data: the middle layer on the database, the session of the logged-in
     /// user, and the opening of forms by FormId.
     /// </summary>
-    public class TData
+    public partial class TData
     {
         #region Fields
 

@@ -15,6 +15,12 @@ namespace MHMiddle
             FManualFilters.Add(new FilterInfo(AFilterName, AValue, AOperationType));
         }
 
+        /// <summary>A filter on the value (equal) or on a list of values (in).</summary>
+        public void AddManualFilters(string AFilterName, object AValue)
+        {
+            AddManualFilters(AFilterName, AValue, AValue is IEnumerable && !(AValue is string) ? FilterInfo.eOperationType.In : FilterInfo.eOperationType.Equal);
+        }
+
         public void AddManualTupleFilters(string AFilterName, FilterInfo.eOperationType AOperationType, params object[] AValues)
         {
             FManualFilters.Add(new FilterInfo(AFilterName, AValues, AOperationType));

@@ -10,7 +10,7 @@ namespace MHMiddle
     /// The middle layer: owns the connection to the SQLite database, the sessions and the
     /// message and language services the forms reach through TData.MiddleLayer.
     /// </summary>
-    public class TMiddleLayer
+    public partial class TMiddleLayer
     {
         #region Fields
 
@@ -168,6 +168,7 @@ namespace MHMiddle
                 YearEndDate = Convert.ToString(year["YearEndDate"]),
                 DBName = Path.GetFileNameWithoutExtension(DataBasePath),
                 ServerName = Path.GetDirectoryName(DataBasePath),
+                UserType = (Types.eUserType)Convert.ToInt32(Scalar("select ifnull(UserType, 0) from Com_User where UserId = @p0", AUserId)),
             };
             int sessionId = FSessions.Count + 1;
             FSessions[sessionId] = info;
@@ -210,6 +211,7 @@ namespace MHMiddle
     {
         public int YearId, YearNum, PlaceId, UserId;
         public string YearDesc, YearStartDate, YearEndDate, PlaceDesc, DBName, ServerName;
+        public Types.eUserType UserType;
     }
 
     /// <summary>T-SQL's ISNULL(a, b), which the given SQL uses.</summary>

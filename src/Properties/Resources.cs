@@ -3,7 +3,7 @@ using System.Drawing;
 namespace AccF.Properties
 {
     /// <summary>The program's shared images: each is one blank 16x16 image.</summary>
-    internal static class Resources
+    internal static partial class Resources
     {
         internal static Bitmap Add_16x16
         {

@@ -5,6 +5,7 @@ namespace Types
     {
         public int YearId, YearNum, PlaceId, UserId;
         public string YearDesc, YearStartDate, YearEndDate, PlaceDesc, DBName, ServerName;
+        public eUserType UserType;
 
         public static implicit operator SessionInformation(MHMiddle.TSessionInfo AInfo)
         {
@@ -12,7 +13,7 @@ namespace Types
             {
                 YearId = AInfo.YearId, YearNum = AInfo.YearNum, PlaceId = AInfo.PlaceId, UserId = AInfo.UserId, YearDesc = AInfo.YearDesc,
                 YearStartDate = AInfo.YearStartDate, YearEndDate = AInfo.YearEndDate, PlaceDesc = AInfo.PlaceDesc, DBName = AInfo.DBName,
-                ServerName = AInfo.ServerName,
+                ServerName = AInfo.ServerName, UserType = AInfo.UserType,
             };
         }
     }

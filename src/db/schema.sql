@@ -181,3 +181,42 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
+
+-- Issue 8: documents of other systems into accounting. The user kind (1 admin, 2 developer) shows the table sync button.
+alter table Com_User add column UserType int default 0;
+update Com_User set UserType = 1 where UserId = 1;
+insert into Sys_Form values (800, 'frmAccTransfetOtherVouchers', 'انتقال اسناد سیستمهای دیگر', 800);
+-- The debit and credit accounts a document row of a system (1 sale, 2 inventory, 3 buy, 4 staff pay, 5 commission) and kind turns into.
+create table Acc_TransferAccount (TransferAccountId integer primary key, SystemId int not null, KindId int not null, BedAccountId int not null, BesAccountId int not null);
+insert into Acc_TransferAccount values (1, 1, 1, 3, 14);
+insert into Acc_TransferAccount values (2, 1, 2, 4, 14);
+insert into Acc_TransferAccount values (3, 4, 1, 17, 4);
+insert into Acc_TransferAccount values (4, 5, 1, 17, 3);
+-- The documents: a cover per document (ProductOrVoucherCover: sale 1, 2 invoices, 3 to 6 other covers), its rows with kind and amount.
+create table SaleVoucherCover (SVCRowId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, ProductOrVoucherCover int);
+create table SaleVoucherHeader (SaleVoucherRowID integer primary key, SVCRowId int, SaleVoucherKindId int, SaleVoucherSubscriptionCode text, Price decimal);
+create table InvVoucherCover (IVCRowId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, ProductOrVoucherCover int);
+create table InvVoucherHeader (InvVoucherRowID integer primary key, IVCRowId int, InvVoucherKindId int, InvVoucherSubscriptionCode text, Price decimal);
+create table BuyVoucherCover (BVCRowId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, ProductOrVoucherCover int);
+create table BuyVoucherHeader (BuyVoucherRowID integer primary key, BVCRowId int, BuyVoucherKindId int, BuyVoucherSubscriptionCode text, Price decimal);
+create table StfCover (StfCoverId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, StfRegisterKindId int);
+create table StfRegister (StfRegisterId integer primary key, StfCoverId int, Price decimal);
+create table StfCommissionCover (StfCommissionCoverId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, StfCommissionRegisterKindId int);
+create table StfCommissionRegister (StfCommissionRegisterId integer primary key, StfCommissionCoverId int, Price decimal);
+insert into SaleVoucherCover values (1, 101, '1405/01/15', 'فروش نقدی', 2, 1, 1);
+insert into SaleVoucherCover values (2, 102, '1405/01/16', 'فروش نسیه', 2, 1, 2);
+insert into SaleVoucherCover values (3, 103, '1405/01/17', 'فروش امانی', 2, 1, 1);
+insert into SaleVoucherCover values (4, 104, '1405/01/18', 'برگشت از فروش', 2, 1, 3);
+insert into SaleVoucherHeader values (1, 1, 1, 'C-1', 2500000);
+insert into SaleVoucherHeader values (2, 1, 1, 'C-2', 500000);
+insert into SaleVoucherHeader values (3, 2, 2, 'C-3', 1200000);
+insert into SaleVoucherHeader values (4, 3, 9, 'C-4', 800000);
+insert into SaleVoucherHeader values (5, 4, 3, 'C-5', 300000);
+insert into InvVoucherCover values (1, 201, '1405/01/20', 'رسید انبار', 2, 1, 1);
+insert into InvVoucherHeader values (1, 1, 1, 'S-1', 400000);
+insert into BuyVoucherCover values (1, 301, '1405/01/21', 'خرید کالا', 2, 1, 1);
+insert into BuyVoucherHeader values (1, 1, 1, 'V-1', 900000);
+insert into StfCover values (1, 401, '1405/01/30', 'حقوق فروردین', 2, 1, 1);
+insert into StfRegister values (1, 1, 3000000);
+insert into StfCommissionCover values (1, 501, '1405/01/30', 'حق العمل فروردین', 2, 1, 1);
+insert into StfCommissionRegister values (1, 1, 150000);

@@ -1,0 +1,18 @@
+using System.Drawing;
+
+namespace AccF.Properties
+{
+    /// <summary>The images of the transfer of other systems' documents (issue 8): blank 16x16 images.</summary>
+    internal static partial class Resources
+    {
+        internal static Bitmap Playback
+        {
+            get { return new Bitmap(16, 16); }
+        }
+
+        internal static Bitmap Text_preview
+        {
+            get { return new Bitmap(16, 16); }
+        }
+    }
+}
