@@ -1117,7 +1117,7 @@ namespace Janus.Windows.GridEX
             v.DataPropertyName = c.DataMember;
             v.HeaderText = c.Caption;
             v.Visible = c.Visible;
-            v.Width = Math.Max(c.Width, 2);
+            v.Width = Math.Max(c.Width, v.MinimumWidth);
             v.ReadOnly = c.EditType == EditType.NoEdit || FAllowEdit == InheritableBoolean.False;
             v.DefaultCellStyle.Format = c.FormatString;
             v.SortMode = c.IsCheckBox ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;

@@ -34,8 +34,8 @@ namespace BaseOperationClass.Accounting
             {
                 var info = FMiddleLayer.GetSessionInfo(SessionId);
                 string db = FMiddleLayer.AttachDataBase(ADataBase);
-                string key = Convert.ToString(FMiddleLayer.Scalar("select name from " + db + ".sqlite_master m, pragma_table_info(m.name) p"
-                    + " where m.type = 'table' and m.name = @p0 and p.pk = 1", ACoverTable));
+                string key = Convert.ToString(FMiddleLayer.Scalar("select p.name from " + db + ".sqlite_master m, pragma_table_info(m.name, @p1) p"
+                    + " where m.type = 'table' and m.name = @p0 and p.pk = 1", ACoverTable, db));
                 int system = TransferSystemId(ACoverTable);
                 var covers = FMiddleLayer.Select("select * from " + db + "." + ACoverTable + " where " + key + " = @p0", ACoverId);
                 if (covers.Rows.Count == 0)

@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AccF.Tests
+{
+    /// <summary>Documents of other systems into accounting (issue 8), opened by FormId 800 as the menu opens it.</summary>
+    public class TransferOtherVouchersTests
+    {
+        /// <summary>Clicks the filter bar's confirm button, which lists both sides.</summary>
+        static void Confirm(Control AParent)
+        {
+            foreach (Control c in AParent.Controls)
+                if (c is Button b && b.Name == "btnConfirm") b.PerformClick(); else Confirm(c);
+        }
+
+        [Fact]
+        public void SaleDocuments_BecomeVouchers_AndTheOneWithoutAccountsIsListedAsError()
+        {
+            var data = TestData.Create(text => true);
+            Ui.Run(() =>
+            {
+                var form = (frmAccTransfetOtherVouchers)data.CreateForm("", "", "", 800, false, null, 0, null, true, false);
+                Ui.Pump();
+                TestData.Field<CustomControls.CustomComboBox>(form, "cboShowType").SelectedIndex = 0; // sale invoices (covers 1, 2)
+                Confirm(TestData.Field<CustomControls.VisualFilter>(form, "tbl"));
+                Ui.Pump();
+                var source = TestData.Field<CustomControls.CustomGrid>(form, "cGrid1");
+                var view = source.gridMain.Controls.OfType<DataGridView>().First();
+                Assert.Equal(3, source.gridMain.RowCount); // documents 101, 102, 103; 104 is a return cover
+                foreach (DataGridViewRow r in view.Rows) r.Selected = true;
+
+                TestData.Field<Janus.Windows.EditControls.UIButton>(form, "Cmd1").PerformClick();
+                Ui.Pump();
+
+                var vouchers = data.MiddleLayer.Select("select Acc_VoucherID, VoucherHeaderID from Acc_Voucher where SystemId = 1 order by VoucherHeaderID");
+                Assert.Equal(new[] { 1, 2 }, vouchers.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["VoucherHeaderID"])).ToArray());
+                Assert.Equal(2, TestData.Field<CustomControls.CustomGrid>(form, "CustomGridDest").gridMain.RowCount);
+                Assert.Equal(1, source.gridMain.RowCount); // 103 stays in the source list
+                var errors = TestData.Field<CustomControls.CustomGrid>(form, "ErrorGrid");
+                Assert.True(errors.Visible);
+                var error = errors.gridMain.GetRows().Single();
+                Assert.Contains("103", Convert.ToString(error.Cells["Msg"].Value));
+                form.Close();
+
+                var voucher = (frmAccVoucherNew)data.CreateForm("", "", "", 202, false, null, Convert.ToInt32(vouchers.Rows[0]["Acc_VoucherID"]), null, true, false);
+                Ui.Pump();
+                var rows = (DataTable)TestData.Field<CustomControls.StringGridEX>(voucher, "DetailGrid").stringGrid.DataSource;
+                Assert.Equal(4, rows.Rows.Count);
+                Assert.Equal(3000000m, rows.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Bed"])));
+                voucher.Close();
+            });
+        }
+    }
+}
