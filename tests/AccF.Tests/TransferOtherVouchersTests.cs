@@ -53,5 +53,25 @@ namespace AccF.Tests
                 voucher.Close();
             });
         }
+    
+        [Fact]
+        public void SyncTableButton_OpensTheTableComparison()
+        {
+            var data = TestData.Create(text => true);
+            Ui.Run(() =>
+            {
+                var form = (frmAccTransfetOtherVouchers)data.CreateForm("", "", "", 800, false, null, 0, null, true, false);
+                Ui.Pump();
+                var button = TestData.Field<Janus.Windows.EditControls.UIButton>(form, "btnSyncTable");
+                Assert.True(button.Visible); // the seeded user is an admin
+                button.PerformClick();
+                Ui.Pump();
+                var sync = Application.OpenForms.OfType<FrmSyncTable>().Single();
+                var tables = (DataTable)TestData.Field<CustomControls.CustomGrid>(sync, "grdTables").DataSource;
+                Assert.Equal("یکسان", tables.Select("TableName = 'SaleVoucherCover'")[0]["State"]);
+                sync.Close();
+                form.Close();
+            });
+        }
     }
 }
