@@ -55,11 +55,11 @@ namespace AccF
             // The columns must match the sel, dat and Msg members the error grid columns are bound
             // to in TabularExColumn.
             vErrorTable = new DataTable();
-            DataColumn Column = new DataColumn("حذف", typeof (Int32));
+            DataColumn Column = new DataColumn("sel", typeof (Int32));
             vErrorTable.Columns.Add(Column);
-            Column = new DataColumn("تاریخ", typeof (Int32));
+            Column = new DataColumn("dat", typeof (Int32));
             vErrorTable.Columns.Add(Column);
-            Column = new DataColumn("خطا", typeof (String));
+            Column = new DataColumn("Msg", typeof (String));
             vErrorTable.Columns.Add(Column);
             ErrorGrid.Visible = false;
             TabularExColumn();

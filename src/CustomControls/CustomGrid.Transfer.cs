@@ -18,7 +18,6 @@ namespace CustomControls
                 FPanel.Controls.Remove(item.From.Parent);
             FItems.Clear();
             FDate = FYear = null;
-            Height = 8;
         }
     }
 }
