@@ -14,7 +14,6 @@ using DataApp;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using MHMiddle;
-using MHMess;
 using System.Data.Common;
 using BaseF2;
 using CustomControls;
@@ -56,11 +55,11 @@ namespace AccF
             // The columns must match the sel, dat and Msg members the error grid columns are bound
             // to in TabularExColumn.
             vErrorTable = new DataTable();
-            DataColumn Column = new DataColumn("حذف", typeof (Int32));
+            DataColumn Column = new DataColumn("sel", typeof (Int32));
             vErrorTable.Columns.Add(Column);
-            Column = new DataColumn("تاریخ", typeof (Int32));
+            Column = new DataColumn("dat", typeof (Int32));
             vErrorTable.Columns.Add(Column);
-            Column = new DataColumn("خطا", typeof (String));
+            Column = new DataColumn("Msg", typeof (String));
             vErrorTable.Columns.Add(Column);
             ErrorGrid.Visible = false;
             TabularExColumn();
@@ -482,11 +481,11 @@ namespace AccF
             tbl.Reset();
             if (this.cGrid1.DataSource != null)
             {
-                (this.cGrid1.DataSource as System.Data.DataView).Table.Clear();
+                ((System.Data.DataTable)this.cGrid1.DataSource).Clear();
             }
             if (this.CustomGridDest.DataSource != null)
             {
-                (this.CustomGridDest.DataSource as System.Data.DataView).Table.Clear();
+                ((System.Data.DataTable)this.CustomGridDest.DataSource).Clear();
             }
         }
 

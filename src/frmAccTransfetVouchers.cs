@@ -1174,7 +1174,7 @@ namespace AccF
             con = null;
             _SessionId = FData.MiddleLayer.Connect(GetServerName(), cmbDatabase.Text,
                 FData.WindowsAuthenticationMode, FData.DBUserName(SessionInformation.ServerName, cmbDatabase.Text), FData.DBPassWord(SessionInformation.ServerName, cmbDatabase.Text),
-                ref Error, ref con, FData.PoolingDisable);
+                out Error, out con, FData.PoolingDisable);
             if (_SessionId <= 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowError(Error);
@@ -1218,7 +1218,7 @@ namespace AccF
         private void btnLoadDatabases_Click(object sender, System.EventArgs e)
         {
             string Error = "";
-            string[] DataBases = FData.MiddleLayer.GetDataBase(GetServerName(), FData.WindowsAuthenticationMode, FData.DBUserName(GetServerName(), "sa"), FData.DBPassWord(GetServerName(), "<password>"), ref Error);
+            string[] DataBases = FData.MiddleLayer.GetDataBase(GetServerName(), FData.WindowsAuthenticationMode, FData.DBUserName(GetServerName(), "sa"), FData.DBPassWord(GetServerName(), "<password>"), out Error);
             cmbDatabase.DataSource = DataBases;
         }
         private void chkAllActivePlaces_CheckedChanged(object sender, System.EventArgs e)

@@ -7,14 +7,23 @@ namespace DataApp
 
         public bool PoolingDisable { get { return false; } }
 
-        public string DBUserName(string AServerName, string ADataBase)
+        /// <summary>The session user's name.</summary>
+        public string UserName
         {
-            return "";
+            get { return System.Convert.ToString(MiddleLayer.Scalar("select UserName from Com_User where UserId = @p0", MiddleLayer.GetSessionInfo(SessionId).UserId)); }
         }
 
-        public string DBPassWord(string AServerName, string ADataBase)
+        public string Password { get { return ""; } }
+
+        /// <summary>The user name for a database of a server: the one given.</summary>
+        public string DBUserName(string AServerName, string AUserName)
         {
-            return "";
+            return AUserName;
+        }
+
+        public string DBPassWord(string AServerName, string APassword)
+        {
+            return APassword;
         }
     }
 }

@@ -15,10 +15,10 @@ namespace MHMiddle
             FManualFilters.Add(new FilterInfo(AFilterName, AValue, AOperationType));
         }
 
-        /// <summary>An equality filter.</summary>
+        /// <summary>A filter on the value (equal) or on a list of values (in).</summary>
         public void AddManualFilters(string AFilterName, object AValue)
         {
-            AddManualFilters(AFilterName, AValue, FilterInfo.eOperationType.Equal);
+            AddManualFilters(AFilterName, AValue, AValue is IEnumerable && !(AValue is string) ? FilterInfo.eOperationType.In : FilterInfo.eOperationType.Equal);
         }
 
         public void AddManualTupleFilters(string AFilterName, FilterInfo.eOperationType AOperationType, params object[] AValues)

@@ -12,16 +12,17 @@ namespace MHMiddle
     /// </summary>
     public partial class TMiddleLayer
     {
-        /// <summary>The names of the databases in the server's folder (the folder of the current database when AServer is empty), the current one left out.</summary>
-        public string[] GetDataBase(string AServer, bool AWindowsAuthentication, string AUserName, string APassword, ref string AError)
+        /// <summary>The names of the databases in the server's folder (the folder of the current database when AServer is empty).</summary>
+        public string[] GetDataBase(string AServer, bool AWindowsAuthentication, string AUserName, string APassword, out string AError)
         {
-            string folder = string.IsNullOrEmpty(AServer) ? Path.GetDirectoryName(DataBasePath) : AServer;
+            AError = "";
+            string folder = DataFolder(AServer);
             if (!Directory.Exists(folder))
             {
                 AError = "پوشه " + folder + " پیدا نشد";
                 return new string[0];
             }
-            return Directory.GetFiles(folder, "*.db").Where(f => !string.Equals(Path.GetFullPath(f), DataBasePath, StringComparison.Ordinal))
+            return Directory.GetFiles(folder, "*.db")
                 .Select(Path.GetFileNameWithoutExtension).OrderBy(n => n, StringComparer.Ordinal).ToArray();
         }
 
@@ -30,9 +31,11 @@ namespace MHMiddle
         /// like the current one; returns the session's id, or 0 with AError when the file is not an accounting database.
         /// </summary>
         public long Connect(string AServer, string ADataBase, bool AWindowsAuthentication, string AUserName, string APassword,
-            ref string AError, ref DbConnection AConnection, bool APoolingDisable)
+            out string AError, out DbConnection AConnection, bool APoolingDisable)
         {
-            string folder = string.IsNullOrEmpty(AServer) ? Path.GetDirectoryName(DataBasePath) : AServer;
+            AError = "";
+            AConnection = null;
+            string folder = DataFolder(AServer);
             string path = Path.Combine(folder, (ADataBase ?? "") + ".db");
             if (string.IsNullOrEmpty(ADataBase) || !File.Exists(path))
             {
@@ -64,6 +67,12 @@ namespace MHMiddle
                 YearDesc = current.YearDesc, YearStartDate = current.YearStartDate, YearEndDate = current.YearEndDate, DBName = ADataBase, ServerName = folder,
             };
             return sessionId;
+        }
+
+        /// <summary>The folder a server name stands for (the current database's folder when empty).</summary>
+        public string DataFolder(string AServerName)
+        {
+            return string.IsNullOrEmpty(AServerName) ? Path.GetDirectoryName(DataBasePath) : AServerName;
         }
 
         /// <summary>Closes and frees a connection that Connect opened.</summary>

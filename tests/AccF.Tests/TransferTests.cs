@@ -33,12 +33,12 @@ namespace AccF.Tests
         public void Transfer_VoucherOfSecondDataBase_WrittenWithTheChosenAccount()
         {
             var data = TestData.Create();
-            SecondDataBase(data, "Year1404");
+            SecondDataBase(data, "A1404");
             Ui.Run(() =>
             {
                 var form = (frmAccTransfetVouchers)data.CreateForm("", "", "", 700, false, null, 0, null, true, false);
                 Ui.Pump();
-                Assert.Equal("Year1404", TestData.Field<CustomControls.CustomComboBox>(form, "cmbDatabase").Text);
+                Assert.Equal("A1404", TestData.Field<CustomControls.CustomComboBox>(form, "cmbDatabase").Text);
                 var source = TestData.Field<CustomControls.CustomGrid>(form, "gridSource");
                 Assert.Equal(new[] { 7 }, ((DataTable)source.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["VoucherNo"])));
                 source.gridMain.MoveTo(0);
@@ -58,7 +58,7 @@ namespace AccF.Tests
         public void Transfer_AccountMissingInTheCurrentDataBase_GoesToTheErrorGrid()
         {
             var data = TestData.Create();
-            SecondDataBase(data, "Other");
+            SecondDataBase(data, "A1403");
             data.MiddleLayer.Execute("delete from Acc_Account where AccountCode = '3101'");
             Ui.Run(() =>
             {
