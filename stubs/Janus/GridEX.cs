@@ -687,9 +687,32 @@ namespace Janus.Windows.GridEX
         private GridLines FGridLines = GridLines.Default;
         private object FCellEditInitialValue;
 
+        /// <summary>
+        /// The view: a click on its new-row line adds one row to the bound table first, so the edit
+        /// starts in the clicked cell of that row (Mono's own new-row path adds two rows and moves
+        /// the edit to the first column).
+        /// </summary>
+        private class NewRowView : DataGridView
+        {
+            private bool FAdding;
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                if (FAdding) return true;
+                DataView view = DataSource == null ? null : ListBindingHelper.GetList(DataSource, DataMember) as DataView;
+                if (throughMouseClick && rowIndex >= 0 && rowIndex == NewRowIndex && AllowUserToAddRows && view != null)
+                {
+                    FAdding = true;
+                    try { AllowUserToAddRows = false; view.Table.Rows.Add(view.Table.NewRow()); AllowUserToAddRows = true; }
+                    finally { FAdding = false; }
+                }
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+        }
+
         public GridEX()
         {
-            FView = new DataGridView();
+            FView = new NewRowView();
             FView.Dock = DockStyle.Fill;
             FView.AutoGenerateColumns = false;
             FView.AllowUserToAddRows = false;
