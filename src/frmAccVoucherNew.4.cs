@@ -263,8 +263,7 @@ namespace AccF
             if (_ExportMode)
             {
                 XCIduo8DsL = _ExportOperation as BaseOperationClass.Accounting.AccVoucher;
-                // The base grid menu here has fewer items than the one this index was written for.
-                if (menuStringGrid1.Items.Count > 16) menuStringGrid1.Items[16].Enabled = false;
+                menuStringGrid1.Items[16].Enabled = false;
                 sJ6dUlikZM.KeyValue = XCIduo8DsL.VoucherTypeID.Value;
                 sJ6dUlikZM.Desc1Value = XCIduo8DsL.VoucherTypeText.Value.ToString();
                 dpVoucherDate.Text = XCIduo8DsL.VoucherDate.Value.ToString();

@@ -45,7 +45,12 @@ namespace CustomControls
         public string KeyFieldName { get; set; }
         public string Desc1FieldName { get; set; }
         public string Desc2FieldName { get; set; }
-        public string Desc1Value { get; set; }
+        /// <summary>The picked row's description, shown in the box.</summary>
+        public string Desc1Value
+        {
+            get { return FText.Text; }
+            set { FText.Text = value ?? ""; }
+        }
         public string Desc2Value { get; set; }
         public bool ReOpenDataTable { get; set; }
         public bool MultiSelect { get; set; }
@@ -57,8 +62,19 @@ namespace CustomControls
         public event OnShowing Showing;
 
         DataTable FData;
+        readonly TextBox FText = new TextBox { Name = "txtDesc", ReadOnly = true, Dock = DockStyle.Fill };
+        readonly Button FButton = new Button { Name = "btnSearch", Text = "…", Dock = DockStyle.Left, Width = 24 };
 
         #endregion
+
+        /// <summary>The box shows the picked description; its button opens the list.</summary>
+        public SearchBox()
+        {
+            Height = 21;
+            Controls.Add(FText);
+            Controls.Add(FButton);
+            FButton.Click += (s, e) => Show();
+        }
 
         #region Designer.Properties
 
