@@ -688,19 +688,34 @@ namespace Janus.Windows.GridEX
         private object FCellEditInitialValue;
 
         /// <summary>
-        /// The view: a click on its new-row line adds one row to the bound table first, so the edit
-        /// starts in the clicked cell of that row (Mono's own new-row path adds two rows and moves
-        /// the edit to the first column).
+        /// The view: a click or a key that moves onto its new-row line adds one row to the bound table
+        /// first, so the edit starts in that cell of the row (Mono's own new-row path adds two rows and
+        /// moves the edit to the first column).
         /// </summary>
         private class NewRowView : DataGridView
         {
-            private bool FAdding;
+            private bool FAdding, FKeyMove;
+
+            // Moves made by the user's keys (Enter, Tab, arrows) into the new-row line add one row the same way.
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                FKeyMove = true;
+                try { return base.ProcessDataGridViewKey(e); }
+                finally { FKeyMove = false; }
+            }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                FKeyMove = true;
+                try { return base.ProcessDialogKey(keyData); }
+                finally { FKeyMove = false; }
+            }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 if (FAdding) return true;
                 DataView view = DataSource == null ? null : ListBindingHelper.GetList(DataSource, DataMember) as DataView;
-                if (throughMouseClick && rowIndex >= 0 && rowIndex == NewRowIndex && AllowUserToAddRows && view != null)
+                if ((throughMouseClick || FKeyMove) && rowIndex >= 0 && rowIndex == NewRowIndex && AllowUserToAddRows && view != null)
                 {
                     FAdding = true;
                     try { AllowUserToAddRows = false; view.Table.Rows.Add(view.Table.NewRow()); AllowUserToAddRows = true; }
