@@ -3,26 +3,27 @@ using System.Data;
 using System.Linq;
 using Janus.Windows.UI.CommandBars;
 using Xunit;
+using static AccF.Tests.VoucherTests;
 
 namespace AccF.Tests
 {
     /// <summary>The voucher form (issue 5), opened by FormId 202 as the menu opens it.</summary>
     public class VoucherTests
     {
-        static frmAccVoucherNew Open(DataApp.TData data, int id = 0)
+        internal static frmAccVoucherNew Open(DataApp.TData data, int id = 0)
         {
             var form = (frmAccVoucherNew)data.CreateForm("", "", "", 202, false, null, id, null, true, false);
             Ui.Pump();
             return form;
         }
 
-        static void Click(frmAccVoucherNew form, string command)
+        internal static void Click(frmAccVoucherNew form, string command)
         {
             TestData.Field<UICommand>(form, command).PerformClick();
             Ui.Pump();
         }
 
-        static DataTable Rows(frmAccVoucherNew form)
+        internal static DataTable Rows(frmAccVoucherNew form)
         {
             return (DataTable)TestData.Field<CustomControls.StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
         }
@@ -86,24 +87,6 @@ namespace AccF.Tests
 {
     public class VoucherJobTests
     {
-        static frmAccVoucherNew Open(DataApp.TData data, int id = 0)
-        {
-            var form = (frmAccVoucherNew)data.CreateForm("", "", "", 202, false, null, id, null, true, false);
-            Ui.Pump();
-            return form;
-        }
-
-        static void Click(frmAccVoucherNew form, string command)
-        {
-            TestData.Field<UICommand>(form, command).PerformClick();
-            Ui.Pump();
-        }
-
-        static DataTable Rows(frmAccVoucherNew form)
-        {
-            return (DataTable)TestData.Field<CustomControls.StringGridEX>(form, "DetailGrid").stringGrid.DataSource;
-        }
-
         static int Voucher(DataApp.TData data, int system, int stat = 1)
         {
             int id = data.MiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc, VoucherStat, SystemId, VoucherHeaderID)"
