@@ -251,6 +251,7 @@ namespace AccF
                     FData.MiddleLayer.MessageCenter.ShowMessage("امکان انجام این کار وجود ندارد. فرم مورد نظر قبلا باز شده است");
                     return;
                 }
+                PrintMutex.ReleaseMutex(); // WaitOne took the new mutex twice; Mono keeps a mutex still owned, and its name, after Close
 
                 AccVoucher MDO = new AccVoucher(FData.MiddleLayer);
                 if (MDO.Initialize(FData.SessionId) == false)
@@ -452,6 +453,7 @@ namespace AccF
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("با توجه به باز بودن چاپ اسناد امکان بستن پنجره فعال وجود ندارد", false);
                 e.Cancel = true;
+                _Mutex.Close(); // the probe closes its handle, else the name stays until a GC
                 return;
             }
         }

@@ -224,6 +224,7 @@ namespace AccF
 					this.FData.MiddleLayer.MessageCenter.ShowMessage(ibbE4NM5a1PvU340NP.uNeiPsxUAy(26820));
 					return;
 				}
+				this.Mut.ReleaseMutex(); // WaitOne took the new mutex twice; Mono keeps a mutex still owned, and its name, after Close
 				AccVoucher accVoucher = new AccVoucher(this.FData.MiddleLayer);
 				if (!accVoucher.Initialize(this.FData.SessionId))
 				{
@@ -377,6 +378,7 @@ namespace AccF
 			{
 				this.FData.MiddleLayer.MessageCenter.ShowMessage(ibbE4NM5a1PvU340NP.uNeiPsxUAy(27578), false);
 				e.Cancel = true;
+				mutex.Close(); // the probe closes its handle, else the name stays until a GC
 			}
 		}
 

@@ -231,6 +231,7 @@ namespace AccF
                                                             );
                 return;
             }
+            _OpenExportVoucherMultex.ReleaseMutex(); // WaitOne took the new mutex twice; Mono keeps a mutex still owned, and its name, after Close
 
             try
             {
@@ -451,6 +452,7 @@ namespace AccF
                 FData.MiddleLayer.MessageCenter.ShowMessage(FData.MiddleLayer.Language.GetLang(31326)
                                                             , false);
                 e.Cancel = true;
+                MMM.Close(); // the probe closes its handle, else the name stays until a GC
             }
         }
 

@@ -160,6 +160,7 @@ namespace AccF
                     FData.MiddleLayer.MessageCenter.ShowMessage("به دلیل دنبال شدن سیاست بستن موقت توسط سایر واحدها، امکان درج سند توسط شما مقدور نمی باشد. لطفا پس از مدتی مجددا تلاش نمائید.");
                     return;
                 }
+                _mutex.ReleaseMutex(); // WaitOne took the new mutex twice; Mono keeps a mutex still owned, and its name, after Close
 
                 var loProAcc = new AccVoucher(FData.MiddleLayer);
                 if (!loProAcc.Initialize(FData.SessionId)) return;
@@ -320,6 +321,7 @@ namespace AccF
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("کاربر گرامی امکان بستن فرم وجود ندارد در صورت لزوم فرم فقدان حسابهای شخصی سال جاری را از کارتابل های خود تایید نمایید", false);
                 e.Cancel = true;
+                mu.Close(); // the probe closes its handle, else the name stays until a GC
             }
         }
 

@@ -934,6 +934,11 @@ namespace Janus.Windows.GridEX
             EventHandler selectAll = null;
             selectAll = (s, e) => { if (!FView.Visible) return; FView.VisibleChanged -= selectAll; FView.SelectAll(); };
             FView.VisibleChanged += selectAll;
+            // A view whose handle is made later (in an MDI child that is shown after) binds its rows again then and
+            // keeps only the first one selected; all are selected again once that is done.
+            EventHandler created = null;
+            created = (s, e) => { FView.HandleCreated -= created; FView.BeginInvoke((MethodInvoker)(() => { if (!FView.IsDisposed) FView.SelectAll(); })); };
+            if (!FView.IsHandleCreated) FView.HandleCreated += created;
         }
 
         /// <summary>The selected data rows in shown order (the current row when none is selected).</summary>
