@@ -96,10 +96,10 @@ namespace BaseOperationClass
             get { return "select * from " + FTableName; }
         }
 
-        /// <summary>Runs ASql (a select) under the method's filters, keeps the rows and returns them.</summary>
-        protected DataTable ShowFiltered(string ASql, TMethodInfo AMethodInfo, string AOrderBy = null)
+        /// <summary>Runs ASql (a select, its own values as @p0… in AValues) under the method's filters, keeps the rows and returns them.</summary>
+        protected DataTable ShowFiltered(string ASql, TMethodInfo AMethodInfo, string AOrderBy = null, params object[] AValues)
         {
-            var parameters = new ArrayList();
+            var parameters = new ArrayList(AValues);
             string where = AMethodInfo == null ? "" : AMethodInfo.Filters.WhereClause(parameters);
             DataTable = FMiddleLayer.Select("select * from (" + ASql + ") q" + where
                 + (AOrderBy == null ? "" : " order by " + AOrderBy), parameters.ToArray());
@@ -126,7 +126,7 @@ namespace BaseOperationClass
         {
             return ShowFiltered("select * from (" + SelectSql + ") s where not exists (select 1 from Acc_Tafsili t"
                 + " join Acc_TafsiliType y on y.TafsiliTypeId = t.TafsiliTypeId where t.FieldId = s." + KeyField.FieldName
-                + " and replace(lower(y.ReferTable), '.', '_') = '" + FTableName.ToLower() + "')", AMethodInfo);
+                + " and replace(lower(y.ReferTable), '.', '_') = @p0)", AMethodInfo, null, FTableName.ToLower());
         }
 
         #endregion

@@ -36,10 +36,10 @@ namespace BaseOperationClass
             string covers = "select c.*, (select ifnull(sum(h.Price), 0) from " + db + "." + HeaderTable + " h where h." + key + " = c." + key
                 + ") as DocPrice from " + db + "." + FTableName + " c";
             if (source)
-                return ShowFiltered("select d.* from (" + covers + ") d where not exists (select 1 from main.Acc_Voucher v where v.SystemId = "
-                    + system + " and v.VoucherHeaderID = d." + key + ")", AMethodInfo, "DocNo");
+                return ShowFiltered("select d.* from (" + covers + ") d where not exists (select 1 from main.Acc_Voucher v where v.SystemId = @p0"
+                    + " and v.VoucherHeaderID = d." + key + ")", AMethodInfo, "DocNo", system);
             return ShowFiltered("select v.Acc_VoucherID, v.VoucherNo, v.VoucherDate, d.* from main.Acc_Voucher v join (" + covers
-                + ") d on d." + key + " = v.VoucherHeaderID where v.SystemId = " + system, AMethodInfo, "VoucherNo");
+                + ") d on d." + key + " = v.VoucherHeaderID where v.SystemId = @p0", AMethodInfo, "VoucherNo", system);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace BaseOperationClass.Common
         /// <summary>The entries of this list, by id.</summary>
         public override DataTable MainShow(int SessionId, TMethodInfo AMethodInfo)
         {
-            return ShowFiltered("select * from Com_CommonInfo where CommonType = " + (int)FType, AMethodInfo, "CommonId");
+            return ShowFiltered("select * from Com_CommonInfo where CommonType = @p0", AMethodInfo, "CommonId", (int)FType);
         }
     }
 }
