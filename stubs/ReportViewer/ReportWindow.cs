@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace ReportViewer
 {
-    /// <summary>A window showing a report's rows (a grid) and its parameters (a list).</summary>
+    /// <summary>A window showing a report's rows (the viewer) and its parameters (a list).</summary>
     public class ReportWindow : Form
     {
         public readonly string ReportPath;
@@ -25,11 +25,12 @@ namespace ReportViewer
             RightToLeft = RightToLeft.Yes;
             Width = 900;
             Height = 600;
-            var grid = new DataGridView { Dock = DockStyle.Fill, DataSource = Rows, ReadOnly = true, AllowUserToAddRows = false, Name = "grid" };
+            var viewer = new ReportViewerStandIn.ReportViewer { Dock = DockStyle.Fill };
+            viewer.ShowReport(ACaption, Rows);
             var list = new ListBox { Dock = DockStyle.Top, Height = 90, Name = "parameters" };
             list.Items.AddRange(Parameters.Select(p => (object)(p.Key + " = " + p.Value)).ToArray());
             var status = new Label { Dock = DockStyle.Bottom, Height = 20, Text = Rows.Rows.Count + " ردیف" };
-            Controls.Add(grid);
+            Controls.Add(viewer);
             Controls.Add(list);
             Controls.Add(status);
         }
