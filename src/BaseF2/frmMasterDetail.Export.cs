@@ -58,16 +58,7 @@ namespace BaseF2
             // the base entries are not written here, so empty places stand for them.
             while (menuStringGrid1.Items.Count < 17)
                 menuStringGrid1.Items.Insert(0, new System.Windows.Forms.ToolStripMenuItem { Visible = false });
-            var detail = _ExportOperation.NewDetailTable();
-            if (FDefaultDetail != null)
-                foreach (DataRow r in FDefaultDetail.Rows)
-                {
-                    var row = detail.NewRow();
-                    foreach (DataColumn c in FDefaultDetail.Columns)
-                        if (detail.Columns.Contains(c.ColumnName)) row[c.ColumnName] = r[c];
-                    detail.Rows.Add(row);
-                }
-            BindDetail(detail);
+            BindDetail(NewDetailWithDefaults(_ExportOperation));
         }
 
         void RaiseAfterSuccessFullSave()

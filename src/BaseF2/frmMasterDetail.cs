@@ -332,18 +332,10 @@ namespace BaseF2
             else if (e.Command == btnRefresh) RefreshList();
         }
 
-        /// <summary>Empties the header and the rows for a new record (or the rows handed over).</summary>
-        protected virtual bool SetNewMode(bool CanChangeTabOnEmpty)
+        /// <summary>An empty rows table of the operation holding the rows handed over (FDefaultDetail).</summary>
+        DataTable NewDetailWithDefaults(TBaseMasterDetailOperation AOperation)
         {
-            EnsureColumns();
-            _formStat = eFormStat.New;
-            var header = _ExportMode ? ExportHeaderRow() : null;
-            _operationclass.LoadHeader(header);
-            _operationclass.SetAutoNumberField(FData.SessionId);
-            _operationclass.LoadHeader(header);
-            _operationclass.SetAutoNumberField(FData.SessionId);
-            txtVoucherNumber.Text = Convert.ToString(_operationclass.KeyField.Value == null ? GetFieldValue("VoucherNo") : null);
-            var detail = _operationclass.NewDetailTable();
+            var detail = AOperation.NewDetailTable();
             if (FDefaultDetail != null)
                 foreach (DataRow r in FDefaultDetail.Rows)
                 {
@@ -352,7 +344,19 @@ namespace BaseF2
                         if (detail.Columns.Contains(c.ColumnName)) row[c.ColumnName] = r[c];
                     detail.Rows.Add(row);
                 }
-            BindDetail(detail);
+            return detail;
+        }
+
+        /// <summary>Empties the header and the rows for a new record (or the rows handed over).</summary>
+        protected virtual bool SetNewMode(bool CanChangeTabOnEmpty)
+        {
+            EnsureColumns();
+            _formStat = eFormStat.New;
+            var header = _ExportMode ? ExportHeaderRow() : null;
+            _operationclass.LoadHeader(header);
+            _operationclass.SetAutoNumberField(FData.SessionId);
+            txtVoucherNumber.Text = Convert.ToString(_operationclass.KeyField.Value == null ? GetFieldValue("VoucherNo") : null);
+            BindDetail(NewDetailWithDefaults(_operationclass));
             lblVoucherStatus.Text = "";
             GridTop.gridMain.MoveTo(-1);
             SetCommandsState();
