@@ -7,7 +7,7 @@ namespace BaseOperationClass
     /// <summary>
     /// A document of another system (sale, buy, inventory, staff): a cover row (this table) whose header rows carry the
     /// amounts. The accounting transfer makes one voucher of each cover (Acc_Voucher.SystemId is the system,
-    /// VoucherHeaderID the cover's key; see AccVoucher.AccTransferOtherVouchers).
+    /// VoucherHeaderID the cover's key, SourceDataBase the file it came from; see AccVoucher.AccTransferOtherVouchers).
     /// </summary>
     public abstract class TTransferDocument : TBaseOperation
     {
@@ -33,13 +33,14 @@ namespace BaseOperationClass
             int system = Accounting.AccVoucher.TransferSystemId(FTableName);
             bool source = !string.IsNullOrEmpty(ASourceDb);
             string db = FMiddleLayer.AttachDataBase(source ? ASourceDb : AExtraDb);
+            string file = " and v.SourceDataBase = (select file from pragma_database_list where name = @p1)";
             string covers = "select c.*, (select ifnull(sum(h.Price), 0) from " + db + "." + HeaderTable + " h where h." + key + " = c." + key
                 + ") as DocPrice from " + db + "." + FTableName + " c";
             if (source)
                 return ShowFiltered("select d.* from (" + covers + ") d where not exists (select 1 from main.Acc_Voucher v where v.SystemId = @p0"
-                    + " and v.VoucherHeaderID = d." + key + ")", AMethodInfo, "DocNo", system);
+                    + " and v.VoucherHeaderID = d." + key + file + ")", AMethodInfo, "DocNo", system, db);
             return ShowFiltered("select v.Acc_VoucherID, v.VoucherNo, v.VoucherDate, d.* from main.Acc_Voucher v join (" + covers
-                + ") d on d." + key + " = v.VoucherHeaderID where v.SystemId = @p0", AMethodInfo, "VoucherNo", system);
+                + ") d on d." + key + " = v.VoucherHeaderID where v.SystemId = @p0" + file, AMethodInfo, "VoucherNo", system, db);
         }
     }
 }

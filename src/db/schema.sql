@@ -217,12 +217,14 @@ insert into Sys_Form values (1002, 'frmCloseProfitAccount', 'بستن حساب �
 alter table Com_User add column UserType int default 0;
 update Com_User set UserType = 1 where UserId = 1;
 insert into Sys_Form values (800, 'frmAccTransfetOtherVouchers', 'انتقال اسناد سیستمهای دیگر', 800);
--- The debit and credit accounts a document row of a system (1 sale, 2 inventory, 3 buy, 4 staff pay, 5 commission) and kind turns into.
+-- The debit and credit accounts a document row of a system (11 sale, 12 inventory, 13 buy, 14 staff pay, 15 commission) and kind turns into.
+-- A voucher made from a document keeps the file of the database the document came from.
+alter table Acc_Voucher add column SourceDataBase text;
 create table Acc_TransferAccount (TransferAccountId integer primary key, SystemId int not null, KindId int not null, BedAccountId int not null, BesAccountId int not null);
-insert into Acc_TransferAccount values (1, 1, 1, 3, 14);
-insert into Acc_TransferAccount values (2, 1, 2, 4, 14);
-insert into Acc_TransferAccount values (3, 4, 1, 17, 4);
-insert into Acc_TransferAccount values (4, 5, 1, 17, 3);
+insert into Acc_TransferAccount values (1, 11, 1, 3, 14);
+insert into Acc_TransferAccount values (2, 11, 2, 4, 14);
+insert into Acc_TransferAccount values (3, 14, 1, 17, 4);
+insert into Acc_TransferAccount values (4, 15, 1, 17, 3);
 -- The documents: a cover per document (ProductOrVoucherCover: sale 1, 2 invoices, 3 to 6 other covers), its rows with kind and amount.
 create table SaleVoucherCover (SVCRowId integer primary key, DocNo int, DocDate text, DocDesc text, YearId int, PlaceId int, ProductOrVoucherCover int);
 create table SaleVoucherHeader (SaleVoucherRowID integer primary key, SVCRowId int, SaleVoucherKindId int, SaleVoucherSubscriptionCode text, Price decimal);

@@ -35,7 +35,7 @@ namespace AccF.Tests
                 TestData.Field<Janus.Windows.EditControls.UIButton>(form, "Cmd1").PerformClick();
                 Ui.Pump();
 
-                var vouchers = data.MiddleLayer.Select("select Acc_VoucherID, VoucherHeaderID from Acc_Voucher where SystemId = 1 order by VoucherHeaderID");
+                var vouchers = data.MiddleLayer.Select("select Acc_VoucherID, VoucherHeaderID from Acc_Voucher where SystemId = 11 order by VoucherHeaderID");
                 Assert.Equal(new[] { 1, 2 }, vouchers.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["VoucherHeaderID"])).ToArray());
                 Assert.Equal(2, TestData.Field<CustomControls.CustomGrid>(form, "CustomGridDest").gridMain.RowCount);
                 Assert.Equal(1, source.gridMain.RowCount); // 103 stays in the source list
@@ -54,6 +54,39 @@ namespace AccF.Tests
             });
         }
     
+        [Fact]
+        public void DocumentsOfEachDatabaseAndCommissions_AreKeptApartFromOtherVouchers()
+        {
+            var data = TestData.Create(text => true);
+            data.MiddleLayer.Execute("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, SystemId, VoucherHeaderID) values (1, '1405/01/05', 2, 1, 1, 5, 1)");
+            System.IO.File.Copy(data.MiddleLayer.DataBasePath, System.IO.Path.Combine(System.IO.Path.GetDirectoryName(data.MiddleLayer.DataBasePath), "Other.db"));
+            Ui.Run(() =>
+            {
+                var form = (frmAccTransfetOtherVouchers)data.CreateForm("", "", "", 800, false, null, 0, null, true, false);
+                Ui.Pump();
+                var source = TestData.Field<CustomControls.CustomGrid>(form, "cGrid1");
+                var dest = TestData.Field<CustomControls.CustomGrid>(form, "CustomGridDest");
+                Action<string, int, int, int> transfer = (db, type, listed, transferred) =>
+                {
+                    TestData.Field<CustomControls.CustomComboBox>(form, "cmbDBName").Text = db;
+                    TestData.Field<CustomControls.CustomComboBox>(form, "cboShowType").SelectedIndex = type;
+                    Confirm(TestData.Field<CustomControls.VisualFilter>(form, "tbl"));
+                    Ui.Pump();
+                    Assert.Equal(listed, source.gridMain.RowCount);
+                    Assert.Equal(0, dest.gridMain.RowCount);
+                    foreach (DataGridViewRow r in source.gridMain.Controls.OfType<DataGridView>().First().Rows) r.Selected = true;
+                    TestData.Field<Janus.Windows.EditControls.UIButton>(form, "Cmd1").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(transferred, dest.gridMain.RowCount);
+                };
+                transfer("Other", 0, 3, 2); // sale covers 1, 2 of the other database
+                transfer("AccF", 0, 3, 2);  // the same ids of this database
+                transfer("AccF", 5, 1, 1);  // commission cover 1, though hand voucher 1 exists
+                form.Close();
+            });
+            Assert.Equal(5L, data.MiddleLayer.Scalar("select count(*) from Acc_Voucher where SystemId in (11, 15)"));
+        }
+
         [Fact]
         public void SyncTableButton_OpensTheTableComparison()
         {

@@ -10,10 +10,13 @@ namespace BaseOperationClass.Accounting
     {
         static readonly string[] FTransferCovers = { "SaleVoucherCover", "InvVoucherCover", "BuyVoucherCover", "StfCover", "StfCommissionCover" };
 
-        /// <summary>The SystemId of the vouchers made from a cover table (1 sale, 2 inventory, 3 buy, 4 staff, 5 commission).</summary>
+        /// <summary>
+        /// The SystemId of the vouchers made from a cover table (11 sale, 12 inventory, 13 buy, 14 staff, 15 commission): ids that no
+        /// voucher of this program has (2 and 5 are its own).
+        /// </summary>
         public static int TransferSystemId(string ACoverTable)
         {
-            return Array.FindIndex(FTransferCovers, t => t.Equals(ACoverTable, StringComparison.OrdinalIgnoreCase)) + 1;
+            return Array.FindIndex(FTransferCovers, t => t.Equals(ACoverTable, StringComparison.OrdinalIgnoreCase)) + 11;
         }
 
         /// <summary>
@@ -34,6 +37,7 @@ namespace BaseOperationClass.Accounting
             {
                 var info = FMiddleLayer.GetSessionInfo(SessionId);
                 string db = FMiddleLayer.AttachDataBase(ADataBase);
+                string file = Convert.ToString(FMiddleLayer.Scalar("select file from pragma_database_list where name = @p0", db));
                 string key = Convert.ToString(FMiddleLayer.Scalar("select p.name from " + db + ".sqlite_master m, pragma_table_info(m.name, @p1) p"
                     + " where m.type = 'table' and m.name = @p0 and p.pk = 1", ACoverTable, db));
                 int system = TransferSystemId(ACoverTable);
@@ -47,7 +51,8 @@ namespace BaseOperationClass.Accounting
                 string date = Convert.ToString(cover["DocDate"]);
                 int dat = Convert.ToInt32("0" + date.Replace("/", ""));
                 string title = "سند " + cover["DocNo"] + " (" + ACoverTable + ")";
-                if (Convert.ToInt32(FMiddleLayer.Scalar("select count(*) from Acc_Voucher where SystemId = @p0 and VoucherHeaderID = @p1", system, ACoverId)) > 0)
+                if (Convert.ToInt32(FMiddleLayer.Scalar("select count(*) from Acc_Voucher where SystemId = @p0 and VoucherHeaderID = @p1 and SourceDataBase = @p2",
+                    system, ACoverId, file)) > 0)
                 {
                     errors.Rows.Add(1, dat, title + ": قبلا منتقل شده است");
                     return errors;
@@ -78,8 +83,8 @@ namespace BaseOperationClass.Accounting
                 {
                     int no = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(VoucherNo), 0) + 1 from Acc_Voucher where YearId = @p0", info.YearId));
                     int id = FMiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc, VoucherStat, FormId,"
-                        + " SystemId, VoucherHeaderID, UserId) values (@p0, @p1, @p2, @p3, 1, @p4, 1, 202, @p5, @p6, @p7)",
-                        no, date, info.YearId, info.PlaceId, "انتقال " + title + " " + cover["DocDesc"], system, ACoverId, info.UserId);
+                        + " SystemId, VoucherHeaderID, UserId, SourceDataBase) values (@p0, @p1, @p2, @p3, 1, @p4, 1, 202, @p5, @p6, @p7, @p8)",
+                        no, date, info.YearId, info.PlaceId, "انتقال " + title + " " + cover["DocDesc"], system, ACoverId, info.UserId, file);
                     int rowNum = 0;
                     foreach (var l in lines)
                         FMiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, RowNum, AccountID, Bed, Bes, DetailDesc, ReferNum, ReferDate)"
