@@ -415,6 +415,7 @@ namespace AccF
             mi.Filters.AddManualFilters("VoucherPartId", "0", FilterInfo.eOperationType.Custom);
 
             mi.Filters.AddManualFilters(mAccVoucher.CloseShow.GridFieldName, 0, FilterInfo.eOperationType.NotEqual);
+            mi.Filters.AddManualFilters(mAccVoucher.IsDeleted.GridFieldName, 0, FilterInfo.eOperationType.Equal);
             ADDVoucherTypeFilter(mi);
             AddVoucherStatFilter(mi);
             return mi;

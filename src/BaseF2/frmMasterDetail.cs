@@ -252,7 +252,9 @@ namespace BaseF2
             var mi = new TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.GetManualFilters().AddRange(_methodinfo.Filters.GetManualFilters());
             if (!rbAllVoucher.Checked)
-                mi.Filters.AddManualFilters("ifnull(VoucherStat, 1)", rbTempSave.Checked ? 2 : rbDeleted.Checked ? 3 : 1, Types.FilterInfo.eOperationType.Equal);
+                mi.Filters.AddManualFilters("ifnull(IsDeleted, 0)", rbDeleted.Checked ? 1 : 0, Types.FilterInfo.eOperationType.Equal);
+            if (rbNormal.Checked || rbTempSave.Checked)
+                mi.Filters.AddManualFilters("ifnull(VoucherStat, 2)", 1, rbTempSave.Checked ? Types.FilterInfo.eOperationType.Equal : Types.FilterInfo.eOperationType.NotEqual);
             var list = _operationclass.MainShow(FData.SessionId, mi);
             string error = "";
             if (!_operationclass.SetDataGrid1(GridTop, _arrInfoColumnValue, ref error, list))
@@ -282,8 +284,8 @@ namespace BaseF2
             _operationclass.LoadHeader(header.Rows[0]);
             BindDetail(ShowDetail(AId));
             _formStat = eFormStat.Edit;
-            object stat = header.Rows[0].Table.Columns.Contains("VoucherStat") ? header.Rows[0]["VoucherStat"] : null;
-            lblVoucherStatus.Text = Convert.ToString(stat) == "2" ? "موقت" : Convert.ToString(stat) == "3" ? "حذف شده" : "";
+            Func<string, string> value = c => header.Columns.Contains(c) ? Convert.ToString(header.Rows[0][c]) : "";
+            lblVoucherStatus.Text = value("IsDeleted") == "1" ? "حذف شده" : value("VoucherStat") == "1" ? "موقت" : "";
             SelectListRow();
             SetCommandsState();
             TabMain.SelectedTab = tpHeader;

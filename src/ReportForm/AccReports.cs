@@ -39,7 +39,7 @@ namespace ReportForm
         {
             var dt = FData.MiddleLayer.Select("select v.VoucherNo, v.VoucherDate, d.DetailDesc, ifnull(d.Bed, 0) as Bed, ifnull(d.Bes, 0) as Bes"
                 + " from Acc_VoucherDetail d join Acc_Voucher v on v.Acc_VoucherID = d.Acc_VoucherID"
-                + " where v.YearId = @p0 and ifnull(v.VoucherStat, 1) = 1 and " + LevelColumn(_level) + " = @p1 order by v.VoucherDate, v.VoucherNo, d.RowNum",
+                + " where v.YearId = @p0 and " + BaseOperationClass.Accounting.AccVoucher.SavedSql + " and " + LevelColumn(_level) + " = @p1 order by v.VoucherDate, v.VoucherNo, d.RowNum",
                 AYearId, Convert.ToInt32(_selectedids));
             dt.Columns.Add("Remain", typeof(decimal));
             decimal remain = 0;
@@ -86,7 +86,7 @@ namespace ReportForm
             string where = _filters.WhereClause(parameters).Replace(" where ", " and ");
             return FData.MiddleLayer.Select("select * from (select v.VoucherNo, v.VoucherDate, d.DetailDesc, d.Bed, d.Bes, v.YearId, v.VoucherStat,"
                 + " d.AccountID as Report_AccId, d.TafsilID as Tafsili_Id, d.FifthID as Tafsili2_Id, d.SixthID as Tafsili3_Id, d.SeventhID as Tafsili4_Id"
-                + " from Acc_VoucherDetail d join Acc_Voucher v on v.Acc_VoucherID = d.Acc_VoucherID) q where YearId = @p0 and ifnull(VoucherStat, 1) = 1" + where
+                + " from Acc_VoucherDetail d join Acc_Voucher v on v.Acc_VoucherID = d.Acc_VoucherID where " + BaseOperationClass.Accounting.AccVoucher.SavedSql + ") q where YearId = @p0" + where
                 + " order by VoucherDate, VoucherNo", parameters.ToArray());
         }
     }

@@ -31,7 +31,7 @@ create table Trh_AccountRPWay (AccountId integer primary key, RPWayRefer int not
 
 create table Acc_VoucherType (VoucherTypeId integer primary key, VoucherTypeDesc text not null);
 create table Acc_Voucher (Acc_VoucherID integer primary key, VoucherNo int, VoucherDate text, YearId int, PlaceId int,
-    VoucherTypeId int, VoucherDesc text, VoucherStat int default 1, FormId int default 202, SystemId int,
+    VoucherTypeId int, VoucherDesc text, VoucherStat int default 2, FormId int default 202, SystemId int,
     VoucherHeaderID int, UserId int);
 
 insert into Com_User values (1, 'admin');
@@ -161,7 +161,7 @@ insert into Acc_StatmentDetail values (6, 0, 'StatmentNotes', 'یادداشت ه
 insert into Acc_StatmentDetail values (7, 8, 'Notes8', 'یادداشت ها: حسابهای دریافتنی', '1103', 1, 4, 1);
 insert into Sys_Form values (1300, 'frmStatment', 'صورت های مالی', 1300);
 
--- Vouchers (issue 5): the header's further columns, the rows, currencies. VoucherStat: 1 normal, 2 temporary, 3 deleted.
+-- Vouchers (issue 5): the header's further columns, the rows, currencies. VoucherStat: 1 temporary, 2 saved, 3 checked, 4 approved; a deleted voucher has IsDeleted 1.
 alter table Acc_Voucher add column DayNum int;
 alter table Acc_Voucher add column SecondNum int;
 alter table Acc_Voucher add column ReferNum text;
@@ -192,9 +192,10 @@ insert into Sys_Form values (700, 'frmAccTransfetVouchers', 'انتقال اسن
 insert into Sys_Form values (701, 'frmAccChangeCoding', 'تغییر کدینگ اسناد', 701);
 -- The voucher states the change of coding filters by.
 create table Com_VoucherStat (VoucherStat integer primary key, VoucherStatDesc text not null);
-insert into Com_VoucherStat values (1, 'عادی');
-insert into Com_VoucherStat values (2, 'موقت');
-insert into Com_VoucherStat values (3, 'حذف شده');
+insert into Com_VoucherStat values (1, 'موقت');
+insert into Com_VoucherStat values (2, 'عادی');
+insert into Com_VoucherStat values (3, 'بررسی شده');
+insert into Com_VoucherStat values (4, 'تایید شده');
 -- The unit of a detail account (st in the transfer's filters): corrected, calculated, its table cost.
 create table Acc_UnitStatus (TafsiliId integer primary key, IsEslah bit default 0, ishesab bit default 0, HazJadval decimal);
 -- Issue 11: year end (final closing voucher) and the opening voucher of the next year.

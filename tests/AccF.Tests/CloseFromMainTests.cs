@@ -12,7 +12,7 @@ namespace AccF.Tests
     {
         static void Voucher(DataApp.TData data, int id, params (int account, decimal bed, decimal bes)[] rows)
         {
-            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (@p0, @p0, '1404/12/29', 2, 1, 1, 1, 2)", id);
+            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (@p0, @p0, '1404/12/29', 2, 1, 1, 2, 2)", id);
             foreach (var r in rows)
                 data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, AccountID, Bed, Bes) values (@p0, @p1, @p2, @p3)", id, r.account, r.bed, r.bes);
         }

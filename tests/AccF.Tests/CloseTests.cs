@@ -22,8 +22,8 @@ namespace AccF.Tests
 
         static void Sales(DataApp.TData data)
         {
-            Voucher(data, 1, (3, 1000, 0), (14, 0, 1000));
-            Voucher(data, 1, (17, 600, 0), (3, 0, 600));
+            Voucher(data, 2, (3, 1000, 0), (14, 0, 1000));
+            Voucher(data, 2, (17, 600, 0), (3, 0, 600));
         }
 
         static void Pick(CustomControls.SearchBox box, int accountId)
@@ -72,7 +72,7 @@ namespace AccF.Tests
         {
             var data = TestData.Create(text => true);
             Sales(data);
-            Voucher(data, 2, (3, 50, 0), (14, 0, 50));
+            Voucher(data, 1, (3, 50, 0), (14, 0, 50));
             Ui.Run(() =>
             {
                 var form = data.CreateForm("", "", "", 1001, false, null, 0, null, true, false);

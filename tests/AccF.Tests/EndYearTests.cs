@@ -13,7 +13,7 @@ namespace AccF.Tests
         /// <summary>A normal voucher of the year with the rows (account id, debit, credit).</summary>
         static void Voucher(DataApp.TData data, int id, int year, int type, params (int account, decimal bed, decimal bes)[] rows)
         {
-            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (@p0, @p0, '1404/12/29', @p1, 1, @p2, 1, 2)", id, year, type);
+            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (@p0, @p0, '1404/12/29', @p1, 1, @p2, 2, 2)", id, year, type);
             foreach (var r in rows)
                 data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, AccountID, Bed, Bes) values (@p0, @p1, @p2, @p3)", id, r.account, r.bed, r.bes);
         }

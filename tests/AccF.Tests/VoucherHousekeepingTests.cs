@@ -129,7 +129,7 @@ namespace AccF.Tests
                 Click(form, "CommandDoMerge");
                 Assert.Equal(4L, data.MiddleLayer.Scalar("select count(*) from Acc_VoucherDetail where Acc_VoucherID = @p0", first));
                 Assert.Equal(300.0, Convert.ToDouble(data.MiddleLayer.Scalar("select sum(Bed) from Acc_VoucherDetail where Acc_VoucherID = @p0", first)));
-                Assert.Equal(3, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher where Acc_VoucherID = @p0", second)));
+                Assert.Equal(1, Convert.ToInt32(data.MiddleLayer.Scalar("select IsDeleted from Acc_Voucher where Acc_VoucherID = @p0", second)));
                 Assert.Equal(first, Convert.ToInt32(data.MiddleLayer.Scalar("select MergedVoucherId from Acc_Voucher where Acc_VoucherID = @p0", second)));
                 Assert.Equal(1, vouchers.GetDataTable().Rows.Count);
 

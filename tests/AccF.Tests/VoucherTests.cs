@@ -29,7 +29,7 @@ namespace AccF.Tests
         }
 
         /// <summary>Types the header and the rows (account id, debit, credit) of a voucher.</summary>
-        static void Enter(frmAccVoucherNew form, string desc, params (int account, decimal bed, decimal bes)[] rows)
+        internal static void Enter(frmAccVoucherNew form, string desc, params (int account, decimal bed, decimal bes)[] rows)
         {
             TestData.Field<CustomControls.CustomMaskEdit>(form, "dpVoucherDate").Text = "1405/01/10";
             TestData.Field<CustomControls.CustomEdit>(form, "txtEdit1").Text = desc;
@@ -77,7 +77,7 @@ namespace AccF.Tests
                 Assert.Equal(2000.0, Convert.ToDouble(data.MiddleLayer.Scalar("select sum(Bed) from Acc_VoucherDetail")));
 
                 Click(form, "btnDelete");
-                Assert.Equal(3, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher")));
+                Assert.Equal(1, Convert.ToInt32(data.MiddleLayer.Scalar("select IsDeleted from Acc_Voucher")));
                 form.Close();
             });
         }
@@ -87,7 +87,7 @@ namespace AccF.Tests
 {
     public class VoucherJobTests
     {
-        static int Voucher(DataApp.TData data, int system, int stat = 1)
+        static int Voucher(DataApp.TData data, int system, int stat = 2)
         {
             int id = data.MiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc, VoucherStat, SystemId, VoucherHeaderID)"
                 + " values (7, '1405/02/01', 2, 1, 1, 'از سیستم دیگر', @p1, @p0, 40)", system, stat);
@@ -150,13 +150,13 @@ namespace AccF.Tests
                 Assert.Equal(0L, data.MiddleLayer.Scalar("select count(*) from Acc_Voucher"));
 
                 Click(form, "btnSaveTemp");
-                Assert.Equal(2, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher")));
+                Assert.Equal(1, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher")));
                 rows = Rows(form);
                 var row = rows.NewRow();
                 row["AccountID"] = 4; row["Bes"] = 500m;
                 rows.Rows.Add(row);
                 Click(form, "btnSave");
-                Assert.Equal(1, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher")));
+                Assert.Equal(2, Convert.ToInt32(data.MiddleLayer.Scalar("select VoucherStat from Acc_Voucher")));
                 Assert.Equal(2L, data.MiddleLayer.Scalar("select count(*) from Acc_VoucherDetail"));
                 form.Close();
             });

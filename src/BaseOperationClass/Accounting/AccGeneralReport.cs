@@ -151,6 +151,7 @@ namespace BaseOperationClass.Accounting
             foreach (string g in group) where.Add(g + " is not null");
             if (!string.IsNullOrEmpty(ACriteria.VoucherTypeIds))
                 where.Add("v.VoucherTypeId in (" + string.Join(",", ACriteria.VoucherTypeIds.Split(',').Select(id => P(Convert.ToInt32(id)))) + ")");
+            where.Add("ifnull(v.IsDeleted, 0) = 0");
             where.Add("v.VoucherStat in (" + (ACriteria.States.Count == 0 ? "-1" : string.Join(",", ACriteria.States.Select(s => P(s)))) + ")");
             if (ACriteria.FromVoucherNo != null) where.Add("v.VoucherNo >= " + P(ACriteria.FromVoucherNo));
             if (ACriteria.ToVoucherNo != null) where.Add("v.VoucherNo <= " + P(ACriteria.ToVoucherNo));

@@ -11,7 +11,7 @@ namespace BaseOperationClass.Accounting
     /// </summary>
     public partial class AccVoucher
     {
-        /// <summary>The vouchers of the year and place that block a closing: the temporary (draft, VoucherStat 2) ones.</summary>
+        /// <summary>The vouchers of the year and place that block a closing: the temporary (draft, VoucherStat 1) ones.</summary>
         public DataTable CheckVoucher(int SessionId, int AYearId, int APlaceId)
         {
             try
@@ -19,7 +19,7 @@ namespace BaseOperationClass.Accounting
                 var table = FMiddleLayer.Select(
                     "select v.Acc_VoucherID as Id, v.VoucherNo, v.VoucherDate, v.VoucherDesc, t.VoucherTypeDesc as DocTypeName, 1 as \"Select\""
                     + " from Acc_Voucher v left join Acc_VoucherType t on t.VoucherTypeId = v.VoucherTypeId"
-                    + " where v.YearId = @p0 and v.PlaceId = @p1 and v.VoucherStat = 2 order by v.VoucherNo", AYearId, APlaceId);
+                    + " where v.YearId = @p0 and v.PlaceId = @p1 and v.VoucherStat = 1 and ifnull(v.IsDeleted, 0) = 0 order by v.VoucherNo", AYearId, APlaceId);
                 var select = new DataColumn("SelectFlag", typeof(bool));
                 table.Columns.Add(select);
                 foreach (DataRow r in table.Rows) r[select] = Convert.ToInt32(r["Select"]) == 1;
@@ -68,7 +68,7 @@ namespace BaseOperationClass.Accounting
             var rows = FMiddleLayer.Select(
                 "select a.AccountId, a.AccountCode, a.AccountDesc, sum(ifnull(d.Bed, 0) - ifnull(d.Bes, 0)) as Balance"
                 + " from Acc_VoucherDetail d join Acc_Voucher v on v.Acc_VoucherID = d.Acc_VoucherID join Acc_Account a on a.AccountId = d.AccountID"
-                + " where v.YearId = @p0 and ifnull(v.VoucherStat, 1) = 1 and (@p1 is null or v.PlaceId = @p1) and " + accounts
+                + " where v.YearId = @p0 and " + SavedSql + " and (@p1 is null or v.PlaceId = @p1) and " + accounts
                 + " group by a.AccountId, a.AccountCode, a.AccountDesc having sum(ifnull(d.Bed, 0) - ifnull(d.Bes, 0)) <> 0 order by a.AccountCode",
                 AYearId ?? info.YearId, AShowPlaceInfo ? (object)null : placeId, AAccountId ?? 0);
 
@@ -137,7 +137,7 @@ namespace BaseOperationClass.Accounting
         /// </summary>
         protected DataTable EndYearRows(int AYearId, int APlaceId, List<int> AIds, bool AReverse)
         {
-            string where = AIds == null ? "v.YearId = @p0 and v.PlaceId = @p1 and ifnull(v.VoucherStat, 1) = 1"
+            string where = AIds == null ? "v.YearId = @p0 and v.PlaceId = @p1 and " + SavedSql
                 : "v.YearId = @p0 and v.Acc_VoucherID in (" + string.Join(", ", AIds.Select((id, i) => "@p" + (i + 2))) + ")";
             var values = new List<object> { AYearId, APlaceId };
             if (AIds != null) values.AddRange(AIds.Cast<object>());

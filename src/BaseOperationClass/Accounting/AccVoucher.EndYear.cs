@@ -23,7 +23,7 @@ namespace BaseOperationClass.Accounting
                 + " v.VoucherTypeId as Acc_Type, v.UserId, ifnull(v.VoucherDesc, '') as Acc_VoucherDesc,"
                 + " (select a.AccountCode || ' ' || a.AccountDesc from Acc_VoucherDetail d join Acc_Account a on a.AccountId = d.AccountID"
                 + " where d.Acc_VoucherID = v.Acc_VoucherID order by d.RowNum limit 1) as Moein_Hesab_Full_Desc"
-                + " from Acc_Voucher v where ifnull(v.VoucherStat, 1) = 1", mi, "Code");
+                + " from Acc_Voucher v where " + SavedSql, mi, "Code");
         }
 
         /// <summary>The vouchers of any year that match the filters (alias p), with the voucher's id as VoucherHeaderID.</summary>

@@ -93,7 +93,7 @@ namespace BaseOperationClass.Accounting
         /// <summary>Queues moving the voucher of the header field to the deleted ones.</summary>
         public void MainDeleteTemp(long SessionId)
         {
-            Operations.Add(new TOperation { Sql = "update Acc_Voucher set VoucherStat = 3 where Acc_VoucherID = @p0", Values = new object[] { VoucherIdOf(VoucherHeaderID.Value) } });
+            Operations.Add(new TOperation { Sql = "update Acc_Voucher set IsDeleted = 1 where Acc_VoucherID = @p0", Values = new object[] { VoucherIdOf(VoucherHeaderID.Value) } });
         }
 
         public void AddTempOperations(List<TOperation> AOperations)

@@ -12,7 +12,7 @@ namespace BaseOperationClass.Accounting
         public FieldInfo PublishDate { get { return VoucherDate; } }
 
         /// <summary>The vouchers (not deleted) under the filters; the year also answers as FinancialYearID.</summary>
-        const string LiveVouchersSql = "select v.*, v.YearId as FinancialYearID from Acc_Voucher v where ifnull(v.VoucherStat, 1) <> 3";
+        const string LiveVouchersSql = "select v.*, v.YearId as FinancialYearID from Acc_Voucher v where ifnull(v.IsDeleted, 0) = 0";
 
         /// <summary>The distinct dates (VoucherDate, VoucherDateCol) of the vouchers under the filters, with their count.</summary>
         public DataTable AccShowDistinctVoucherDate(int SessionId, TMethodInfo AMethodInfo, Types.ShowVoucherPlaceInfo APlaceInfo)
@@ -27,7 +27,7 @@ namespace BaseOperationClass.Accounting
         /// <summary>The vouchers (not deleted) under the filters in day order; a voucher of this form is its own header.</summary>
         DataTable ShowLiveVouchers(TMethodInfo AMethodInfo)
         {
-            var dt = ShowFiltered("select s.*, s.YearId as FinancialYearID from (" + SelectSql + ") s where ifnull(s.VoucherStat, 1) <> 3",
+            var dt = ShowFiltered("select s.*, s.YearId as FinancialYearID from (" + SelectSql + ") s where ifnull(s.IsDeleted, 0) = 0",
                 AMethodInfo, "DayNum, VoucherNo");
             foreach (DataRow r in dt.Rows)
                 if (r[VoucherHeaderID.GridFieldName] == DBNull.Value)
@@ -50,7 +50,7 @@ namespace BaseOperationClass.Accounting
         int VoucherIdOf(object AHeaderId)
         {
             var id = FMiddleLayer.Scalar("select Acc_VoucherID from Acc_Voucher where ifnull(VoucherHeaderID, Acc_VoucherID) = @p0"
-                + " and ifnull(VoucherStat, 1) <> 3 order by Acc_VoucherID limit 1", AHeaderId);
+                + " and ifnull(IsDeleted, 0) = 0 order by Acc_VoucherID limit 1", AHeaderId);
             return id == null ? 0 : Convert.ToInt32(id);
         }
 
@@ -64,7 +64,7 @@ namespace BaseOperationClass.Accounting
             if (me.Rows.Count == 0) return false;
             var m = me.Rows[0];
             var prev = FMiddleLayer.Select("select Acc_VoucherID, VoucherNo, DayNum from Acc_Voucher where VoucherDate = @p0 and YearId = @p1 and PlaceId = @p2"
-                + " and ifnull(VoucherStat, 1) <> 3 and DayNum < @p3 order by DayNum desc limit 1", m["VoucherDate"], m["YearId"], m["PlaceId"], ADayNum);
+                + " and ifnull(IsDeleted, 0) = 0 and DayNum < @p3 order by DayNum desc limit 1", m["VoucherDate"], m["YearId"], m["PlaceId"], ADayNum);
             if (prev.Rows.Count == 0) return false;
             var p = prev.Rows[0];
             FMiddleLayer.Execute("begin");
@@ -83,7 +83,7 @@ namespace BaseOperationClass.Accounting
         public bool DoRenumberDayNum(int SessionId, int AYearId, int APlaceId, string ADate)
         {
             var ids = FMiddleLayer.Select("select Acc_VoucherID from Acc_Voucher where YearId = @p0 and PlaceId = @p1 and VoucherDate = @p2"
-                + " and ifnull(VoucherStat, 1) <> 3 order by DayNum is null, DayNum, VoucherNo", AYearId, APlaceId, ADate);
+                + " and ifnull(IsDeleted, 0) = 0 order by DayNum is null, DayNum, VoucherNo", AYearId, APlaceId, ADate);
             if (ids.Rows.Count == 0) return false;
             FMiddleLayer.Execute("begin");
             int n = 0;

@@ -151,7 +151,7 @@ namespace BaseOperationClass.Accounting
             {
                 int number = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(VoucherNo), 0) + 1 from Acc_Voucher where YearId = @p0", info.YearId));
                 int id = FMiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc, VoucherStat, FormId, SystemId, UserId)"
-                    + " values (@p0, @p1, @p2, @p3, @p4, @p5, 1, 202, @p6, @p7)", number, h["VoucherDate"], info.YearId, info.PlaceId, h["VoucherTypeId"], h["VoucherDesc"],
+                    + " values (@p0, @p1, @p2, @p3, @p4, @p5, 2, 202, @p6, @p7)", number, h["VoucherDate"], info.YearId, info.PlaceId, h["VoucherTypeId"], h["VoucherDesc"],
                     h["SystemId"], info.UserId);
                 int rowNum = 0;
                 foreach (var v in newRows)

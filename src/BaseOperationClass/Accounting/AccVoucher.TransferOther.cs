@@ -78,7 +78,7 @@ namespace BaseOperationClass.Accounting
                 {
                     int no = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(VoucherNo), 0) + 1 from Acc_Voucher where YearId = @p0", info.YearId));
                     int id = FMiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherDesc, VoucherStat, FormId,"
-                        + " SystemId, VoucherHeaderID, UserId) values (@p0, @p1, @p2, @p3, 1, @p4, 1, 202, @p5, @p6, @p7)",
+                        + " SystemId, VoucherHeaderID, UserId) values (@p0, @p1, @p2, @p3, 1, @p4, 2, 202, @p5, @p6, @p7)",
                         no, date, info.YearId, info.PlaceId, "انتقال " + title + " " + cover["DocDesc"], system, ACoverId, info.UserId);
                     int rowNum = 0;
                     foreach (var l in lines)

@@ -6,7 +6,7 @@ using MHMiddle;
 namespace BaseOperationClass.Accounting
 {
     /// <summary>
-    /// The voucher with its rows (Acc_VoucherDetail). VoucherStat: 1 normal, 2 temporary, 3 deleted.
+    /// The voucher with its rows (Acc_VoucherDetail). VoucherStat: 1 temporary, 2 saved, 3 checked, 4 approved; a deleted voucher has IsDeleted 1.
     /// </summary>
     public partial class AccVoucher
     {
@@ -155,7 +155,7 @@ namespace BaseOperationClass.Accounting
             UserId.Value = info.UserId;
             SystemId.Value = 5;
             FormId.Value = 202;
-            VoucherStat.Value = 1;
+            VoucherStat.Value = 2;
             VoucherNo.Value = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(VoucherNo), 0) + 1 from Acc_Voucher where YearId = @p0", info.YearId));
         }
 
@@ -206,7 +206,7 @@ namespace BaseOperationClass.Accounting
         {
             ReadHeaderControls();
             SetNewDefaults(SessionId);
-            VoucherStat.Value = 1;
+            VoucherStat.Value = 2;
             return SetOwnHeader(SaveAll(ADetail, ref AError));
         }
 
@@ -214,13 +214,13 @@ namespace BaseOperationClass.Accounting
         {
             ReadHeaderControls();
             SetNewDefaults(SessionId);
-            VoucherStat.Value = 2;
+            VoucherStat.Value = 1;
             return SetOwnHeader(SaveAll(ADetail, ref AError));
         }
 
         public override bool MainDeleteTemp(long SessionId, int AId)
         {
-            return FMiddleLayer.Execute("update Acc_Voucher set VoucherStat = 3 where Acc_VoucherID = @p0", AId) == 1;
+            return FMiddleLayer.Execute("update Acc_Voucher set IsDeleted = 1 where Acc_VoucherID = @p0", AId) == 1;
         }
 
         #endregion

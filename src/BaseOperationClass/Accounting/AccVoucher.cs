@@ -10,6 +10,9 @@ namespace BaseOperationClass.Accounting
             VoucherStat, FormId, SystemId, VoucherHeaderID, UserId;
         public readonly FieldInfo DayNum, SecondNum, ReferNum, VoucherTypeText, CurrencyId, CurrencyDesc, CurrencyRate, LgFinished;
 
+        /// <summary>VoucherStat (1 temporary, 2 saved, 3 checked, 4 approved): the vouchers v that count, neither temporary nor deleted.</summary>
+        public const string SavedSql = "ifnull(v.VoucherStat, 2) <> 1 and ifnull(v.IsDeleted, 0) = 0";
+
         public AccVoucher(TMiddleLayer AMiddleLayer)
             : base(AMiddleLayer, "Acc_Voucher")
         {
@@ -54,7 +57,7 @@ namespace BaseOperationClass.Accounting
         {
             var info = FMiddleLayer.GetSessionInfo(SessionId);
             int[] counts = new int[6];
-            foreach (DataRow r in FMiddleLayer.Select("select VoucherStat, count(*) from Acc_Voucher where YearId = @p0 group by VoucherStat", info.YearId).Rows)
+            foreach (DataRow r in FMiddleLayer.Select("select VoucherStat, count(*) from Acc_Voucher where YearId = @p0 and ifnull(IsDeleted, 0) = 0 group by VoucherStat", info.YearId).Rows)
             {
                 int stat = global::System.Convert.ToInt32(r[0]), n = global::System.Convert.ToInt32(r[1]);
                 counts[0] += n;

@@ -2,7 +2,7 @@ using MHMiddle;
 
 namespace BaseOperationClass.Common
 {
-    /// <summary>The voucher states (Com_VoucherStat): 1 normal, 2 temporary, 3 deleted.</summary>
+    /// <summary>The voucher states (Com_VoucherStat): 1 temporary, 2 saved, 3 checked, 4 approved.</summary>
     public class ComVoucherStat : TBaseOperation
     {
         public readonly FieldInfo VoucherStatId, VoucherStatDesc;
