@@ -186,13 +186,13 @@ namespace AccF
                         if (TotalDebit != 0)
                         {
                             DataRow drNew = dtMain.NewRow();
-                            // A positive net goes to Bed and a negative net goes to Bes as its
-                            // absolute value. Example: a net of -250 becomes Bes 250 and Bed 0.
-                            drNew["Bed"] = TotalDebit > 0 ? TotalDebit : 0;
-                            drNew["Bes"] = TotalDebit < 0 ? Math.Abs(TotalDebit) : 0;
-                            drNew["MoeenCode"] = SearchBoxMoeen.KeyValue;
-                            drNew["MoeenFullCode"] = SearchBoxMoeen.Desc1Value.ToString();
-                            drNew["MoeenTitle"] = SearchBoxMoeen.Desc2Value.ToString();
+                            // The net goes on the other side, so the voucher balances: a positive net
+                            // to Bes, a negative one to Bed as its absolute value (-250 becomes Bed 250).
+                            drNew["Bed"] = TotalDebit < 0 ? Math.Abs(TotalDebit) : 0;
+                            drNew["Bes"] = TotalDebit > 0 ? TotalDebit : 0;
+                            drNew["AccountID"] = SearchBoxMoeen.KeyValue;
+                            drNew["MoeenCode"] = drNew["MoeenFullCode"] = SearchBoxMoeen.Desc1Value.ToString();
+                            drNew["MoeenDesc"] = drNew["MoeenTitle"] = SearchBoxMoeen.Desc2Value.ToString();
                             drNew["Ref"] = TXT_Ref.Text;
                             drNew["HasTafsili1"] = false;
                             drNew["IsEhtesab"] = false;
@@ -208,16 +208,16 @@ namespace AccF
                     if (dtMain1 != null)
                     {
                         // In split mode the second table is totalled on its Bes side, and the
-                        // whole total is placed on the Bes side of its balancing line.
+                        // whole total is placed on the Bed side of its balancing line.
                         decimal TotalDebit = AddNewRow(dtMain1, false);
                         if (TotalDebit != 0)
                         {
                             DataRow drNew = dtMain1.NewRow();
-                            drNew["Bed"] = 0;
-                            drNew["Bes"] = TotalDebit;
-                            drNew["MoeenCode"] = SearchBoxMoeen.KeyValue;
-                            drNew["MoeenFullCode"] = SearchBoxMoeen.Desc1Value.ToString();
-                            drNew["MoeenTitle"] = SearchBoxMoeen.Desc2Value.ToString();
+                            drNew["Bed"] = TotalDebit;
+                            drNew["Bes"] = 0;
+                            drNew["AccountID"] = SearchBoxMoeen.KeyValue;
+                            drNew["MoeenCode"] = drNew["MoeenFullCode"] = SearchBoxMoeen.Desc1Value.ToString();
+                            drNew["MoeenDesc"] = drNew["MoeenTitle"] = SearchBoxMoeen.Desc2Value.ToString();
                             drNew["Ref"] = TXT_Ref.Text;
                             drNew["HasTafsili1"] = false;
                             drNew["IsEhtesab"] = false;

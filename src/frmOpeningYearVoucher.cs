@@ -88,7 +88,7 @@ namespace AccF
             // takes effect the next time the voucher list is shown.
             BaseOperationClass.TBaseOperation.TMethodInfo mi = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             mi.Filters.AddManualFilters("p.YearId ", searchBox1.KeyValue, FilterInfo.eOperationType.Equal);
-            mi.Filters.AddManualFilters("SystemId", 2, FilterInfo.eOperationType.Equal);
+            mi.Filters.AddManualFilters("p.VoucherTypeId", 2, FilterInfo.eOperationType.Equal);
             searchBox2.MethodGetData = new SearchBox.OnMethodGetData(delegate(string aFilter)
             {
                 return FtVoucher.MainShow(FData.SessionId, mi, _ShowVoucherPlaceInfo);

@@ -28,6 +28,13 @@ namespace BaseOperationClass
             Operations.Add(new TOperation { Record = this });
         }
 
+        /// <summary>Sets a header field; the key ConstKey.USER_ACCOUNT_ID stands for the user of the session handed to SetCommitDetail.</summary>
+        public override bool ChangeInfo(string AFieldName, object AValue, out string AResult)
+        {
+            if (Types.ConstKey.USER_ACCOUNT_ID.Equals(AValue)) AValue = FMiddleLayer.GetSessionInfo(FCommitSessionId).UserId;
+            return base.ChangeInfo(AFieldName, AValue, out AResult);
+        }
+
         /// <summary>Stores the header and the rows handed by SetCommitDetail (a final save); false with CommitError on failure.</summary>
         public virtual bool Commit()
         {

@@ -29,7 +29,7 @@ namespace BaseOperationClass
         }
 
         /// <summary>Sets the header field named AFieldName; a name that is no field of the record changes nothing.</summary>
-        public bool ChangeInfo(string AFieldName, object AValue, out string AResult)
+        public virtual bool ChangeInfo(string AFieldName, object AValue, out string AResult)
         {
             AResult = "";
             foreach (var f in FFields)

@@ -52,14 +52,14 @@ namespace DataApp
 
         #region Ctor
 
-        /// <summary>Opens the database (creating it from the schema on first run) and logs the seeded user in.</summary>
-        public TData(string ADataBasePath)
+        /// <summary>Opens the database (creating it from the schema on first run) and logs the seeded user in to the fiscal year AYear (its number; the newest when empty).</summary>
+        public TData(string ADataBasePath, string AYear = null)
         {
             string exeDir = AppDomain.CurrentDomain.BaseDirectory;
             MiddleLayer = new TMiddleLayer(ADataBasePath, Path.Combine(exeDir, "db", "schema.sql"));
             var user = MiddleLayer.Select("select UserId from Com_User order by UserId limit 1").Rows[0];
             var place = MiddleLayer.Select("select PlaceId from Com_Place order by PlaceId limit 1").Rows[0];
-            var year = MiddleLayer.Select("select YearId from Com_Year order by YearNum desc limit 1").Rows[0];
+            var year = MiddleLayer.Select("select YearId from Com_Year where ifnull(@p0, '') = '' or YearNum = @p0 order by YearNum desc limit 1", AYear).Rows[0];
             SessionId = MiddleLayer.Login(Convert.ToInt32(user[0]), Convert.ToInt32(place[0]), Convert.ToInt32(year[0]));
         }
 

@@ -54,6 +54,7 @@ namespace AccF.Tests
                 Ui.Pump();
                 Assert.Empty(data.MiddleLayer.MessageCenter.Shown);
                 var id = data.MiddleLayer.Scalar("select Acc_VoucherID from Acc_Voucher where VoucherTypeId = 3");
+                Assert.Equal(data.MiddleLayer.GetSessionInfo(data.SessionId).UserId + "", data.MiddleLayer.Scalar("select UserId from Acc_Voucher where Acc_VoucherID = @p0", id) + "");
                 var rows = data.MiddleLayer.Select("select AccountID, Bed, Bes, DetailDesc from Acc_VoucherDetail where Acc_VoucherID = @p0 order by AccountID", id);
                 Assert.Equal(new[] { "11:0:400:سود سال", "14:1000:0:", "17:0:600:" },
                     rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Types.ObjectExtensions.ToDecimalDBNULL(r[1], 0) + ":" + Types.ObjectExtensions.ToDecimalDBNULL(r[2], 0) + ":" + r[3]).ToArray());
