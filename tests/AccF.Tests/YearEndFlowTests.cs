@@ -32,7 +32,7 @@ namespace AccF.Tests
             string path = Path.Combine(Path.GetTempPath(), "accf-" + Guid.NewGuid().ToString("N") + ".db");
             var y1404 = new DataApp.TData(path, "1404");
             y1404.MiddleLayer.MessageCenter.Answer = text => true;
-            y1404.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (1, 1, '1404/05/01', 1, 1, 1, 1, 5)");
+            y1404.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId) values (1, 1, '1404/05/01', 1, 1, 1, 2, 5)");
             y1404.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, AccountID, Bed, Bes) values (1, 3, 1000, 0), (1, 11, 0, 700), (1, 17, 0, 300)");
             Ui.Run(() =>
             {
