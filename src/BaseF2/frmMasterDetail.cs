@@ -150,7 +150,7 @@ namespace BaseF2
             foreach (var bar in new[] { uiCommandBar1, uiCommandBar2, cbOtherInfo, CommandBarDesign })
             {
                 bar.CommandManager = uiCommandManager1;
-                TopRebar1.Controls.Add(bar);
+                TopRebar1.CommandBars.Add(bar);
             }
             uiCommandBar1.CommandClick += CommandBar_CommandClick;
 
@@ -226,6 +226,9 @@ namespace BaseF2
         protected override void OnLoad(EventArgs e)
         {
             EnsureColumns();
+            // Room for three rows and the scroll bar of the record list, which shows only its column header under its state
+            // box and tool bar otherwise (and a list too short for one row cannot be moved to a middle row).
+            pnlHeader.Height += 85;
             if (_ExportMode) BindExportDetail();
             base.OnLoad(e);
             if (FData == null || _operationclass == null) return;
@@ -450,7 +453,8 @@ namespace BaseF2
             _operationclass.SetAutoNumberField(FData.SessionId);
             object number = GetFieldValue("VoucherNo");
             foreach (var f in _operationclass.GetFieldInfos().Skip(1))
-                if (f.FieldName != "VoucherNo" && f.FieldName != "VoucherStat" && f.FieldName != "SystemId" && f.FieldName != "FormId") f.Value = values[f];
+                if (f.FieldName == "VoucherHeaderID") f.Value = null; // a copy is its own header
+                else if (f.FieldName != "VoucherNo" && f.FieldName != "VoucherStat" && f.FieldName != "SystemId" && f.FieldName != "FormId") f.Value = values[f];
             txtVoucherNumber.Text = Convert.ToString(number);
             var detail = _operationclass.NewDetailTable();
             foreach (DataRow r in rows.Rows)

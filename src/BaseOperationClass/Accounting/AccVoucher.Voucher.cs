@@ -200,6 +200,9 @@ namespace BaseOperationClass.Accounting
             if (UserId.Value == null || UserId.Value == DBNull.Value) UserId.Value = info.UserId;
             if (VoucherNo.Value == null || VoucherNo.Value == DBNull.Value)
                 VoucherNo.Value = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(VoucherNo), 0) + 1 from Acc_Voucher where YearId = @p0", YearId.Value));
+            if (Types.ObjectExtensions.ToInt(Acc_VoucherID.Value) == 0) // a new voucher is the next of its day
+                DayNum.Value = Convert.ToInt32(FMiddleLayer.Scalar("select ifnull(max(DayNum), 0) + 1 from Acc_Voucher where VoucherDate = @p0 and YearId = @p1 and PlaceId = @p2",
+                    VoucherDate.Value, YearId.Value, PlaceId.Value));
         }
 
         public override int DoSaveChange(long SessionId, DataTable ADetail, ref string AError)
