@@ -109,7 +109,7 @@ namespace AccF
 
                 // This is the debit total minus the credit total of the reversed rows. For
                 // example, debits of 1500 against credits of 1000 give 500, which becomes a credit
-                // row of 500 on the chosen account. A result of -300 becomes an Old_bs row of 300
+                // row of 500 on the chosen account. A result of -300 becomes a debit (New_Bd) row of 300
                 // instead.
                 decimal roundValue = AddNewRow(checkTable);
 
@@ -124,7 +124,7 @@ namespace AccF
 
                     var dr2 = checkTable.NewRow();
                     dr2["New_bs"] = roundValue > 0 ? roundValue : 0;
-                    dr2["Old_bs"] = roundValue < 0 ? Math.Abs(roundValue) : 0;
+                    dr2["New_Bd"] = roundValue < 0 ? Math.Abs(roundValue) : 0;
 
                     dr2["Moeen"] = searchBox1.KeyValue;
                     dr2["MoeenDesc"] = searchBox1.Desc1Value.ToString();

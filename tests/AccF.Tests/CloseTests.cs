@@ -69,6 +69,31 @@ namespace AccF.Tests
         }
 
         [Fact]
+        public void CloseTemp_Loss_GoesOnTheDebitSideOfTheChosenAccount()
+        {
+            var data = TestData.Create(text => true);
+            Voucher(data, 2, (3, 300, 0), (14, 0, 300));
+            Voucher(data, 2, (17, 600, 0), (3, 0, 600));
+            Ui.Run(() =>
+            {
+                var form = (frmCloseTemp)data.CreateForm("", "", "", 1000, false, null, 0, null, true, false);
+                Ui.Pump();
+                TestData.Field<CustomControls.CustomGrid>(form, "customGrid1").gridMain.Controls.OfType<DataGridView>().First().SelectAll();
+                Pick(TestData.Field<CustomControls.SearchBox>(form, "searchBox1"), 11);
+                TestData.Field<UICommand>(form, "uiCommand1").PerformClick();
+                Ui.Pump();
+                var voucher = Application.OpenForms.OfType<frmAccVoucherNew>().Last();
+                TestData.Field<UICommand>(voucher, "btnSave").PerformClick();
+                Ui.Pump();
+                Assert.Empty(data.MiddleLayer.MessageCenter.Shown);
+                Assert.Equal(300.0, Convert.ToDouble(data.MiddleLayer.Scalar("select Bed from Acc_VoucherDetail d join Acc_Voucher v on v.Acc_VoucherID = d.Acc_VoucherID"
+                    + " where v.VoucherTypeId = 3 and d.AccountID = 11")));
+                voucher.Close();
+                form.Dispose();
+            });
+        }
+
+        [Fact]
         public void CloseIncome_DraftVoucherInTheYear_ShowsTheCheckFormInstead()
         {
             var data = TestData.Create(text => true);
