@@ -19,8 +19,8 @@ namespace AccF
             string selectedIds = "";
 
             // The deepest non-zero level decides the report level, checked from Seventh down to
-            // Tafsil. A line with none of these falls back to the account alone, and selectedIds
-            // takes AccountID even if that is DBNull or zero.
+            // Tafsil. A line with none of these falls back to the account alone; a line without
+            // an account opens nothing, as the report does.
             if (row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
                 System.Convert.ToInt32(row[XCIduo8DsL.Detail.SeventhID.GridFieldName]) != 0)
             {
@@ -50,6 +50,7 @@ namespace AccF
                 level = TLevel.OnlyMoeen;
                 selectedIds = row[XCIduo8DsL.Detail.AccountID.GridFieldName].ToString();
             }
+            if (Types.ObjectExtensions.ToInt(selectedIds) == 0) return;
 
             // The caption lists every level that is filled, from the account down. It does not
             // stop at the deepest one.
@@ -313,14 +314,14 @@ namespace AccF
             System.Data.DataTable table = DetailGrid.stringGrid.DataSource as System.Data.DataTable;
             System.Data.DataRow row = DetailGrid.stringGrid.GetCurrentRow();
             if (table == null || row == null) return;
-            // Compute with the filter "RowID <= current" sums Bes minus Bed over this row and
+            // Compute with the filter "RowID <= current" sums Bed minus Bes over this row and
             // every row before it. That includes the current row's own old amounts. Example:
-            // earlier rows Bed 500 and Bes 200, current row empty, gives -300. The row then gets
-            // Bed 300 and Bes 0, which brings the running total back to zero.
-            decimal remain = (decimal)table.Compute("Sum(Bes) - Sum(Bed)", XCIduo8DsL.Detail.RowID.GridFieldName + " <= " + row[XCIduo8DsL.Detail.RowID.GridFieldName].ToString());
-            // A negative remain means debits lead, so the amount goes into Bed as a positive
-            // number and Bes is cleared. Zero or positive goes to Bes. Exactly one side is
-            // non-zero afterwards, even when the remain is zero.
+            // earlier rows Bed 500 and Bes 200, current row empty, gives 300. The row then gets
+            // Bed 0 and Bes 300, which brings the running total back to zero.
+            decimal remain = (decimal)table.Compute("Sum(Bed) - Sum(Bes)", XCIduo8DsL.Detail.RowID.GridFieldName + " <= " + row[XCIduo8DsL.Detail.RowID.GridFieldName].ToString());
+            // A negative remain means credits lead, so the amount goes into Bed as a positive
+            // number and Bes is cleared. Zero or positive (debits lead) goes to Bes: the
+            // remainder is put on the other side. At most one side is non-zero afterwards.
             if (remain < 0)
             {
                 row[XCIduo8DsL.Detail.Bed.GridFieldName] = -remain;

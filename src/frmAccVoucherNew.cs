@@ -307,6 +307,8 @@ namespace AccF
             DetailGrid.stringGrid.ChangedAnyValue += new StringGrid.OnChangedAnyValue(dgDetail_ChangedAnyValue);
             DetailGrid.RowChanged += new EventHandler(DetailGrid_RowChanged);
             DetailGrid.stringGrid.SelectedBox += new StringGrid.OnSelectedBox(dgDetail_SelectedBox);
+            DetailGrid.stringGrid.MethodSearchBoxFormShowingBefore += new SearchBox.OnShowing(DetailGrid_MethodSearchBoxFormShowingBefore);
+            sbTafsili.Selected += new SearchBox.OnSelected(AccDisplayOdMoeen_SearchFormAfter);
             #endregion
             #region منوهای داخل گرید جزئیات
             // Each item is created fresh, because the variable is reused for the next item right
@@ -377,7 +379,7 @@ namespace AccF
         AccVoucherType fBZd9sE1WK => voucherTypeoperation;
         AccAccountDesc FcOdhGBjrY => accAccountDescOperation;
         SearchBox sbMoeen => sbAccount;
-        SearchBox QgZdvwTuxx => sbAccount;
+        SearchBox QgZdvwTuxx => sbTafsili;
         SearchBox STidEgmFp3 => sbAccount;
         SearchBox ENEdl036gy => sbAccount;
         SearchBox sbFifth => sbTafsili2;

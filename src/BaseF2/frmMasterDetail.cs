@@ -199,8 +199,8 @@ namespace BaseF2
             // Rows.
             DetailGrid = new StringGridEX { Name = "DetailGrid", Dock = DockStyle.Fill };
             DetailGrid.AllowNewRecord = true;
-            menuStringGrid1 = new ContextMenuStrip();
-            DetailGrid.stringGrid.ContextMenuStrip = menuStringGrid1;
+            DetailGrid.stringGrid.AllowDelete = InheritableBoolean.True;
+            menuStringGrid1 = DetailGrid.MenuStringGrid = new MenuStringGrid { StringGrid = DetailGrid };
             ErrorGrid = new CustomGrid { Name = "ErrorGrid", Dock = DockStyle.Bottom, Height = 0, Visible = false };
             splitterError = new Splitter { Dock = DockStyle.Bottom };
             uiPanel1Container = new UIPanelInnerContainer();

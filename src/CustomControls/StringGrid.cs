@@ -94,6 +94,8 @@ namespace CustomControls
 
         public event OnChangedAnyValue ChangedAnyValue;
         public event OnSelectedBox SelectedBox;
+        /// <summary>Raised (with the box) before a search-box column's box reads its rows, so the form can set its data method for the current row.</summary>
+        public event SearchBox.OnShowing MethodSearchBoxFormShowingBefore;
 
         public enum eShowColumnType { NAME, CAPTION }
 
@@ -110,6 +112,20 @@ namespace CustomControls
             CellValueChanged += (s, e) => { LookUp(e.Column); RaiseChanged(new ChangedAnyValueEventArgs { Column = e.Column }); };
         }
 
+        /// <summary>
+        /// The row menu's shortcut keys (F7, F12…) run its entries, which Mono does not hand to a control's
+        /// ContextMenuStrip; F3 on a search-box column opens its box's list for the current row.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            var item = ContextMenuStrip == null ? null : ContextMenuStrip.Items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.ShortcutKeys == keyData && i.Enabled);
+            if (item == null && (keyData != Keys.F3 || CurrentColumn == null)) return base.ProcessCmdKey(ref msg, keyData);
+            UpdateData();
+            if (item != null) item.PerformClick();
+            else LookUp(CurrentColumn, true);
+            return true;
+        }
+
         public void RaiseChanged(ChangedAnyValueEventArgs e)
         {
             if (ChangedAnyValue != null) ChangedAnyValue(this, e);
@@ -120,17 +136,23 @@ namespace CustomControls
             if (SelectedBox != null) SelectedBox(this, e);
         }
 
-        /// <summary>A code typed in a search-box column: the box's row of that code fills the related columns (by their ShowField).</summary>
-        void LookUp(GridEXColumn AColumn)
+        /// <summary>
+        /// A code typed in a search-box (or lookup) column, or a row picked from its box's list (AShowList, on F3):
+        /// the box's row of that code fills the cell and the related columns (by their ShowField).
+        /// </summary>
+        void LookUp(GridEXColumn AColumn, bool AShowList = false)
         {
             var ci = ColInfo.FirstOrDefault(c => c.Name == AColumn.DataMember);
             var row = GetCurrentRow();
-            if (ci == null || ci.SearchBox == null || ci.ColumnType != ColumnInfo.eColumnType.SearchBox || row == null || ci.AlloEditSearchBox) return;
-            var data = ci.SearchBox.GetData();
+            if (ci == null || ci.SearchBox == null || ci.ColumnType != ColumnInfo.eColumnType.SearchBox && ci.ColumnType != ColumnInfo.eColumnType.Lookup || row == null || ci.AlloEditSearchBox) return;
+            if (MethodSearchBoxFormShowingBefore != null) MethodSearchBoxFormShowingBefore(ci.SearchBox);
+            if (AShowList) { ci.SearchBox.SetSelectRows(null); ci.SearchBox.Show(); }
+            var data = AShowList ? ci.SearchBox.GetSelectRows() : ci.SearchBox.GetData();
             string code = Convert.ToString(row[ci.Name]);
             var found = data == null || ci.SearchBox.Desc1FieldName == null || !data.Columns.Contains(ci.SearchBox.Desc1FieldName) ? null
-                : data.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[ci.SearchBox.Desc1FieldName]) == code);
+                : data.Rows.Cast<DataRow>().FirstOrDefault(r => AShowList || Convert.ToString(r[ci.SearchBox.Desc1FieldName]) == code);
             if (found == null) return;
+            row[ci.Name] = found[ci.SearchBox.Desc1FieldName];
             foreach (var name in ci.RelatedColumn)
             {
                 var related = this[name];
@@ -138,7 +160,7 @@ namespace CustomControls
                 if (row.Table.Columns.Contains(name) && field != null && data.Columns.Contains(field))
                     row[name] = found[field];
             }
-            RaiseSelectedBox(new SelectedBoxEventArgs { Type = SelectedBoxEventArgs.eType.AfterKeySelectInKeyValueExpress, SearchBox = ci.SearchBox });
+            RaiseSelectedBox(new SelectedBoxEventArgs { Type = AShowList ? SelectedBoxEventArgs.eType.AfterSearchForm : SelectedBoxEventArgs.eType.AfterKeySelectInKeyValueExpress, SearchBox = ci.SearchBox });
         }
 
         public ColumnInfo this[string AName]
@@ -155,12 +177,20 @@ namespace CustomControls
             {
                 ci.Grid = this;
                 if (!ATable.Columns.Contains(ci.Name)) continue;
-                bool readOnly = ci.ColumnType != ColumnInfo.eColumnType.SearchBox && (ci.ReadOnly || ci.ColumnType == ColumnInfo.eColumnType.Lable);
+                bool readOnly = ci.ColumnType != ColumnInfo.eColumnType.SearchBox && ci.ColumnType != ColumnInfo.eColumnType.Lookup && (ci.ReadOnly || ci.ColumnType == ColumnInfo.eColumnType.Lable);
                 RootTable.Columns.Add(new GridEXColumn("Column" + ci.Name) { DataMember = ci.Name, Caption = ci.Caption, Width = ci.Width, Visible = ci.Visable,
                     EditType = readOnly ? EditType.NoEdit : EditType.TextBox });
             }
             ATable.TableNewRow -= Table_TableNewRow;
             ATable.TableNewRow += Table_TableNewRow;
+            ATable.RowDeleting -= Table_RowDeleting;
+            ATable.RowDeleting += Table_RowDeleting;
+        }
+
+        /// <summary>The grid leaves a row before it is deleted: Mono's view keeps a broken current cell where the last row was.</summary>
+        void Table_RowDeleting(object sender, DataRowChangeEventArgs e)
+        {
+            MoveTo(-1);
         }
 
         void Table_TableNewRow(object sender, DataTableNewRowEventArgs e)

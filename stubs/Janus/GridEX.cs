@@ -866,6 +866,12 @@ namespace Janus.Windows.GridEX
             }
         }
 
+        /// <summary>The column of the current cell (null when there is none).</summary>
+        public GridEXColumn CurrentColumn
+        {
+            get { return FView.CurrentCell == null ? null : FView.Columns[FView.CurrentCell.ColumnIndex].Tag as GridEXColumn; }
+        }
+
         /// <summary>Index of the current row; set it to move the current row.</summary>
         public int Row
         {

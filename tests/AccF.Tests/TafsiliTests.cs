@@ -48,7 +48,7 @@ namespace AccF.Tests
         static DataTable Rows(object form, string grid) { return (DataTable)F<CustomControls.CustomGrid>(form, grid).DataSource; }
 
         /// <summary>Picks the row at AIndex in the search window that the next action opens.</summary>
-        static void PickInSearchWindow(int AIndex)
+        internal static void PickInSearchWindow(int AIndex)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
