@@ -63,6 +63,11 @@ namespace AccF
             this.Close();
         }
 
+        private void uiButton_Cancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         /// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
@@ -154,6 +159,7 @@ namespace AccF
             this.uiButton_Cancel.TabIndex = 17;
             this.uiButton_Cancel.Text = "";
             this.uiButton_Cancel.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
+            this.uiButton_Cancel.Click += new System.EventHandler(this.uiButton_Cancel_Click);
             // 
             // uiButton_OK
             // 

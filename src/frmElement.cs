@@ -327,13 +327,15 @@ namespace AccF
             }
             foreach (GridEXRow item in SelectRows)
             {
-                if (accReferTable.Rows[item.RowIndex][ReportDefineAccount.RepoerDefineAccId.GridFieldName] != DBNull.Value)
+                DataRow referRow = accReferTable.Rows.Cast<DataRow>().First(r => Equals(r[ReportDefineAccount.AccountId.GridFieldName], item.Cells[ReportDefineAccount.AccountId.GridFieldName].Value)
+                    && Convert.ToString(r[XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40128)]) != "3");
+                if (referRow[ReportDefineAccount.RepoerDefineAccId.GridFieldName] != DBNull.Value)
                 {
-                    accReferTable.Rows[item.RowIndex][XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40128)] = 3;
+                    referRow[XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(40128)] = 3;
                 }
                 else
                 {
-                    accReferTable.Rows.RemoveAt(item.RowIndex);
+                    accReferTable.Rows.Remove(referRow);
                 }
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
@@ -145,7 +146,7 @@ namespace BaseF2
                 SetNewMode();
         }
 
-        /// <summary>Reloads the list through FOnOpenMainSp and binds it with the operation's columns.</summary>
+        /// <summary>Reloads the list through FOnOpenMainSp (or with the filters the form last listed with) and binds it with the operation's columns.</summary>
         protected void RefreshList()
         {
             LoadList();
@@ -155,7 +156,7 @@ namespace BaseF2
         void LoadList()
         {
             if (FOnOpenMainSp == null && FOperationClass == null) return;
-            DataTable dt = FOnOpenMainSp != null ? FOnOpenMainSp() : FOperationClass.MainShow(FData.SessionId, null);
+            DataTable dt = FOnOpenMainSp != null ? FOnOpenMainSp() : FOperationClass.MainShow(FData.SessionId, FOperationClass.MethodInfo);
             string error = "";
             if (dt != null && FOperationClass != null && !FOperationClass.SetDataGrid1(MainGrid, _arrInfoColumnValue, ref error, FOperationClass.DataTable))
                 FData.MiddleLayer.MessageCenter.ShowMessageError(error);
@@ -201,6 +202,12 @@ namespace BaseF2
         {
             if (FOperationClass == null) return false;
             FOperationClass.ReadControls();
+            var missing = FOperationClass.GetFieldInfos().FirstOrDefault(f => f.Required && string.IsNullOrWhiteSpace(Convert.ToString(f.Value)));
+            if (missing != null)
+            {
+                FData.MiddleLayer.MessageCenter.ShowMessageError("مقدار «" + missing.Caption + "» وارد نشده است");
+                return false;
+            }
             try
             {
                 bool ok = FFormStat == TFormStat.fsNew ? DoInsert(FData.SessionId) > 0 : DoUpdate(FData.SessionId);

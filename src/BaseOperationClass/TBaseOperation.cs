@@ -28,6 +28,8 @@ namespace BaseOperationClass
             public Control Control;
             /// <summary>The column's place in a report grid (set by the report forms; -1: after the placed ones).</summary>
             public int DisplayIndex = -1;
+            /// <summary>A value the save needs (the control's descriptor in AddRealation ends in "Required").</summary>
+            public bool Required;
 
             public FieldInfo(string AFieldName, string ACaption, int AWidth, bool AVisible)
             {
@@ -66,6 +68,9 @@ namespace BaseOperationClass
         /// <summary>The rows the last query returned.</summary>
         public DataTable DataTable;
 
+        /// <summary>The filters the last query ran with: the form's list reloads with them.</summary>
+        public TMethodInfo MethodInfo;
+
         /// <summary>The key column: the first field declared.</summary>
         public FieldInfo KeyField { get { return FFields[0]; } }
 
@@ -100,6 +105,7 @@ namespace BaseOperationClass
         protected DataTable ShowFiltered(string ASql, TMethodInfo AMethodInfo, string AOrderBy = null, params object[] AValues)
         {
             var parameters = new ArrayList(AValues);
+            MethodInfo = AMethodInfo;
             string where = AMethodInfo == null ? "" : AMethodInfo.Filters.WhereClause(parameters);
             DataTable = FMiddleLayer.Select("select * from (" + ASql + ") q" + where
                 + (AOrderBy == null ? "" : " order by " + AOrderBy), parameters.ToArray());
@@ -184,11 +190,17 @@ namespace BaseOperationClass
 
         #region Binding
 
-        /// <summary>Binds a field to the control that edits it.</summary>
+        /// <summary>
+        /// Binds a field to the control that edits it. ACaption is the field's caption, or the control's descriptor
+        /// ("CustomEdit,txtName,Required"): then the field keeps its caption and its third part marks it Required.
+        /// </summary>
         public void AddRealation(FieldInfo AField, Control AControl, string ACaption)
         {
             AField.Control = AControl;
-            if (!string.IsNullOrEmpty(ACaption))
+            string[] descriptor = (ACaption ?? "").Split(',');
+            if (descriptor.Length == 3)
+                AField.Required = descriptor[2] == "Required";
+            else if (!string.IsNullOrEmpty(ACaption))
                 AField.Caption = ACaption;
         }
 

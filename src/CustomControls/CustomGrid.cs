@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 
@@ -31,6 +32,8 @@ namespace CustomControls
         public readonly GridEX gridMain = new GridEX();
         public GridEX GridMain { get { return gridMain; } }
         readonly ToolStrip FToolBar = new ToolStrip();
+        /// <summary>The columns were made from a bound source, not laid out by the form.</summary>
+        bool FColumnsFromSource;
 
         public event OnCellDoubleClick CellDoubleClick;
         public event OnFormattingRow FormattingRow;
@@ -118,9 +121,15 @@ namespace CustomControls
             set
             {
                 int position = gridMain.Row;
+                // Columns the form laid out stay when the new source has their fields; others are made from the source.
+                bool laidOut = value != null && !FColumnsFromSource && gridMain.RootTable.Columns.Count > 0
+                    && gridMain.RootTable.Columns.All(c => c.DataMember == "" || ListBindingHelper.GetListItemProperties(value).Find(c.DataMember, true) != null);
                 gridMain.DataSource = value;
-                if (value != null)
+                if (value != null && !laidOut)
+                {
                     gridMain.RetrieveStructure();
+                    FColumnsFromSource = true;
+                }
                 // Binding the list again (after a save) keeps the row the user was on.
                 if (value != null && position > 0 && position < gridMain.RowCount)
                     gridMain.MoveTo(position);

@@ -168,12 +168,12 @@ namespace CustomControls
             return FItems.ToList();
         }
 
-        /// <summary>The date range: from and to, or the from date alone when no end is typed.</summary>
+        /// <summary>The date range: from and to; with no end typed the end is the start date (one day).</summary>
         public string[] GetVisualFilterDate()
         {
             if (FDate == null) return new string[0];
             string from = FDate.From.Text.Trim(), to = FDate.To.Text.Trim();
-            return to == "" ? new[] { from } : new[] { from, to };
+            return new[] { from, to == "" ? from : to };
         }
 
         /// <summary>The year ids from the first to the last year chosen.</summary>

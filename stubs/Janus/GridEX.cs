@@ -721,6 +721,10 @@ namespace Janus.Windows.GridEX
                     try { AllowUserToAddRows = false; view.Table.Rows.Add(view.Table.NewRow()); AllowUserToAddRows = true; }
                     finally { FAdding = false; }
                 }
+                // A move onto the new-row line that no click or key made stops on the last row, or is refused:
+                // Mono's own new-row path adds a pending empty row there, which a later move stores.
+                else if (rowIndex >= 0 && rowIndex == NewRowIndex && AllowUserToAddRows && --rowIndex < 0)
+                    return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
         }
@@ -1152,6 +1156,10 @@ namespace Janus.Windows.GridEX
         internal void RebuildViewColumns()
         {
             if (FInitializing) return;
+            // The columns change while the view is unbound, then it binds again: Mono's bound view fails, in the
+            // call or later in OnPaint, when its columns are cleared and added back.
+            object source = FView.DataSource;
+            FView.DataSource = null;
             FView.Columns.Clear();
             foreach (GridEXColumn c in RootTable.Columns)
             {
@@ -1163,6 +1171,7 @@ namespace Janus.Windows.GridEX
                 SyncViewColumn(c);
                 FView.Columns.Add(viewColumn);
             }
+            FView.DataSource = source;
             FGeneration++;
         }
 

@@ -60,7 +60,7 @@ namespace AccF.Tests
             });
         }
         /// <summary>Opens the values of the current line's report from the statements form and runs AAct on the dialog.</summary>
-        static void OnValues(frmStatment form, Action<frmStatmentValue> AAct)
+        internal static void OnValues(frmStatment form, Action<frmStatmentValue> AAct)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>

@@ -17,7 +17,7 @@ namespace AccF.Tests
         }
 
         /// <summary>A second database file beside the program's one, with a voucher of accounts 1101 / 3101.</summary>
-        static void SecondDataBase(DataApp.TData data, string name)
+        internal static void SecondDataBase(DataApp.TData data, string name)
         {
             var db = new MHMiddle.TMiddleLayer(Path.Combine(Path.GetDirectoryName(data.MiddleLayer.DataBasePath), name + ".db"),
                 Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", "schema.sql"));
