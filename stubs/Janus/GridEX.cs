@@ -727,6 +727,21 @@ namespace Janus.Windows.GridEX
                     return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
+
+            // Mono counts the hidden columns when it asks whether a cell is in sight, so it scrolls past the first columns even when
+            // every column fits and its scroll bar is hidden: the view goes back to its first column (Mono's field; none elsewhere).
+            static readonly System.Reflection.FieldInfo FFirstColumn = typeof(DataGridView).GetField("first_col_index",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            protected override void OnScroll(ScrollEventArgs e)
+            {
+                if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll && !HorizontalScrollBar.Visible && FFirstColumn != null)
+                {
+                    FFirstColumn.SetValue(this, 0);
+                    HorizontalScrollingOffset = 0;
+                }
+                base.OnScroll(e);
+            }
         }
 
         public GridEX()

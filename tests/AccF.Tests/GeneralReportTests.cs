@@ -11,7 +11,7 @@ namespace AccF.Tests
     {
         static void Voucher(DataApp.TData data, int id, string date, params object[] lines)
         {
-            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, @p1, 2, 1, 1, 1)", id, date);
+            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, @p1, 2, 1, 1, 2)", id, date);
             for (int i = 0; i < lines.Length; i += 4)
                 data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, RowNum, AccountID, TafsilID, Bed, Bes) values (@p0, @p1, @p2, @p3, @p4, @p5)",
                     id, i / 4 + 1, lines[i], lines[i + 1], lines[i + 2], lines[i + 3]);

@@ -136,7 +136,7 @@ namespace AccF.Tests
             var data = TestData.Create();
             foreach (var v in new[] { (1, "1405/02/01"), (2, "1405/03/01") })
             {
-                data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, @p1, 2, 1, 1, 1)", v.Item1, v.Item2);
+                data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, @p1, 2, 1, 1, 2)", v.Item1, v.Item2);
                 data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, RowNum, AccountID, Bed, Bes) values (@p0, 1, 3, 100, 0), (@p0, 2, 11, 0, 100)", v.Item1);
             }
             Ui.Run(() =>

@@ -11,7 +11,7 @@ namespace AccF.Tests
     {
         static void Voucher(DataApp.TData data, int id, int yearId, params object[] lines)
         {
-            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, '1405/02/01', @p1, 1, 1, 1)", id, yearId);
+            data.MiddleLayer.Execute("insert into Acc_Voucher (Acc_VoucherID, VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat) values (@p0, @p0, '1405/02/01', @p1, 1, 1, 2)", id, yearId);
             for (int i = 0; i < lines.Length; i += 3)
                 data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, RowNum, AccountID, Bed, Bes) values (@p0, @p1, @p2, @p3, @p4)",
                     id, i / 3 + 1, lines[i], lines[i + 1], lines[i + 2]);

@@ -47,9 +47,28 @@ namespace AccF.Tests
         static int Voucher(DataApp.TData data, string rows)
         {
             int id = data.MiddleLayer.Insert("insert into Acc_Voucher (VoucherNo, VoucherDate, YearId, PlaceId, VoucherTypeId, VoucherStat, SystemId, VoucherHeaderID)"
-                + " values (1, '1405/01/10', 2, 1, 1, 1, 5, 1)");
+                + " values (1, '1405/01/10', 2, 1, 1, 2, 5, 1)");
             data.MiddleLayer.Execute("insert into Acc_VoucherDetail (Acc_VoucherID, RowNum, AccountID, Bed, Bes) values " + rows.Replace("@id", id.ToString()));
             return id;
+        }
+
+        [Fact]
+        public void Row_ItsLastColumnReached_TheFirstColumnsStayInSight()
+        {
+            var data = TestData.Create();
+            Ui.Run(() =>
+            {
+                var form = Open(data);
+                var row = Rows(form).NewRow();
+                row["AccountID"] = 3;
+                Rows(form).Rows.Add(row);
+                Ui.Pump();
+                var view = Cell(form, 0, "Bes");
+                Ui.Pump();
+                var first = view.Columns["ColumnRowNum"];
+                Assert.Equal(first.Width, view.GetColumnDisplayRectangle(first.Index, true).Width);
+                form.Close();
+            });
         }
 
         [Fact]
