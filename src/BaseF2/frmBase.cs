@@ -70,6 +70,36 @@ namespace BaseF2
             RightToLeft = RightToLeft.Yes;
         }
 
+        /// <summary>
+        /// A right-to-left TableLayoutPanel puts its column 0 on the right, as the designer code was laid out;
+        /// Mono's table layout puts it on the left whatever the RightToLeft, so such a table's columns are
+        /// mirrored once here.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null) MirrorTables(this);
+            base.OnLoad(e);
+        }
+
+        static void MirrorTables(Control AParent)
+        {
+            foreach (Control c in AParent.Controls)
+            {
+                var table = c as TableLayoutPanel;
+                if (table != null && table.RightToLeft == RightToLeft.Yes)
+                {
+                    foreach (Control cell in table.Controls)
+                        if (table.GetColumn(cell) >= 0)
+                            table.SetColumn(cell, table.ColumnCount - table.GetColumn(cell) - table.GetColumnSpan(cell));
+                    var styles = new ColumnStyle[table.ColumnStyles.Count];
+                    ((System.Collections.ICollection)table.ColumnStyles).CopyTo(styles, 0);
+                    table.ColumnStyles.Clear();
+                    for (int i = styles.Length - 1; i >= 0; i--) table.ColumnStyles.Add(styles[i]);
+                }
+                MirrorTables(c);
+            }
+        }
+
         public void BeginInit()
         {
         }

@@ -88,6 +88,29 @@ namespace AccF.Tests
         }
 
         [Fact]
+        public void InTheMainWindow_TheSourceGridStaysRightOfTheVouchersWhenTheErrorGridShows()
+        {
+            var data = TestData.Create(text => true);
+            Ui.Run(() =>
+            {
+                var main = new frmMain(data);
+                main.Show();
+                var form = (frmAccTransfetOtherVouchers)data.CreateForm("", "", "", 800, false, null, 0, null, true, false);
+                Ui.Pump();
+                TestData.Field<CustomControls.CustomComboBox>(form, "cboShowType").SelectedIndex = 0;
+                Confirm(TestData.Field<CustomControls.VisualFilter>(form, "tbl"));
+                Ui.Pump();
+                var source = TestData.Field<CustomControls.CustomGrid>(form, "cGrid1");
+                source.gridMain.Controls.OfType<DataGridView>().First().SelectAll();
+                TestData.Field<Janus.Windows.EditControls.UIButton>(form, "Cmd1").PerformClick();
+                Ui.Pump();
+                Assert.True(TestData.Field<CustomControls.CustomGrid>(form, "ErrorGrid").Visible);
+                Assert.True(source.Left > TestData.Field<CustomControls.CustomGrid>(form, "CustomGridDest").Right);
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void SyncTableButton_OpensTheTableComparison()
         {
             var data = TestData.Create(text => true);
