@@ -196,7 +196,8 @@ namespace CustomControls
         void Table_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
             foreach (var ci in ColInfo.Where(c => c.AutoNumber && e.Row.Table.Columns.Contains(c.Name)))
-                e.Row[ci.Name] = e.Row.Table.Rows.Count + 1;
+                e.Row[ci.Name] = e.Row.Table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+                    .Select(r => Types.ObjectExtensions.ToInt(r[ci.Name])).DefaultIfEmpty(0).Max() + 1;
         }
 
         public DataRow GetCurrentRow()
