@@ -52,7 +52,7 @@ insert into Com_CommonInfo values (4, 2, 'دارایی');
 insert into Com_CommonInfo values (5, 2, 'بدهی');
 
 insert into Acc_VoucherType values (1, 'عمومی');
-insert into Acc_VoucherType values (2, 'افتتاحیه');
+insert into Acc_VoucherType values (2, 'قطعی');
 insert into Acc_VoucherType values (3, 'اختتامیه');
 
 insert into Acc_TafsiliType values (1, 'اشخاص');

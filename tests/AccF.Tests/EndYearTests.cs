@@ -75,7 +75,9 @@ namespace AccF.Tests
                 TestData.Field<CustomControls.SearchBox>(form, "searchBox1").KeyValue = 1;
                 var vouchers = TestData.Field<CustomControls.SearchBox>(form, "searchBox2");
                 TestData.Call(form, "searchBox2_Showing", vouchers);
-                vouchers.Pick(vouchers.MethodGetData("").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["VoucherNo"]) == 2));
+                var final = vouchers.MethodGetData("").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["VoucherNo"]) == 2);
+                Assert.Equal("قطعی", final["VoucherTypeText"]);
+                vouchers.Pick(final);
                 TestData.Field<UICommand>(form, "btnEdit").PerformClick();
                 SaveShownVoucher().Close();
                 Assert.DoesNotContain(data.MiddleLayer.MessageCenter.Shown, m => m.StartsWith("خطا"));

@@ -50,5 +50,22 @@ namespace AccF.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void GeneralReport_TheYearsFinalVoucher_IsTurnoverOfThePeriod()
+        {
+            var data = TestData.Create();
+            Voucher(data, 1, "1405/12/29", 3, null, 0m, 1000m, 11, null, 1000m, 0m);
+            data.MiddleLayer.Execute("update Acc_Voucher set VoucherTypeId = 2");
+            Ui.Run(() =>
+            {
+                var form = (frmGeneralReport)data.CreateForm("", "", "", 1200, false, null, 0, null, true, false);
+                TestData.Field<CustomControls.CustomComboBox>(form, "comboBox1").SelectedValue = 2; // moeen
+                ((Button)TestData.Field<CustomControls.VisualFilter>(form, "visualFilter1").Controls.Find("btnConfirm", true)[0]).PerformClick();
+                var line = ((DataTable)TestData.Field<CustomControls.CustomGrid>(form, "grdReport").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["MoeenCode"] == "1101");
+                Assert.Equal(new object[] { 0m, 0m, 0m, 1000m }, new[] { "FirstperiodBed", "FirstperiodBes", "GardeshBed", "GardeshBes" }.Select(c => line[c]));
+                form.Close();
+            });
+        }
     }
 }

@@ -138,7 +138,7 @@ namespace BaseOperationClass.Accounting
             var p = new ArrayList();
             Func<object, string> P = v => { p.Add(v); return "@p" + (p.Count - 1); };
             string from = P(ACriteria.FromDate ?? ""), to = P(string.IsNullOrEmpty(ACriteria.ToDate) ? "9999/99/99" : ACriteria.ToDate);
-            string opening = "(v.VoucherDate < " + from + " or v.VoucherTypeId = 2)";
+            string opening = "v.VoucherDate < " + from;
             var select = new List<string>();
             var group = new List<string>();
             foreach (int level in ALevels)
