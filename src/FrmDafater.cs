@@ -495,7 +495,7 @@ namespace AccF
                 if (chkVoucherTypeSH.Checked)
                     FWhere.Add(2);
                 mi.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).DocCircleTypeId.GridFieldName,
-                    FilterInfo.eOperationType.NotEqual, FWhere.ToArray());
+                    FilterInfo.eOperationType.In, FWhere.ToArray());
             }
 
         }

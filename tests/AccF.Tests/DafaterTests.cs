@@ -60,6 +60,15 @@ namespace AccF.Tests
                 Assert.Equal(new[] { 1, 2 }, LastReport().Rows.AsEnumerable().Select(r => Convert.ToInt32(r["Acc_VoucherID"])).Distinct());
                 CloseReports();
                 form.Close();
+
+                // Without «other types» the report holds the checked types (here the vouchers' type 1).
+                form = Open<FrmDafater>(data, 900);
+                TestData.Field<CustomControls.CustomRadioButton>(form, "rdbDaftar").Checked = true;
+                TestData.Field<CustomControls.CustomCheckBox>(form, "chkVoucherTypeSK").Checked = false;
+                TestData.Field<Janus.Windows.EditControls.UIButton>(form, "bDafter").PerformClick();
+                Assert.Equal(new[] { 1, 2 }, LastReport().Rows.AsEnumerable().Select(r => Convert.ToInt32(r["Acc_VoucherID"])).Distinct());
+                CloseReports();
+                form.Close();
             });
         }
 
