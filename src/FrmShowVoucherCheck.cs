@@ -41,8 +41,8 @@ namespace AccF
         {
             var r = e.Row.DataRow as DataRowView;
             // A row turns red only when it has a document type name and its Select flag is true. A
-            // null Select would make Convert.ToBoolean return false.
-            if (r["DocTypeName"] != DBNull.Value && Convert.ToBoolean(r["Select"]))
+            // null Select is treated as false.
+            if (r["DocTypeName"] != DBNull.Value && r["Select"] != DBNull.Value && Convert.ToBoolean(r["Select"]))
             {
                 e.Row.RowStyle = _formatstyleRed;
             }
