@@ -284,7 +284,7 @@ namespace AccF
                 ci.SearchBox = sbCurrency;
                 // The currency picker fills only CurrencyID. That hidden column is added at the
                 // end of this method, outside this if, so it exists in both branches.
-                ci.RelatedColumn.AddRange(new string[] { FVoucher.Detail.CurrencyID.GridFieldName });
+                ci.RelatedColumn.AddRange(new string[] { FVoucher.Detail.CurrencyID.FieldName });
                 DetailGrid.stringGrid.ColInfo.Add(ci);
                 ci = new ColumnInfo(FVoucher.Detail.CurrencyNumber.FieldName, FVoucher.Detail.CurrencyNumber.Caption, FVoucher.Detail.CurrencyNumber.Width);
                 ci.ColumnType = ColumnInfo.eColumnType.Number;
