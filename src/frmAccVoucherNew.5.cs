@@ -21,9 +21,9 @@ namespace AccF
 		{
 			var GridTop_CurrentRow = GridTop.GetCurrentRow(false);
 			// A missing current row or a DBNull LgFinished falls through to the base copy, the
-			// same as a Closuring value. Every other LgFinished value shows the message and
+			// same as any value other than Closuring. A Closuring value shows the message and
 			// returns false.
-			if (GridTop_CurrentRow == null || GridTop_CurrentRow[accvoucher.Voucher.LgFinished] == DBNull.Value || Convert.ToInt32(GridTop_CurrentRow[accvoucher.Voucher.LgFinished]) == (int)Enum_Type_Voucher.Closuring)
+			if (GridTop_CurrentRow == null || GridTop_CurrentRow[accvoucher.Voucher.LgFinished] == DBNull.Value || Convert.ToInt32(GridTop_CurrentRow[accvoucher.Voucher.LgFinished]) != (int)Enum_Type_Voucher.Closuring)
 			{
 				return base.DoCopy();
 			}

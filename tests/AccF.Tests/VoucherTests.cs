@@ -177,6 +177,14 @@ namespace AccF.Tests
                 Assert.Equal(2L, data.MiddleLayer.Scalar("select count(*) from Acc_Voucher"));
                 Assert.Equal(8, Convert.ToInt32(data.MiddleLayer.Scalar("select max(VoucherNo) from Acc_Voucher")));
                 Assert.Equal(4L, data.MiddleLayer.Scalar("select count(*) from Acc_VoucherDetail"));
+
+                // A closing voucher is not copied.
+                data.MiddleLayer.Execute("update Acc_Voucher set LgFinished = 1 where Acc_VoucherID = @p0", id);
+                Click(form, "btnRefresh");
+                Assert.True(form.OpenByNumber("7"));
+                Click(form, "btnCopy");
+                Click(form, "btnSave");
+                Assert.Equal(2L, data.MiddleLayer.Scalar("select count(*) from Acc_Voucher"));
                 form.Close();
             });
         }
