@@ -52,17 +52,17 @@ namespace AccF
             // A row uses the fifth level when its flag is set or it holds a code that differs from
             // the fixed comparison value. DBNull is tested before the typed read, since
             // Field<bool> throws on DBNull.
-            return (row.Field<object>(XCIduo8DsL.Detail.HasFifth.GridFieldName) != DBNull.Value && row.Field<bool>(XCIduo8DsL.Detail.HasFifth.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22224));
+            return (row.Field<object>(XCIduo8DsL.Detail.HasFifth.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.HasFifth.GridFieldName) != null && row.Field<bool>(XCIduo8DsL.Detail.HasFifth.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.FifthCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22224));
         }
         private bool UsesSixth(DataRow row)
         {
             // The presence test reads the description field while the comparison reads the code
             // field.
-            return (row.Field<object>(XCIduo8DsL.Detail.HasSixth.GridFieldName) != DBNull.Value && row.Field<bool>(XCIduo8DsL.Detail.HasSixth.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.SixthDesc.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.SixthCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.SixthCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22230));
+            return (row.Field<object>(XCIduo8DsL.Detail.HasSixth.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.HasSixth.GridFieldName) != null && row.Field<bool>(XCIduo8DsL.Detail.HasSixth.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.SixthDesc.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.SixthCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.SixthCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22230));
         }
         private bool UsesSeventh(DataRow row)
         {
-            return (row.Field<object>(XCIduo8DsL.Detail.HasSeventh.GridFieldName) != DBNull.Value && row.Field<bool>(XCIduo8DsL.Detail.HasSeventh.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.SeventhDesc.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.SeventhCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.SeventhCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22236));
+            return (row.Field<object>(XCIduo8DsL.Detail.HasSeventh.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.HasSeventh.GridFieldName) != null && row.Field<bool>(XCIduo8DsL.Detail.HasSeventh.GridFieldName)) || (row.Field<object>(XCIduo8DsL.Detail.SeventhDesc.GridFieldName) != DBNull.Value && row.Field<object>(XCIduo8DsL.Detail.SeventhCode.GridFieldName) != null && row.Field<string>(XCIduo8DsL.Detail.SeventhCode.GridFieldName) != XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(22236));
         }
         private bool UsesCurrency(DataRow row)
         {
@@ -206,7 +206,7 @@ namespace AccF
 
             internal bool Matches(DataRow row)
             {
-                return row.Field<string>(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(78448)) == e.Column.DataMember;
+                return e.Column != null && row.Field<string>(XyabPl8G7Hf0HLoLRT.ibbE4NM5a1PvU340NP.uNeiPsxUAy(78448)) == e.Column.DataMember;
             }
         }
     }
