@@ -357,7 +357,7 @@ namespace AccF
         #region کاربردهای بیرونی
         public void SetFromCurrencyVoucher(bool Val)
         {
-            accvoucheroperation.SetFromCurrencyVoucher(true);
+            accvoucheroperation.SetFromCurrencyVoucher(Val);
         }
         #endregion
         #region نام های دیگر فیلدها و متدها در بخش های فرم
