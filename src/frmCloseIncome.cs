@@ -211,7 +211,7 @@ namespace AccF
 				bool flag = false;
 				try
 				{
-					this.Mut = Mutex.OpenExisting(this.MutexName);
+					Mutex.OpenExisting(this.MutexName).Close();
 				}
 				catch
 				{
@@ -228,6 +228,9 @@ namespace AccF
 				AccVoucher accVoucher = new AccVoucher(this.FData.MiddleLayer);
 				if (!accVoucher.Initialize(this.FData.SessionId))
 				{
+					this.Mut.ReleaseMutex();
+					this.Mut.Close();
+					this.Mut = null;
 					return;
 				}
 				BaseOperationClass.System.SysValue sysValue = new BaseOperationClass.System.SysValue(this.FData.MiddleLayer);
