@@ -211,7 +211,8 @@ namespace AccF
                 // The mutex is named, so OpenExisting finds it across the whole machine, not just
                 // this form. Finding an existing one means another export voucher window is open.
                 // When none exists, it throws and the catch creates the mutex.
-                _OpenExportVoucherMultex = System.Threading.Mutex.OpenExisting(_OpenExportVoucherMultexName);
+                System.Threading.Mutex ExistingMultex = System.Threading.Mutex.OpenExisting(_OpenExportVoucherMultexName);
+                ExistingMultex.Close();
             }
             catch (Exception ex)
             {
@@ -274,6 +275,9 @@ namespace AccF
 
                 if (!newVoucher.Initialize(FData.SessionId))
                 {
+                    _OpenExportVoucherMultex.ReleaseMutex();
+                    _OpenExportVoucherMultex.Close();
+                    _OpenExportVoucherMultex = null;
                     return;
                 }
 
