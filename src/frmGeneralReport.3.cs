@@ -27,9 +27,11 @@ namespace AccF
             }
             else if(tr == eReportType.Simple)
             {
-                // SelectedValue is dereferenced directly here, so this view needs a selection in
-                // this combo.
-                stb.Append("_" + EDLNr2JpI9.SelectedValue.ToString());
+                // A combo with nothing selected contributes "ALL", as in the analytic view.
+                if (EDLNr2JpI9.SelectedValue == null)
+                    stb.Append("_ALL");
+                else
+                    stb.Append("_" + EDLNr2JpI9.SelectedValue.ToString());
             }
             return stb.ToString();
         }
