@@ -75,9 +75,9 @@ namespace AccF
                 return;
 
             theInfo = new TMethodInfo(FData.MiddleLayer);
-            // The left row's VoucherDate grid column is matched against the PublishDate field, so
+            // The left row's VoucherDate grid column is matched against the VoucherDate field, so
             // the date shown on the left and the date filtered on must stay aligned.
-            theInfo.Filters.AddManualFilters(FObjectAccVoucher.PublishDate.FieldName, DR[FObjectAccVoucher.VoucherDate.GridFieldName].ToString(), FilterInfo.eOperationType.Equal);
+            theInfo.Filters.AddManualFilters(FObjectAccVoucher.VoucherDate.FieldName, DR[FObjectAccVoucher.VoucherDate.GridFieldName].ToString(), FilterInfo.eOperationType.Equal);
             // The year filter keeps a date that repeats across fiscal years from pulling in
             // vouchers of another year.
             theInfo.Filters.AddManualFilters(FObjectAccVoucher.YearId.FieldName, FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId, FilterInfo.eOperationType.Equal);

@@ -8,9 +8,6 @@ namespace BaseOperationClass.Accounting
     /// <summary>Issue 6: the voucher dates and the day order of the vouchers (frmSwapVoucher, frmMergeVoucher).</summary>
     public partial class AccVoucher
     {
-        /// <summary>The voucher's date under the name frmSwapVoucher filters it.</summary>
-        public FieldInfo PublishDate { get { return VoucherDate; } }
-
         /// <summary>The vouchers (not deleted) under the filters; the year also answers as FinancialYearID.</summary>
         const string LiveVouchersSql = "select v.*, v.YearId as FinancialYearID from Acc_Voucher v where ifnull(v.IsDeleted, 0) = 0";
 
