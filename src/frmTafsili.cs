@@ -331,9 +331,9 @@ namespace AccF
 
             if (BO != null)
             {
-                // The delegate captures this change's BO and Mi. For the bank account case
+                // The delegate captures this change's BO and Mi. For the person case
                 // MethodGetData is not reassigned here.
-                if (_opTafsiliType.ReferTable.Value.ToString().ToLower() != "fin.baseacccollectedhead")
+                if (_opTafsiliType.ReferTable.Value.ToString().ToLower() != "acc.baseperson")
                     GC_Search_New.MethodGetData = delegate { return BO.MainShowWithoutTafsili(FData.SessionId, Mi); };
                 GC_Search_New.SetDataGrid = BO.SetDataGrid1;
                 GC_Search_New.Name = "Table_" + BO.GetType().ToString();

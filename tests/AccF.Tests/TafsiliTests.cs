@@ -124,6 +124,8 @@ namespace AccF.Tests
         public void Tafsili_LinkedType_PicksThePersonThroughTheSearch()
         {
             var data = TestData.Create();
+            data.MiddleLayer.Execute("update Acc_TafsiliType set ReferTable = 'fin.baseacccollectedhead', FieldName = 'BankAccountID' where TafsiliTypeId = 2");
+            data.MiddleLayer.Execute("insert into fin_baseacccollectedhead values (7, 'ملی', 'مرکزی', '0101', 'جاری', 'یک')");
             Ui.Run(() =>
             {
                 var form = (frmTafsili)data.CreateForm("", "", "", 301, false, null, 0, null, true, false);
@@ -137,6 +139,13 @@ namespace AccF.Tests
                 Assert.Equal("مریم احمدی -", row["TafsiliDesc"]);
                 Assert.Equal(2, Convert.ToInt32(row["FieldId"]));
                 Assert.Equal("1001", row["TafsiliCode"]);
+
+                // The bank account type, chosen after the person type, lists the bank accounts.
+                F<CustomControls.CustomGrid>(form, "TafsiliTypeGrid").gridMain.MoveTo(1);
+                PickInSearchWindow(0);
+                F<Janus.Windows.EditControls.UIButton>(form, "btn_Find_Person").PerformClick();
+                Click(form, "cmdSave");
+                Assert.Equal(7, Convert.ToInt32(data.MiddleLayer.Scalar("select FieldId from Acc_Tafsili where TafsiliTypeId = 2")));
                 form.Close();
             });
         }
