@@ -236,7 +236,7 @@ namespace AccF
                 bool createdNew = false;
                 try
                 {
-                    PrintMutex = Mutex.OpenExisting(sMutex);
+                    Mutex.OpenExisting(sMutex).Close();
                 }
                 catch
                 {
@@ -255,7 +255,12 @@ namespace AccF
 
                 AccVoucher MDO = new AccVoucher(FData.MiddleLayer);
                 if (MDO.Initialize(FData.SessionId) == false)
+                {
+                    PrintMutex.ReleaseMutex();
+                    PrintMutex.Close();
+                    PrintMutex = null;
                     return;
+                }
                 SysValue sysValue = new SysValue(FData.MiddleLayer);
                 MDO.VoucherDate.Value = sysValue.GetServerDate(FData.SessionId);
                 MDO.YearId.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).YearId;

@@ -144,7 +144,7 @@ namespace AccF
                 bool created = false;
                 try
                 {
-                    _mutex = System.Threading.Mutex.OpenExisting(MutexName);
+                    System.Threading.Mutex.OpenExisting(MutexName).Close();
                 }
                 catch
                 {
@@ -163,7 +163,13 @@ namespace AccF
                 _mutex.ReleaseMutex(); // WaitOne took the new mutex twice; Mono keeps a mutex still owned, and its name, after Close
 
                 var loProAcc = new AccVoucher(FData.MiddleLayer);
-                if (!loProAcc.Initialize(FData.SessionId)) return;
+                if (!loProAcc.Initialize(FData.SessionId))
+                {
+                    _mutex.ReleaseMutex();
+                    _mutex.Close();
+                    _mutex = null;
+                    return;
+                }
 
                 SysValue loRelation = new SysValue(FData.MiddleLayer);
 

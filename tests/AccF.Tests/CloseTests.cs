@@ -58,13 +58,17 @@ namespace AccF.Tests
                 var rows = data.MiddleLayer.Select("select AccountID, Bed, Bes, DetailDesc from Acc_VoucherDetail where Acc_VoucherID = @p0 order by AccountID", id);
                 Assert.Equal(new[] { "11:0:400:سود سال", "14:1000:0:", "17:0:600:" },
                     rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Types.ObjectExtensions.ToDecimalDBNULL(r[1], 0) + ":" + Types.ObjectExtensions.ToDecimalDBNULL(r[2], 0) + ":" + r[3]).ToArray());
+                // A second click while the voucher is open is refused; the form closes once the voucher has.
+                TestData.Field<UICommand>(form, "uiCommand1").PerformClick();
+                Assert.Single(Application.OpenForms.OfType<frmAccVoucherNew>());
                 voucher.Close();
 
                 var delete = TestData.Field<UICommand>(form, "cmdDeleteVoucher1");
                 Assert.Single(delete.Commands.Cast<UICommand>());
                 delete.Commands.Cast<UICommand>().First().PerformClick();
                 Assert.Equal(0L, data.MiddleLayer.Scalar("select count(*) from Acc_Voucher where VoucherTypeId = 3"));
-                form.Dispose();
+                form.Close();
+                Assert.True(form.IsDisposed);
             });
         }
 
