@@ -21,64 +21,64 @@ namespace AccF
             // The deepest non-zero level decides the report level, checked from Seventh down to
             // Tafsil. A line with none of these falls back to the account alone; a line without
             // an account opens nothing, as the report does.
-            if (row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SeventhID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SeventhID.GridFieldName]) != 0)
             {
                 level = TLevel.Tafzili7;
-                selectedIds = row[XCIduo8DsL.Detail.SeventhID.GridFieldName].ToString();
+                selectedIds = row[accvoucheroperation.Detail.SeventhID.GridFieldName].ToString();
             }
-            else if (row[XCIduo8DsL.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SixthID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SixthID.GridFieldName]) != 0)
             {
                 level = TLevel.Tafzili6;
-                selectedIds = row[XCIduo8DsL.Detail.SixthID.GridFieldName].ToString();
+                selectedIds = row[accvoucheroperation.Detail.SixthID.GridFieldName].ToString();
             }
-            else if (row[XCIduo8DsL.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.FifthID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.FifthID.GridFieldName]) != 0)
             {
                 level = TLevel.Tafzili5;
-                selectedIds = row[XCIduo8DsL.Detail.FifthID.GridFieldName].ToString();
+                selectedIds = row[accvoucheroperation.Detail.FifthID.GridFieldName].ToString();
             }
-            else if (row[XCIduo8DsL.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.TafsilID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.TafsilID.GridFieldName]) != 0)
             {
                 level = TLevel.Tafsili;
-                selectedIds = row[XCIduo8DsL.Detail.TafsilID.GridFieldName].ToString();
+                selectedIds = row[accvoucheroperation.Detail.TafsilID.GridFieldName].ToString();
             }
             else
             {
                 level = TLevel.OnlyMoeen;
-                selectedIds = row[XCIduo8DsL.Detail.AccountID.GridFieldName].ToString();
+                selectedIds = row[accvoucheroperation.Detail.AccountID.GridFieldName].ToString();
             }
             if (Types.ObjectExtensions.ToInt(selectedIds) == 0) return;
 
             // The caption lists every level that is filled, from the account down. It does not
             // stop at the deepest one.
             string caption = "";
-            if (row[XCIduo8DsL.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.AccountID.GridFieldName]) != 0)
-                caption = caption + "معین : " + row[XCIduo8DsL.Detail.MoeenCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.MoeenDesc.GridFieldName].ToString() + " - ";
+            if (row[accvoucheroperation.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.AccountID.GridFieldName]) != 0)
+                caption = caption + "معین : " + row[accvoucheroperation.Detail.MoeenCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.MoeenDesc.GridFieldName].ToString() + " - ";
 
-            if (row[XCIduo8DsL.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.TafsilID.GridFieldName]) != 0)
-                caption = caption + "تفصیلی : " + row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.TafsiliDesc.GridFieldName].ToString();
+            if (row[accvoucheroperation.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.TafsilID.GridFieldName]) != 0)
+                caption = caption + "تفصیلی : " + row[accvoucheroperation.Detail.TafsiliCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.TafsiliDesc.GridFieldName].ToString();
 
-            if (row[XCIduo8DsL.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.FifthID.GridFieldName]) != 0)
-                caption = caption + " - تفصیلی ۵ : " + row[XCIduo8DsL.Detail.FifthCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.FifthDesc.GridFieldName].ToString();
+            if (row[accvoucheroperation.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.FifthID.GridFieldName]) != 0)
+                caption = caption + " - تفصیلی ۵ : " + row[accvoucheroperation.Detail.FifthCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.FifthDesc.GridFieldName].ToString();
 
-            if (row[XCIduo8DsL.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SixthID.GridFieldName]) != 0)
-                caption = caption + " - تفصیلی ۶ : " + row[XCIduo8DsL.Detail.SixthCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.SixthDesc.GridFieldName].ToString();
+            if (row[accvoucheroperation.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SixthID.GridFieldName]) != 0)
+                caption = caption + " - تفصیلی ۶ : " + row[accvoucheroperation.Detail.SixthCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.SixthDesc.GridFieldName].ToString();
 
-            if (row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SeventhID.GridFieldName]) != 0)
-                caption = caption + " - تفصیلی ۷ : " + row[XCIduo8DsL.Detail.SeventhCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].ToString();
+            if (row[accvoucheroperation.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SeventhID.GridFieldName]) != 0)
+                caption = caption + " - تفصیلی ۷ : " + row[accvoucheroperation.Detail.SeventhCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.SeventhDesc.GridFieldName].ToString();
 
             Types.SessionInformation sessionInfo = FData.MiddleLayer.GetSessionInfo(FData.SessionId);
             BaseOperationClass.Common.ComYear ComYear = new BaseOperationClass.Common.ComYear(FData.MiddleLayer);
@@ -113,28 +113,28 @@ namespace AccF
 
             ReportForm.RepReview_Base report = null;
             // If none of the ID fields is non-zero, report stays null and nothing opens.
-            if (row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SeventhID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SeventhID.GridFieldName]) != 0)
             {
                 report = new RepReview_Seventh(FData);
             }
-            else if (row[XCIduo8DsL.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SixthID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SixthID.GridFieldName]) != 0)
             {
                 report = new RepReview_Sixth(FData);
             }
-            else if (row[XCIduo8DsL.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.FifthID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.FifthID.GridFieldName]) != 0)
             {
                 report = new RepReview_Fifth(FData);
             }
-            else if (row[XCIduo8DsL.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.TafsilID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.TafsilID.GridFieldName]) != 0)
             {
                 report = new RepReview_Tafsili(FData);
             }
-            else if (row[XCIduo8DsL.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.AccountID.GridFieldName]) != 0)
+            else if (row[accvoucheroperation.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.AccountID.GridFieldName]) != 0)
             {
                 report = new RepReview_Moeen(FData);
             }
@@ -143,42 +143,42 @@ namespace AccF
             // Every filled level adds an equality filter to the report as well as a caption part.
             // A deeper report therefore gets filtered by all of its ancestor IDs too.
             string caption = "";
-            if (row[XCIduo8DsL.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.AccountID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.AccountID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.AccountID.GridFieldName]) != 0)
             {
-                report._filters.AddManualFilters("Report_AccId", row[XCIduo8DsL.Detail.AccountID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
-                caption = caption + " معین : " + row[XCIduo8DsL.Detail.MoeenCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.MoeenDesc.GridFieldName].ToString() + " - ";
+                report._filters.AddManualFilters("Report_AccId", row[accvoucheroperation.Detail.AccountID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
+                caption = caption + " معین : " + row[accvoucheroperation.Detail.MoeenCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.MoeenDesc.GridFieldName].ToString() + " - ";
             }
-            if (row[XCIduo8DsL.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.TafsilID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.TafsilID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.TafsilID.GridFieldName]) != 0)
             {
-                report._filters.AddManualFilters("Tafsili_Id", row[XCIduo8DsL.Detail.TafsilID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
-                caption = caption + " تفصیلی : " + row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.TafsiliDesc.GridFieldName].ToString();
+                report._filters.AddManualFilters("Tafsili_Id", row[accvoucheroperation.Detail.TafsilID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
+                caption = caption + " تفصیلی : " + row[accvoucheroperation.Detail.TafsiliCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.TafsiliDesc.GridFieldName].ToString();
             }
-            if (row[XCIduo8DsL.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.FifthID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.FifthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.FifthID.GridFieldName]) != 0)
             {
                 // The fifth, sixth and seventh IDs go to the filters Tafsili2, Tafsili3 and
                 // Tafsili4, and are numbered 2 to 4 in this caption.
-                report._filters.AddManualFilters("Tafsili2_Id", row[XCIduo8DsL.Detail.FifthID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
-                caption = caption + " تفصیلی 2 : " + row[XCIduo8DsL.Detail.FifthCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.FifthDesc.GridFieldName].ToString();
+                report._filters.AddManualFilters("Tafsili2_Id", row[accvoucheroperation.Detail.FifthID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
+                caption = caption + " تفصیلی 2 : " + row[accvoucheroperation.Detail.FifthCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.FifthDesc.GridFieldName].ToString();
             }
-            if (row[XCIduo8DsL.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SixthID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.SixthID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SixthID.GridFieldName]) != 0)
             {
-                report._filters.AddManualFilters("Tafsili3_Id", row[XCIduo8DsL.Detail.SixthID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
-                caption = caption + " تفصیلی 3 : " + row[XCIduo8DsL.Detail.SixthCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.SixthDesc.GridFieldName].ToString();
+                report._filters.AddManualFilters("Tafsili3_Id", row[accvoucheroperation.Detail.SixthID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
+                caption = caption + " تفصیلی 3 : " + row[accvoucheroperation.Detail.SixthCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.SixthDesc.GridFieldName].ToString();
             }
-            if (row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
-                System.Convert.ToInt32(row[XCIduo8DsL.Detail.SeventhID.GridFieldName]) != 0)
+            if (row[accvoucheroperation.Detail.SeventhID.GridFieldName] != System.DBNull.Value &&
+                System.Convert.ToInt32(row[accvoucheroperation.Detail.SeventhID.GridFieldName]) != 0)
             {
-                report._filters.AddManualFilters("Tafsili4_Id", row[XCIduo8DsL.Detail.SeventhID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
-                caption = caption + " تفصیلی 4 : " + row[XCIduo8DsL.Detail.SeventhCode.GridFieldName].ToString() + " به شرح : " +
-                    row[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].ToString();
+                report._filters.AddManualFilters("Tafsili4_Id", row[accvoucheroperation.Detail.SeventhID.GridFieldName], Types.FilterInfo.eOperationType.Equal);
+                caption = caption + " تفصیلی 4 : " + row[accvoucheroperation.Detail.SeventhCode.GridFieldName].ToString() + " به شرح : " +
+                    row[accvoucheroperation.Detail.SeventhDesc.GridFieldName].ToString();
             }
 
             BaseOperationClass.Common.ComYear ComYear = new BaseOperationClass.Common.ComYear(FData.MiddleLayer);
@@ -205,9 +205,9 @@ namespace AccF
             // Conversion runs only when currency is shown in the header, the rate box has text,
             // and this line's LgCurrency flag is true. Otherwise the edited value is left as
             // typed.
-            if (FData.SysSetting.AccSetting.IsCurrencyShowinHeader && qatdzaGwwY.Text != "" &&
-                row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] != System.DBNull.Value &&
-                (bool)row[XCIduo8DsL.Detail.LgCurrency.GridFieldName])
+            if (FData.SysSetting.AccSetting.IsCurrencyShowinHeader && txtEdit2.Text != "" &&
+                row[accvoucheroperation.Detail.LgCurrency.GridFieldName] != System.DBNull.Value &&
+                (bool)row[accvoucheroperation.Detail.LgCurrency.GridFieldName])
             {
                 string targetField = "";
                 string otherField = "";
@@ -216,30 +216,30 @@ namespace AccF
                 // Each edited column picks the field to write, the field to clear, and the field
                 // to read from. Any other column leaves targetField empty, so the try fails and
                 // the catch indexes the grid with an empty name.
-                if (col.DataMember == XCIduo8DsL.Detail.Bed.GridFieldName)
+                if (col.DataMember == accvoucheroperation.Detail.Bed.GridFieldName)
                 {
-                    targetField = XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName;
-                    otherField = XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName;
-                    sourceField = XCIduo8DsL.Detail.Bed.GridFieldName;
+                    targetField = accvoucheroperation.Detail.BedCurrencyCount.GridFieldName;
+                    otherField = accvoucheroperation.Detail.BesCurrencyCount.GridFieldName;
+                    sourceField = accvoucheroperation.Detail.Bed.GridFieldName;
                 }
-                else if (col.DataMember == XCIduo8DsL.Detail.Bes.GridFieldName)
+                else if (col.DataMember == accvoucheroperation.Detail.Bes.GridFieldName)
                 {
-                    targetField = XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName;
-                    otherField = XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName;
-                    sourceField = XCIduo8DsL.Detail.Bes.GridFieldName;
+                    targetField = accvoucheroperation.Detail.BesCurrencyCount.GridFieldName;
+                    otherField = accvoucheroperation.Detail.BedCurrencyCount.GridFieldName;
+                    sourceField = accvoucheroperation.Detail.Bes.GridFieldName;
                 }
-                else if (col.DataMember == XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName)
+                else if (col.DataMember == accvoucheroperation.Detail.BedCurrencyCount.GridFieldName)
                 {
-                    targetField = XCIduo8DsL.Detail.Bed.GridFieldName;
-                    otherField = XCIduo8DsL.Detail.Bes.GridFieldName;
-                    sourceField = XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName;
+                    targetField = accvoucheroperation.Detail.Bed.GridFieldName;
+                    otherField = accvoucheroperation.Detail.Bes.GridFieldName;
+                    sourceField = accvoucheroperation.Detail.BedCurrencyCount.GridFieldName;
                     fromCurrency = true;
                 }
-                else if (col.DataMember == XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName)
+                else if (col.DataMember == accvoucheroperation.Detail.BesCurrencyCount.GridFieldName)
                 {
-                    targetField = XCIduo8DsL.Detail.Bes.GridFieldName;
-                    otherField = XCIduo8DsL.Detail.Bed.GridFieldName;
-                    sourceField = XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName;
+                    targetField = accvoucheroperation.Detail.Bes.GridFieldName;
+                    otherField = accvoucheroperation.Detail.Bed.GridFieldName;
+                    sourceField = accvoucheroperation.Detail.BesCurrencyCount.GridFieldName;
                     fromCurrency = true;
                 }
                 try
@@ -251,13 +251,13 @@ namespace AccF
                         // header, with no rounding. Example: 1,000,000 at rate 250,000 gives 4. A
                         // rate of zero gives infinity or NaN in double arithmetic rather than an
                         // exception, so the catch does not handle it.
-                        value = System.Convert.ToDouble(DetailGrid.stringGrid[sourceField].Value) / System.Convert.ToDouble(qatdzaGwwY.Value);
+                        value = System.Convert.ToDouble(DetailGrid.stringGrid[sourceField].Value) / System.Convert.ToDouble(txtEdit2.Value);
                     }
                     else
                     {
                         // Going from a currency count to a base amount multiplies by the rate and
                         // rounds to a whole number. Example: 2.5 at 41,230 gives 103,075.
-                        value = System.Math.Round(System.Convert.ToDouble(DetailGrid.stringGrid[sourceField].Value) * System.Convert.ToDouble(qatdzaGwwY.Value), 0);
+                        value = System.Math.Round(System.Convert.ToDouble(DetailGrid.stringGrid[sourceField].Value) * System.Convert.ToDouble(txtEdit2.Value), 0);
                     }
 
                     // The opposite side is zeroed first, so a line never keeps both a debit and a
@@ -278,17 +278,17 @@ namespace AccF
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void AddRelations()
         {
-            XCIduo8DsL.AddRealation(XCIduo8DsL.VoucherDate, dpVoucherDate, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.VoucherNumber, txtVoucherNumber, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.DayNum, rTNdoaK8EY, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.SecondNum, e0mdk6Wfeh, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.ReferNum, txtReferNumber, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.VoucherDesc, MjgdsJkZZ2, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.VoucherTypeID, sJ6dUlikZM, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.VoucherTypeText, sJ6dUlikZM, "LastValue");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.CurrencyId, IMFH6jROtZ, "Value");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.CurrencyDesc, IMFH6jROtZ, "LastValue");
-            XCIduo8DsL.AddRealation(XCIduo8DsL.CurrencyRate, qatdzaGwwY, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.VoucherDate, dpVoucherDate, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.VoucherNumber, txtVoucherNumber, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.DayNum, txtExtraNumber, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.SecondNum, txtSecondNumber, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.ReferNum, txtReferNumber, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.VoucherDesc, txtEdit1, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.VoucherTypeID, sbVoucherType, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.VoucherTypeText, sbVoucherType, "LastValue");
+            accvoucheroperation.AddRealation(accvoucheroperation.CurrencyId, sbCurrency2, "Value");
+            accvoucheroperation.AddRealation(accvoucheroperation.CurrencyDesc, sbCurrency2, "LastValue");
+            accvoucheroperation.AddRealation(accvoucheroperation.CurrencyRate, txtEdit2, "Value");
         }
 
         /// <summary>
@@ -299,10 +299,10 @@ namespace AccF
         {
             // The two objects are swapped as they are, DBNull included, with no conversion.
             if (DetailGrid.stringGrid.GetCurrentRow() == null) return;
-            object bed = DetailGrid.stringGrid[XCIduo8DsL.Detail.Bed.GridFieldName].Value;
-            object bes = DetailGrid.stringGrid[XCIduo8DsL.Detail.Bes.GridFieldName].Value;
-            DetailGrid.stringGrid[XCIduo8DsL.Detail.Bed.GridFieldName].Value = bes;
-            DetailGrid.stringGrid[XCIduo8DsL.Detail.Bes.GridFieldName].Value = bed;
+            object bed = DetailGrid.stringGrid[accvoucheroperation.Detail.Bed.GridFieldName].Value;
+            object bes = DetailGrid.stringGrid[accvoucheroperation.Detail.Bes.GridFieldName].Value;
+            DetailGrid.stringGrid[accvoucheroperation.Detail.Bed.GridFieldName].Value = bes;
+            DetailGrid.stringGrid[accvoucheroperation.Detail.Bes.GridFieldName].Value = bed;
         }
 
         /// <summary>
@@ -318,19 +318,19 @@ namespace AccF
             // every row before it. That includes the current row's own old amounts. Example:
             // earlier rows Bed 500 and Bes 200, current row empty, gives 300. The row then gets
             // Bed 0 and Bes 300, which brings the running total back to zero.
-            decimal remain = (decimal)table.Compute("Sum(Bed) - Sum(Bes)", XCIduo8DsL.Detail.RowID.GridFieldName + " <= " + row[XCIduo8DsL.Detail.RowID.GridFieldName].ToString());
+            decimal remain = (decimal)table.Compute("Sum(Bed) - Sum(Bes)", accvoucheroperation.Detail.RowID.GridFieldName + " <= " + row[accvoucheroperation.Detail.RowID.GridFieldName].ToString());
             // A negative remain means credits lead, so the amount goes into Bed as a positive
             // number and Bes is cleared. Zero or positive (debits lead) goes to Bes: the
             // remainder is put on the other side. At most one side is non-zero afterwards.
             if (remain < 0)
             {
-                row[XCIduo8DsL.Detail.Bed.GridFieldName] = -remain;
-                row[XCIduo8DsL.Detail.Bes.GridFieldName] = 0;
+                row[accvoucheroperation.Detail.Bed.GridFieldName] = -remain;
+                row[accvoucheroperation.Detail.Bes.GridFieldName] = 0;
             }
             else
             {
-                row[XCIduo8DsL.Detail.Bed.GridFieldName] = 0;
-                row[XCIduo8DsL.Detail.Bes.GridFieldName] = remain;
+                row[accvoucheroperation.Detail.Bed.GridFieldName] = 0;
+                row[accvoucheroperation.Detail.Bes.GridFieldName] = remain;
             }
         }
 
@@ -345,10 +345,10 @@ namespace AccF
             // Stores the line's text as a description for its account, together with the session's
             // place. The return value of MainInsert decides whether success or error is shown:
             // non-zero means success.
-            FcOdhGBjrY.AccountId.Value = row[XCIduo8DsL.Detail.AccountID.GridFieldName];
-            FcOdhGBjrY.AccountDescValue.Value = row[XCIduo8DsL.Detail.DetailDesc.GridFieldName];
-            FcOdhGBjrY.PlaceID.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
-            if (FcOdhGBjrY.MainInsert(FData.SessionId) != 0)
+            accAccountDescOperation.AccountId.Value = row[accvoucheroperation.Detail.AccountID.GridFieldName];
+            accAccountDescOperation.AccountDescValue.Value = row[accvoucheroperation.Detail.DetailDesc.GridFieldName];
+            accAccountDescOperation.PlaceID.Value = FData.MiddleLayer.GetSessionInfo(FData.SessionId).PlaceId;
+            if (accAccountDescOperation.MainInsert(FData.SessionId) != 0)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("عملیات با موفقیت انجام شد");
             }

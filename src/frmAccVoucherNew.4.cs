@@ -36,10 +36,10 @@ namespace AccF
                     edit.DataBindings.Remove(edit.DataBindings[0]);
             }
 
-            string[] descFields = { XCIduo8DsL.Detail.GroupDesc.GridFieldName, XCIduo8DsL.Detail.ColDesc.GridFieldName,
-                                    XCIduo8DsL.Detail.MoeenDesc.GridFieldName, XCIduo8DsL.Detail.TafsiliDesc.GridFieldName,
-                                    XCIduo8DsL.Detail.FifthDesc.GridFieldName, XCIduo8DsL.Detail.SixthDesc.GridFieldName,
-                                    XCIduo8DsL.Detail.SeventhDesc.GridFieldName, XCIduo8DsL.Detail.DetailDesc.GridFieldName };
+            string[] descFields = { accvoucheroperation.Detail.GroupDesc.GridFieldName, accvoucheroperation.Detail.ColDesc.GridFieldName,
+                                    accvoucheroperation.Detail.MoeenDesc.GridFieldName, accvoucheroperation.Detail.TafsiliDesc.GridFieldName,
+                                    accvoucheroperation.Detail.FifthDesc.GridFieldName, accvoucheroperation.Detail.SixthDesc.GridFieldName,
+                                    accvoucheroperation.Detail.SeventhDesc.GridFieldName, accvoucheroperation.Detail.DetailDesc.GridFieldName };
             for (int i = 0; i < descEdits.Length; i++)
                 descEdits[i].DataBindings.Add(new Binding("Text", dataSource, descFields[i]));
         }
@@ -53,8 +53,8 @@ namespace AccF
             LevelCustomEditandSearchBox_UpdateRowBinding(DetailGrid.stringGrid.DataSource);
             if (_IsBudgetForm)
             {
-                sJ6dUlikZM.KeyValue = 10;
-                sJ6dUlikZM.Desc1Value = "بودجه مصوب بودجه مصوب بودجه مصوب";
+                sbVoucherType.KeyValue = 10;
+                sbVoucherType.Desc1Value = "بودجه مصوب بودجه مصوب بودجه مصوب";
             }
 
             // Without a default detail, the optional level and reference columns are hidden and
@@ -62,30 +62,30 @@ namespace AccF
             // instead.
             if (!_HasDefaultDetail)
             {
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.TafsiliCode.GridFieldName].Visable = true;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].Visable = false;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthDesc.GridFieldName].Visable = false;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].Visable = false;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthDesc.GridFieldName].Visable = false;
-                DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].Visable = false;
-                DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.TafsiliCode.GridFieldName].Visable = true;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.FifthCode.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.FifthDesc.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.SixthCode.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.SixthDesc.GridFieldName].Visable = false;
+                DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhCode.GridFieldName].Visable = false;
+                DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhDesc.GridFieldName].Visable = false;
 
                 // When currency is shown in the header, the per-line currency count columns are
                 // hidden. Otherwise the per-line currency description and number columns are
                 // hidden.
                 if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
                 {
-                    this.DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Visable = false;
-                    this.DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].Visable = false;
+                    this.DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].Visable = false;
+                    this.DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyNumber.GridFieldName].Visable = false;
                 }
                 else
                 {
-                    this.DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].Visable = false;
-                    this.DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].Visable = false;
+                    this.DetailGrid.stringGrid[accvoucheroperation.Detail.BedCurrencyCount.GridFieldName].Visable = false;
+                    this.DetailGrid.stringGrid[accvoucheroperation.Detail.BesCurrencyCount.GridFieldName].Visable = false;
                 }
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferCount.GridFieldName].Visable = false;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Visable = false;
-                this.DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.ReferCount.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].Visable = false;
+                this.DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].Visable = false;
 
 
                 txtBedSum.Text = "0";
@@ -141,15 +141,15 @@ namespace AccF
             // The search source depends on whether the line already has an AccountID. With no
             // account, the list comes from MoeenList_Get and saves into MoeenCode. Once an account
             // is set, the list is filtered by AccountID and saves into that column.
-            if (DetailGrid.stringGrid[XCIduo8DsL.Detail.AccountID.GridFieldName].Value == System.DBNull.Value || DetailGrid.stringGrid[XCIduo8DsL.Detail.AccountID.GridFieldName].Value == null)
+            if (DetailGrid.stringGrid[accvoucheroperation.Detail.AccountID.GridFieldName].Value == System.DBNull.Value || DetailGrid.stringGrid[accvoucheroperation.Detail.AccountID.GridFieldName].Value == null)
             {
-                QgZdvwTuxx.TagSaveColumn = "MoeenCode";
-                QgZdvwTuxx.MethodGetData = new SearchBox.OnMethodGetData(MoeenList_Get);
+                sbTafsili.TagSaveColumn = "MoeenCode";
+                sbTafsili.MethodGetData = new SearchBox.OnMethodGetData(MoeenList_Get);
             }
             else
             {
-                QgZdvwTuxx.TagSaveColumn = "AccountID";
-                QgZdvwTuxx.MethodGetData = new SearchBox.OnMethodGetData(AccDisplayOdMoeenAccountID_MethodGetData);
+                sbTafsili.TagSaveColumn = "AccountID";
+                sbTafsili.MethodGetData = new SearchBox.OnMethodGetData(AccDisplayOdMoeenAccountID_MethodGetData);
             }
             
             
@@ -157,16 +157,16 @@ namespace AccF
 
         private void AccDisplayOdVouchertype_MethodGetData(object sender)
         {
-            utsdygtely.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdVouchertype_omMethodGetData);
+            sbVoucherType.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdVouchertype_omMethodGetData);
         }
         
         private void AccDisplayOdMoeen_MethodGetData(object sender)
         {
-            STidEgmFp3.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdMoeen_OnMethodGetData);
+            sbAccount.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdMoeen_OnMethodGetData);
         }
         private void AccDisplayOdKol_MethodGetData(object sender)
         {
-            ENEdl036gy.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdKol_OnMethodGetData);
+            sbAccount.MethodGetData = new CustomControls.SearchBox.OnMethodGetData(AccDisplayOdKol_OnMethodGetData);
         }
         protected override bool SaveChange(bool IsTempSave)
         {
@@ -174,9 +174,9 @@ namespace AccF
             // it.
             txtBedSum.Focus();
 
-            // Outside View mode, a set mFodWelMdP flag rejects the save before any other check.
+            // Outside View mode, a set AccLock_ flag rejects the save before any other check.
             // Nothing is written in that case.
-            if (_formStat != eFormStat.View && mFodWelMdP)
+            if (_formStat != eFormStat.View && AccLock_)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("سندی که تایید شده است، تغییر پیدا نمی کند.");
                 return false;
@@ -187,12 +187,12 @@ namespace AccF
             {
                 DataRow dr = GridTop.GetCurrentRow(false);
                 // Edits are refused when the header's system id is null or differs from
-                // GUOdxo95Eq. The current grid row is checked first; only when no row is current
+                // SystemId. The current grid row is checked first; only when no row is current
                 // is the operation's own SystemId value used.
-                if ((dr!=null && (dr[XCIduo8DsL.SystemId.GridFieldName]==DBNull.Value || 
-                        (int)dr[XCIduo8DsL.SystemId.GridFieldName]!=GUOdxo95Eq)) || 
-                        (dr==null && (XCIduo8DsL.SystemId.Value==DBNull.Value ||
-                        (int)XCIduo8DsL.SystemId.Value!=GUOdxo95Eq)))
+                if ((dr!=null && (dr[accvoucheroperation.SystemId.GridFieldName]==DBNull.Value || 
+                        (int)dr[accvoucheroperation.SystemId.GridFieldName]!=SystemId)) || 
+                        (dr==null && (accvoucheroperation.SystemId.Value==DBNull.Value ||
+                        (int)accvoucheroperation.SystemId.Value!=SystemId)))
                 {
                     FData.MiddleLayer.MessageCenter.ShowMessage("سندی که از سیستم های دیگر ثبت شده است تغییر پیدا نمی کند.");
                     return false;
@@ -206,12 +206,12 @@ namespace AccF
                     // Only rows added in this session and flagged LgCurrency pick up the header
                     // currency here. Rows loaded from storage keep their stored CurrencyID. A null
                     // header key is written as DBNull so the column accepts it.
-                    if (drTemp.RowState == DataRowState.Added && drTemp[XCIduo8DsL.Detail.LgCurrency.GridFieldName] != DBNull.Value &&
-                        (bool)drTemp[XCIduo8DsL.Detail.LgCurrency.GridFieldName])
+                    if (drTemp.RowState == DataRowState.Added && drTemp[accvoucheroperation.Detail.LgCurrency.GridFieldName] != DBNull.Value &&
+                        (bool)drTemp[accvoucheroperation.Detail.LgCurrency.GridFieldName])
                     {
 
-                        drTemp[XCIduo8DsL.Detail.CurrencyID.GridFieldName] = IMFH6jROtZ.KeyValue == null ? 
-                                            DBNull.Value : IMFH6jROtZ.KeyValue;
+                        drTemp[accvoucheroperation.Detail.CurrencyID.GridFieldName] = sbCurrency2.KeyValue == null ? 
+                                            DBNull.Value : sbCurrency2.KeyValue;
                     }
                 }
             }
@@ -222,9 +222,9 @@ namespace AccF
 
         private void AccDisplayOdTafsili_AfterSelected(object sender, CustomControls.SelectedBoxEventArgs e)
         {
-            // Only a key picked in the DKJdj6vTVq box triggers recalculation. Other boxes and
+            // Only a key picked in the sbTafsili box triggers recalculation. Other boxes and
             // other event types are ignored.
-            if (e.Type == SelectedBoxEventArgs.eType.AfterKeySelectInKeyValueExpress && e.SearchBox == DKJdj6vTVq)
+            if (e.Type == SelectedBoxEventArgs.eType.AfterKeySelectInKeyValueExpress && e.SearchBox == sbTafsili)
             {
                 CalcSumRow();
                 FillAccCustEditFromDetail(DetailGrid.stringGrid.GetCurrentRow());
@@ -246,14 +246,14 @@ namespace AccF
         {
             if (DesignMode) return;
 
-            IMFH6jROtZ.Visible = FData.SysSetting.AccSetting.IsCurrencyShowinHeader;
-            qatdzaGwwY.Visible = FData.SysSetting.AccSetting.IsCurrencyShowinHeader;
+            sbCurrency2.Visible = FData.SysSetting.AccSetting.IsCurrencyShowinHeader;
+            txtEdit2.Visible = FData.SysSetting.AccSetting.IsCurrencyShowinHeader;
             if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
             {
-                // When the currency controls are hidden, MjgdsJkZZ2 moves into their space. It is
-                // aligned to sJ6dUlikZM and widened.
-                MjgdsJkZZ2.Left = sJ6dUlikZM.Left;
-                MjgdsJkZZ2.Width = 513;
+                // When the currency controls are hidden, txtEdit1 moves into their space. It is
+                // aligned to sbVoucherType and widened.
+                txtEdit1.Left = sbVoucherType.Left;
+                txtEdit1.Width = 513;
             }
 
 
@@ -262,11 +262,11 @@ namespace AccF
             // totals as if the data had just been loaded.
             if (_ExportMode)
             {
-                XCIduo8DsL = _ExportOperation as BaseOperationClass.Accounting.AccVoucher;
+                accvoucheroperation = _ExportOperation as BaseOperationClass.Accounting.AccVoucher;
                 menuStringGrid1.Items[16].Enabled = false;
-                sJ6dUlikZM.KeyValue = XCIduo8DsL.VoucherTypeID.Value;
-                sJ6dUlikZM.Desc1Value = XCIduo8DsL.VoucherTypeText.Value.ToString();
-                dpVoucherDate.Text = XCIduo8DsL.VoucherDate.Value.ToString();
+                sbVoucherType.KeyValue = accvoucheroperation.VoucherTypeID.Value;
+                sbVoucherType.Desc1Value = accvoucheroperation.VoucherTypeText.Value.ToString();
+                dpVoucherDate.Text = accvoucheroperation.VoucherDate.Value.ToString();
                 _operationclass = _ExportOperation;
                 _operationclass.SetAutoNumberField(FData.SessionId);
                 AddRelations();
@@ -277,25 +277,25 @@ namespace AccF
                 
             }
             
-            else if (POOdBNN2ci)
+            else if (POperationFromOutSide)
                 TabMain.SelectedIndex = 1;
 
             ShowAttachButton = true;
         }
         private void AccSanad_SearchForm_AccountDesc_MethodGetData(object sender)
         {
-            dm4dtI0sgY.MethodGetData = new SearchBox.OnMethodGetData(T47dGQYxyt);
-            dm4dtI0sgY.NewRecordClass = FcOdhGBjrY;
-            dm4dtI0sgY.SetDataGrid = new SearchBox.OnSetDataGrid(FcOdhGBjrY.SetDataGrid1);
-            dm4dtI0sgY.KeyFieldName = FcOdhGBjrY.KeyFieldName;
-            dm4dtI0sgY.Desc1FieldName = FcOdhGBjrY.AccountDescValue.FieldName;
-            dm4dtI0sgY.ReOpenDataTable = true;
+            sbSearch.MethodGetData = new SearchBox.OnMethodGetData(ShowAccountDescForCurrentRow);
+            sbSearch.NewRecordClass = accAccountDescOperation;
+            sbSearch.SetDataGrid = new SearchBox.OnSetDataGrid(accAccountDescOperation.SetDataGrid1);
+            sbSearch.KeyFieldName = accAccountDescOperation.KeyFieldName;
+            sbSearch.Desc1FieldName = accAccountDescOperation.AccountDescValue.FieldName;
+            sbSearch.ReOpenDataTable = true;
         }
         protected override bool CheckDelIsDeleted(DataRow dr, ref bool DeleteTemp)
         {
             // A row counts as deleted-to-temp when its system id is null or equals 5. DeleteTemp
             // is set to the same result that is returned.
-            var Value = dr[XCIduo8DsL.SystemId.GridFieldName] == DBNull.Value || (int)dr[XCIduo8DsL.SystemId.GridFieldName] == 5;
+            var Value = dr[accvoucheroperation.SystemId.GridFieldName] == DBNull.Value || (int)dr[accvoucheroperation.SystemId.GridFieldName] == 5;
             DeleteTemp = Value;
             return Value;
         }
@@ -304,7 +304,7 @@ namespace AccF
             // A null system id is allowed to be deleted, while the save check refuses a null id.
             // The two rules differ on purpose in the shown code, so keep them aligned only
             // deliberately.
-            if (dr[XCIduo8DsL.SystemId.GridFieldName] != DBNull.Value && (int)dr[XCIduo8DsL.SystemId.GridFieldName] != GUOdxo95Eq)
+            if (dr[accvoucheroperation.SystemId.GridFieldName] != DBNull.Value && (int)dr[accvoucheroperation.SystemId.GridFieldName] != SystemId)
             {
                 FData.MiddleLayer.MessageCenter.ShowMessage("سندی که از سیستم های دیگر ثبت شده است، حذف نمی شود.");
                 return false;
@@ -331,10 +331,10 @@ namespace AccF
                         // Unlike the save path, every live currency row is updated here, not only
                         // the added ones.
                         if (dr.RowState != DataRowState.Deleted &&
-                            dr[XCIduo8DsL.Detail.LgCurrency.GridFieldName] != DBNull.Value &&
-                            (bool)dr[XCIduo8DsL.Detail.LgCurrency.GridFieldName])
+                            dr[accvoucheroperation.Detail.LgCurrency.GridFieldName] != DBNull.Value &&
+                            (bool)dr[accvoucheroperation.Detail.LgCurrency.GridFieldName])
                         {
-                            dr[XCIduo8DsL.Detail.CurrencyID.GridFieldName]=IMFH6jROtZ.KeyValue;
+                            dr[accvoucheroperation.Detail.CurrencyID.GridFieldName]=sbCurrency2.KeyValue;
                         }
                     }
                 }
@@ -347,13 +347,13 @@ namespace AccF
             {
                 // The Moeen code and its related columns are copied only while the line has no
                 // AccountID. This keeps an already chosen account from being overwritten.
-                if(DetailGrid.stringGrid[XCIduo8DsL.Detail.AccountID.GridFieldName].Value == System.DBNull.Value || DetailGrid.stringGrid[XCIduo8DsL.Detail.AccountID.GridFieldName].Value == null)
+                if(DetailGrid.stringGrid[accvoucheroperation.Detail.AccountID.GridFieldName].Value == System.DBNull.Value || DetailGrid.stringGrid[accvoucheroperation.Detail.AccountID.GridFieldName].Value == null)
                 {
-                    DetailGrid.stringGrid[XCIduo8DsL.Detail.MoeenCode.GridFieldName].Value = e.SelectRow.Rows[0]["ChildrenCode"];
+                    DetailGrid.stringGrid[accvoucheroperation.Detail.MoeenCode.GridFieldName].Value = e.SelectRow.Rows[0]["ChildrenCode"];
                     // Each related column takes its value from the selected row using that
                     // column's ShowField. The selected row must therefore contain every ShowField
                     // listed.
-                    foreach (string str in DetailGrid.stringGrid[XCIduo8DsL.Detail.MoeenCode.GridFieldName].RelatedColumn)
+                    foreach (string str in DetailGrid.stringGrid[accvoucheroperation.Detail.MoeenCode.GridFieldName].RelatedColumn)
                     {
                         DetailGrid.stringGrid[str].Value = e.SelectRow.Rows[0][DetailGrid.stringGrid[str].ShowField];
                     }
@@ -368,23 +368,23 @@ namespace AccF
         {
             // Level, reference and currency cells are greyed when their enabling flag is null or
             // false on that row.
-            if (e.ColumnGridFieldName == XCIduo8DsL.Detail.FifthCode.GridFieldName || e.ColumnGridFieldName == XCIduo8DsL.Detail.FifthDesc.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.HasFifth.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.HasFifth.GridFieldName];
-            else if (e.ColumnGridFieldName == XCIduo8DsL.Detail.SixthCode.GridFieldName || e.ColumnGridFieldName == XCIduo8DsL.Detail.SixthDesc.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.HasSixth.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.HasSixth.GridFieldName];
-            else if (e.ColumnGridFieldName == XCIduo8DsL.Detail.SeventhCode.GridFieldName || e.ColumnGridFieldName == XCIduo8DsL.Detail.SeventhDesc.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.HasSeventh.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.HasSeventh.GridFieldName];
-            else if (e.ColumnGridFieldName == XCIduo8DsL.Detail.ReferCount.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.LgNumber.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.LgNumber.GridFieldName];
-            else if (e.ColumnGridFieldName == XCIduo8DsL.Detail.ReferDate.GridFieldName || e.ColumnGridFieldName == XCIduo8DsL.Detail.ReferNum.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.LgForward.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.LgForward.GridFieldName];
-            else if (e.ColumnGridFieldName == XCIduo8DsL.Detail.CurrencyDesc.GridFieldName || e.ColumnGridFieldName == XCIduo8DsL.Detail.CurrencyNumber.GridFieldName)
-                e.SetBackColorToGray = e.Row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] == DBNull.Value || !(bool)e.Row[XCIduo8DsL.Detail.LgCurrency.GridFieldName];
+            if (e.ColumnGridFieldName == accvoucheroperation.Detail.FifthCode.GridFieldName || e.ColumnGridFieldName == accvoucheroperation.Detail.FifthDesc.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.HasFifth.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.HasFifth.GridFieldName];
+            else if (e.ColumnGridFieldName == accvoucheroperation.Detail.SixthCode.GridFieldName || e.ColumnGridFieldName == accvoucheroperation.Detail.SixthDesc.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.HasSixth.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.HasSixth.GridFieldName];
+            else if (e.ColumnGridFieldName == accvoucheroperation.Detail.SeventhCode.GridFieldName || e.ColumnGridFieldName == accvoucheroperation.Detail.SeventhDesc.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.HasSeventh.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.HasSeventh.GridFieldName];
+            else if (e.ColumnGridFieldName == accvoucheroperation.Detail.ReferCount.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.LgNumber.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.LgNumber.GridFieldName];
+            else if (e.ColumnGridFieldName == accvoucheroperation.Detail.ReferDate.GridFieldName || e.ColumnGridFieldName == accvoucheroperation.Detail.ReferNum.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.LgForward.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.LgForward.GridFieldName];
+            else if (e.ColumnGridFieldName == accvoucheroperation.Detail.CurrencyDesc.GridFieldName || e.ColumnGridFieldName == accvoucheroperation.Detail.CurrencyNumber.GridFieldName)
+                e.SetBackColorToGray = e.Row[accvoucheroperation.Detail.LgCurrency.GridFieldName] == DBNull.Value || !(bool)e.Row[accvoucheroperation.Detail.LgCurrency.GridFieldName];
         }
 
         private void cmd_Command(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
         {
-            if (e.Command == p2aHbEjsQn)
+            if (e.Command == cmdCommand1)
             {
                 DataRow drc = GridTop.GetCurrentRow(false);
                 // Nothing opens when no header row is current.
@@ -393,7 +393,7 @@ namespace AccF
                 FData.SetParentForm(frm.Handle.ToInt32());
                 frm.Show();
             }
-            else if (e.Command == xPVHmmyWc0)
+            else if (e.Command == cmdCommand2)
             {
                 frmVoucherPass frmPassVoucher = new frmVoucherPass(FData, GetSelectedIds());
                 FData.SetParentForm(frmPassVoucher.Handle.ToInt32());
@@ -420,7 +420,7 @@ namespace AccF
                 // Ids are appended to the shared FData.SelectedIds table, one row per selected
                 // header.
                 DataRow drID = _selectedIds.NewRow();
-                drID["ID"] = row[XCIduo8DsL.VoucherHeaderID.GridFieldName];
+                drID["ID"] = row[accvoucheroperation.VoucherHeaderID.GridFieldName];
                 _selectedIds.Rows.Add(drID);
             }
 

@@ -74,67 +74,67 @@ namespace AccF
 
 			if (level >= 5)
 			{
-				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.FifthID.GridFieldName] != DBNull.Value);
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.FifthID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[accvoucheroperation.Detail.FifthCode.GridFieldName].Visable = filteredRows.Count() > 0;
 				// The description column needs both the setting and at least one row using the
 				// level. The code column needs only the row.
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowFifthDesc && filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.FifthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowFifthDesc && filteredRows.Count() > 0;
 			}
 			else
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].Visable = false;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthDesc.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.FifthCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.FifthDesc.GridFieldName].Visable = false;
 			}
 
 			if (level >= 6)
 			{
-				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.SixthID.GridFieldName] != DBNull.Value);
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].Visable = filteredRows.Count() > 0;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSixthDesc && filteredRows.Count() > 0;
+				filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.SixthID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SixthCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SixthDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSixthDesc && filteredRows.Count() > 0;
 			}
 			else
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].Visable = false;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthDesc.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SixthCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SixthDesc.GridFieldName].Visable = false;
 			}
 
 			if (level >= 7)
 			{
-				filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.SeventhID.GridFieldName] != DBNull.Value);
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].Visable = filteredRows.Count() > 0;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSeventhDesc && filteredRows.Count() > 0;
+				filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.SeventhID.GridFieldName] != DBNull.Value);
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhCode.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhDesc.GridFieldName].Visable = FData.SysSetting.AccSetting.ShowSeventhDesc && filteredRows.Count() > 0;
 			}
 			else
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].Visable = false;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhDesc.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhCode.GridFieldName].Visable = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhDesc.GridFieldName].Visable = false;
 			}
 
 			// Currency
-			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.LgCurrency.GridFieldName]);
+			filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.LgCurrency.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.LgCurrency.GridFieldName]);
 			// Currency columns depend on the header setting. When currency is shown in the header,
 			// only the debit and credit count columns are toggled. Otherwise the description and
 			// number columns are toggled. The other pair is left unchanged.
 			if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Visable = filteredRows.Count() > 0;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyNumber.GridFieldName].Visable = filteredRows.Count() > 0;
 			}
 			else
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.BedCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.BesCurrencyCount.GridFieldName].Visable = filteredRows.Count() > 0;
 			}
 
 			// Forward
-			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.LgForward.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.LgForward.GridFieldName]);
-			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Visable = filteredRows.Count() > 0;
-			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Visable = filteredRows.Count() > 0;
+			filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.LgForward.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.LgForward.GridFieldName]);
+			DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].Visable = filteredRows.Count() > 0;
+			DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].Visable = filteredRows.Count() > 0;
 
 			// Refer
 
-			filteredRows = detailRows.Where(row => row[XCIduo8DsL.Detail.NotLgForward.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.NotLgForward.GridFieldName]);
-			DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferCount.GridFieldName].Visable = filteredRows.Count() > 0;
+			filteredRows = detailRows.Where(row => row[accvoucheroperation.Detail.NotLgForward.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.NotLgForward.GridFieldName]);
+			DetailGrid.stringGrid[accvoucheroperation.Detail.ReferCount.GridFieldName].Visable = filteredRows.Count() > 0;
 		}
 		private void CheckRowAccountBaseInfo(DataRow row)
 		{
@@ -142,14 +142,14 @@ namespace AccF
 
 			// مدیدریت ستون های حساب تفصیل
 			#region 
-			if (row[XCIduo8DsL.Detail.AccountID.GridFieldName].ToInt(0) <= 0 || row[XCIduo8DsL.Detail.HasTafsili.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasTafsili.GridFieldName])
+			if (row[accvoucheroperation.Detail.AccountID.GridFieldName].ToInt(0) <= 0 || row[accvoucheroperation.Detail.HasTafsili.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.HasTafsili.GridFieldName])
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.TafsiliCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.TafsiliCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
 				// "--" is the placeholder for a level the account does not use. It is cleared to
 				// "" once the level becomes usable, so the lookup does not start from it.
-				if (Convert.ToString(row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName]) == "--")
+				if (Convert.ToString(row[accvoucheroperation.Detail.TafsiliCode.GridFieldName]) == "--")
 				{
-					row[XCIduo8DsL.Detail.TafsiliCode.GridFieldName] = "";
+					row[accvoucheroperation.Detail.TafsiliCode.GridFieldName] = "";
 
 				}
 			}
@@ -157,72 +157,72 @@ namespace AccF
 			{
 				// Clears the ID, code and description together, so no partial level data stays on
 				// the row.
-				this.SetLevelClear(XCIduo8DsL.Detail.TafsilID.GridFieldName, XCIduo8DsL.Detail.TafsiliCode.GridFieldName, XCIduo8DsL.Detail.TafsiliDesc.GridFieldName);
+				this.SetLevelClear(accvoucheroperation.Detail.TafsilID.GridFieldName, accvoucheroperation.Detail.TafsiliCode.GridFieldName, accvoucheroperation.Detail.TafsiliDesc.GridFieldName);
 			}
 			#endregion
 			#region
-			if (row[XCIduo8DsL.Detail.HasFifth.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasFifth.GridFieldName])
+			if (row[accvoucheroperation.Detail.HasFifth.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.HasFifth.GridFieldName])
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.FifthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
-				if (Convert.ToString(row[XCIduo8DsL.Detail.FifthCode.GridFieldName]) == "--")
+				DetailGrid.stringGrid[accvoucheroperation.Detail.FifthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[accvoucheroperation.Detail.FifthCode.GridFieldName]) == "--")
 				{
-					row[XCIduo8DsL.Detail.FifthCode.GridFieldName] = "";
+					row[accvoucheroperation.Detail.FifthCode.GridFieldName] = "";
 				}
 			}
 			else
 			{
-				this.SetLevelClear(XCIduo8DsL.Detail.FifthID.GridFieldName, XCIduo8DsL.Detail.FifthCode.GridFieldName, XCIduo8DsL.Detail.FifthDesc.GridFieldName);
+				this.SetLevelClear(accvoucheroperation.Detail.FifthID.GridFieldName, accvoucheroperation.Detail.FifthCode.GridFieldName, accvoucheroperation.Detail.FifthDesc.GridFieldName);
 			}
 			#endregion
 			#region
-			if (row[XCIduo8DsL.Detail.HasSixth.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasSixth.GridFieldName])
+			if (row[accvoucheroperation.Detail.HasSixth.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.HasSixth.GridFieldName])
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SixthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
-				if (Convert.ToString(row[XCIduo8DsL.Detail.SixthCode.GridFieldName]) == "--")
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SixthCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[accvoucheroperation.Detail.SixthCode.GridFieldName]) == "--")
 				{
-					row[XCIduo8DsL.Detail.SixthCode.GridFieldName] = "";
+					row[accvoucheroperation.Detail.SixthCode.GridFieldName] = "";
 				}
 			}
 			else
 			{
-				this.SetLevelClear(XCIduo8DsL.Detail.SixthID.GridFieldName, XCIduo8DsL.Detail.SixthCode.GridFieldName, XCIduo8DsL.Detail.SixthDesc.GridFieldName);
+				this.SetLevelClear(accvoucheroperation.Detail.SixthID.GridFieldName, accvoucheroperation.Detail.SixthCode.GridFieldName, accvoucheroperation.Detail.SixthDesc.GridFieldName);
 			}
 			#endregion
 			#region
-			if (row[XCIduo8DsL.Detail.HasSeventh.GridFieldName] != DBNull.Value && (bool)row[XCIduo8DsL.Detail.HasSeventh.GridFieldName])
+			if (row[accvoucheroperation.Detail.HasSeventh.GridFieldName] != DBNull.Value && (bool)row[accvoucheroperation.Detail.HasSeventh.GridFieldName])
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.SeventhCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
-				if (Convert.ToString(row[XCIduo8DsL.Detail.SeventhCode.GridFieldName]) == "--")
+				DetailGrid.stringGrid[accvoucheroperation.Detail.SeventhCode.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+				if (Convert.ToString(row[accvoucheroperation.Detail.SeventhCode.GridFieldName]) == "--")
 				{
-					row[XCIduo8DsL.Detail.SeventhCode.GridFieldName] = "";
+					row[accvoucheroperation.Detail.SeventhCode.GridFieldName] = "";
 				}
 			}
 			else
 			{
-				this.SetLevelClear(XCIduo8DsL.Detail.SeventhID.GridFieldName, XCIduo8DsL.Detail.SeventhCode.GridFieldName, XCIduo8DsL.Detail.SeventhDesc.GridFieldName);
+				this.SetLevelClear(accvoucheroperation.Detail.SeventhID.GridFieldName, accvoucheroperation.Detail.SeventhCode.GridFieldName, accvoucheroperation.Detail.SeventhDesc.GridFieldName);
 			}
 			#endregion
 			// مدیدریت ستون های ارز در جزئیات سند
 			#region
-			if (row[XCIduo8DsL.Detail.LgCurrency.GridFieldName] == DBNull.Value || !(bool)row[XCIduo8DsL.Detail.LgCurrency.GridFieldName])
+			if (row[accvoucheroperation.Detail.LgCurrency.GridFieldName] == DBNull.Value || !(bool)row[accvoucheroperation.Detail.LgCurrency.GridFieldName])
 			{
 				// حساب باز نباشد
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyID.GridFieldName].Value = DBNull.Value;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyID.GridFieldName].Value = DBNull.Value;
 				if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
 				{
 					// جدول باز نباشد
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value = "---";
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].Value = "---";
 
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].Value = DBNull.Value;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.String;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].ReadOnly = true;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyNumber.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.String;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyNumber.GridFieldName].ReadOnly = true;
 				}
 				else
 				{
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].Value = DBNull.Value;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].Value = DBNull.Value;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].ReadOnly = true;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].ReadOnly = true;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BedCurrencyCount.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BesCurrencyCount.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BedCurrencyCount.GridFieldName].ReadOnly = true;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BesCurrencyCount.GridFieldName].ReadOnly = true;
 				}
 			}
 			else
@@ -231,46 +231,46 @@ namespace AccF
 				if (!FData.SysSetting.AccSetting.IsCurrencyShowinHeader)
 				{
 					// جدول باز نباشد
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyNumber.GridFieldName].ReadOnly = false;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].ColumnType = CustomControls.ColumnInfo.eColumnType.Lookup;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyNumber.GridFieldName].ReadOnly = false;
 					// Only the placeholder is reset, so a currency already chosen is kept.
-					if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value) == "---")
+					if (Convert.ToString(DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].Value) == "---")
 					{
-						DetailGrid.stringGrid[XCIduo8DsL.Detail.CurrencyDesc.GridFieldName].Value = "";
+						DetailGrid.stringGrid[accvoucheroperation.Detail.CurrencyDesc.GridFieldName].Value = "";
 					}
 				}
 				else
 				{
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BedCurrencyCount.GridFieldName].ReadOnly = false;
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.BesCurrencyCount.GridFieldName].ReadOnly = false;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BedCurrencyCount.GridFieldName].ReadOnly = false;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.BesCurrencyCount.GridFieldName].ReadOnly = false;
 				}
 			}
 			#endregion
 			// مدیدریت ستون های ارجاع در جزئیات سند
 			#region
-			if (row[XCIduo8DsL.Detail.LgForward.GridFieldName] == DBNull.Value || !(bool)row[XCIduo8DsL.Detail.LgForward.GridFieldName])
+			if (row[accvoucheroperation.Detail.LgForward.GridFieldName] == DBNull.Value || !(bool)row[accvoucheroperation.Detail.LgForward.GridFieldName])
 			{
 				// Refer values are nulled before becoming read-only, so stale references from a
 				// previous account are not saved.
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].ReadOnly = true;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].ReadOnly = true;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].ReadOnly = true;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].ReadOnly = true;
 			}
 			else
 			{
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].ReadOnly = false;
-				DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].ReadOnly = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].ReadOnly = false;
+				DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].ReadOnly = false;
 				// "--" and an empty date are turned into DBNull, so the placeholders never reach
 				// the stored refer fields.
-				if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value) == "--")
+				if (Convert.ToString(DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].Value) == "--")
 				{
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.ReferNum.GridFieldName].Value = DBNull.Value;
 
 				}
-				if (Convert.ToString(DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value) == "")
+				if (Convert.ToString(DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].Value) == "")
 				{
-					DetailGrid.stringGrid[XCIduo8DsL.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
+					DetailGrid.stringGrid[accvoucheroperation.Detail.ReferDate.GridFieldName].Value = DBNull.Value;
 
 				}
 			}
@@ -279,15 +279,15 @@ namespace AccF
 		protected override DataTable ShowDetail(object Key)
 		{
 			// A key that does not convert to an int becomes 0.
-			return XCIduo8DsL.ShowDetail(FData.SessionId, Key.ToInt(0), _ShowVoucherPlaceInfo);
+			return accvoucheroperation.ShowDetail(FData.SessionId, Key.ToInt(0), _ShowVoucherPlaceInfo);
 		}
 		protected override bool CheckBeforMultiSave(DataRow dr, out string err)
 		{
 			// Because && binds tighter than ||, this reads as two separate cases. With a row, its
-			// SystemId column is checked. Without one, XCIduo8DsL.SystemId.Value is checked. In
-			// both cases DBNull, or any value that differs from GUOdxo95Eq, rejects the save.
-			if (dr != null && (dr[XCIduo8DsL.SystemId.GridFieldName] == DBNull.Value || (int)dr[XCIduo8DsL.SystemId.GridFieldName] != this.GUOdxo95Eq) || dr == null
-				&& (XCIduo8DsL.SystemId.Value == DBNull.Value || (int)XCIduo8DsL.SystemId.Value != this.GUOdxo95Eq))
+			// SystemId column is checked. Without one, accvoucheroperation.SystemId.Value is checked. In
+			// both cases DBNull, or any value that differs from SystemId, rejects the save.
+			if (dr != null && (dr[accvoucheroperation.SystemId.GridFieldName] == DBNull.Value || (int)dr[accvoucheroperation.SystemId.GridFieldName] != this.SystemId) || dr == null
+				&& (accvoucheroperation.SystemId.Value == DBNull.Value || (int)accvoucheroperation.SystemId.Value != this.SystemId))
 			{
 
 				// err stays empty on rejection, so callers get false with no message text to show.
@@ -300,11 +300,11 @@ namespace AccF
 		#region Dispose
 		protected override void Dispose(bool disposing)
 		{
-			// MqldAKggHC is disposed only on an explicit dispose, not from the finalizer path. The
+			// components is disposed only on an explicit dispose, not from the finalizer path. The
 			// base still runs in both cases.
-			if (disposing && this.MqldAKggHC != null)
+			if (disposing && this.components != null)
 			{
-				this.MqldAKggHC.Dispose();
+				this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

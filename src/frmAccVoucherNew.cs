@@ -362,51 +362,21 @@ namespace AccF
         #endregion
         #region نام های دیگر فیلدها و متدها در بخش های فرم
         // The pieces .2-.6 and the designer name these fields, boxes and handlers otherwise.
-        AccVoucher XCIduo8DsL { get { return accvoucheroperation; } set { accvoucheroperation = value; } }
         AccVoucher FVoucher => accvoucheroperation;
         AccAccount _Account => accountOperation;
-        AccAccount QdndMysDpg => accountOperation;
         AccTafsili _Tafsili => tafsiliOperation;
         AccTafsili _FifthTafsili => tafsiliOperation2;
         AccTafsili _SixthTafsili => tafsiliOperation3;
         AccTafsili _SeventhTafsili => tafsiliOperation4;
-        AccTafsili EycdexSdfZ => tafsiliOperation;
-        AccTafsili vpnd1KamUm => tafsiliOperation2;
-        AccTafsili iVddg6P7AI => tafsiliOperation3;
-        AccTafsili RvYd5TxagI => tafsiliOperation4;
         ComCurrency _Currency => currencyOperation;
-        ComCurrency a5QdSnv9hu => currencyOperation;
-        AccVoucherType fBZd9sE1WK => voucherTypeoperation;
-        AccAccountDesc FcOdhGBjrY => accAccountDescOperation;
         SearchBox sbMoeen => sbAccount;
-        SearchBox QgZdvwTuxx => sbTafsili;
-        SearchBox STidEgmFp3 => sbAccount;
-        SearchBox ENEdl036gy => sbAccount;
         SearchBox sbFifth => sbTafsili2;
         SearchBox sbSixth => sbTafsili3;
         SearchBox sbSeventh => sbTafsili4;
-        SearchBox DKJdj6vTVq => sbTafsili;
         SearchBox sbDetailDescription => sbSearch;
-        SearchBox dm4dtI0sgY => sbSearch;
-        SearchBox sJ6dUlikZM => sbVoucherType;
-        SearchBox utsdygtely => sbVoucherType;
-        SearchBox IMFH6jROtZ => sbCurrency2;
-        CustomEdit MjgdsJkZZ2 => txtEdit1;
-        CustomEdit qatdzaGwwY => txtEdit2;
-        CustomEdit rTNdoaK8EY => txtExtraNumber;
-        CustomEdit e0mdk6Wfeh => txtSecondNumber;
-        UICommand p2aHbEjsQn => cmdCommand1;
-        UICommand xPVHmmyWc0 => cmdCommand2;
-        IContainer MqldAKggHC => components;
-        int GUOdxo95Eq => SystemId;
-        bool mFodWelMdP => AccLock_;
-        bool POOdBNN2ci => POperationFromOutSide;
 
         DetailGridHandlers FHandlers;
         DetailGridHandlers Handlers => FHandlers ?? (FHandlers = new DetailGridHandlers { Owner = this, VTmi = _methodinfo });
-        void rGXdHGYWt9(CustomControls.PrimaryGrid grid) => SumColumns_Update(grid);
-        void alfd7K6iXu(DataRow row) => CheckRowAccountBaseInfo(row);
-        DataTable T47dGQYxyt(string filter) => ShowAccountDescForCurrentRow(filter);
         void CalcSumRow() => SumColumns_Update(DetailGrid.stringGrid);
         void FillAccCustEditFromDetail(DataRow row) => CheckRowAccountBaseInfo(row);
         DataTable MoeenList_Get(string filter) => Handlers.ShowMoeen(filter);

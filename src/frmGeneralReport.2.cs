@@ -25,7 +25,7 @@ namespace AccF {
 
             BaseOperationClass.TBaseOperation.TMethodInfo _MethodInfo = new BaseOperationClass.TBaseOperation.TMethodInfo(FData.MiddleLayer);
             string _FromDate, _ToDate;
-            string[] strRegDate = UPE36P67mL.GetVisualFilterDate();
+            string[] strRegDate = visualFilter1.GetVisualFilterDate();
             // An empty end date falls back to the start date, so a single entered date gives a
             // one-day range instead of an open-ended one.
             if (string.IsNullOrEmpty(strRegDate[1])) {
@@ -33,7 +33,7 @@ namespace AccF {
             }
 
             FilterInfo.eOperationType OperationType = default(FilterInfo.eOperationType);
-            List<int> LstYear = UPE36P67mL.GetYear(ref OperationType);
+            List<int> LstYear = visualFilter1.GetYear(ref OperationType);
 
             // GetYear must return at least one year. With one year, the first and last year are
             // the same; with two, they form the range. Any entries beyond the second are ignored.
@@ -48,7 +48,7 @@ namespace AccF {
             FData.MiddleLayer.ShamsiToMiladi(FData.SessionId, strRegDate[0], "yyyy/MM/dd", out _FromDate);
             FData.MiddleLayer.ShamsiToMiladi(FData.SessionId, strRegDate[1], "yyyy/MM/dd", out _ToDate);
 
-            _MethodInfo.Filters = (MHMiddle.Filters)UPE36P67mL.GetFilter();
+            _MethodInfo.Filters = (MHMiddle.Filters)visualFilter1.GetFilter();
 
             // The fiscal period filter is added only for a positive id. ToInt falls back to 0, so
             // an empty or non-numeric selection adds no filter.
@@ -376,7 +376,7 @@ namespace AccF {
         }
 
         public override object GetCrystalParameterValue(string ClassName, string MethodName, string ParamName) {
-            string[] strRegDate = UPE36P67mL.GetVisualFilterDate();
+            string[] strRegDate = visualFilter1.GetVisualFilterDate();
             // Parameter names are matched without regard to case. Unknown names return "".
             if (ParamName.ToLower() == "placeids") {
                 return GetPlaceIds();

@@ -16,22 +16,22 @@ namespace AccF
                 // The key opens with this fixed literal, and each combo then adds one segment in
                 // array order, so the same selections always produce the same key.
                 stb.Append("password");
-                for (int i = 0; i < dQZNd4XN6V.Length; i++)
+                for (int i = 0; i < dtLevel.Length; i++)
                 {
                     // A combo with nothing selected contributes "ALL" instead of an empty segment.
-                    if (dQZNd4XN6V[i].SelectedValue == null)
+                    if (dtLevel[i].SelectedValue == null)
                         stb.Append("ALL");
                     else
-                        stb.Append(dQZNd4XN6V[i].SelectedValue);
+                        stb.Append(dtLevel[i].SelectedValue);
                 }
             }
             else if(tr == eReportType.Simple)
             {
                 // A combo with nothing selected contributes "ALL", as in the analytic view.
-                if (EDLNr2JpI9.SelectedValue == null)
+                if (comboBox1.SelectedValue == null)
                     stb.Append("_ALL");
                 else
-                    stb.Append("_" + EDLNr2JpI9.SelectedValue.ToString());
+                    stb.Append("_" + comboBox1.SelectedValue.ToString());
             }
             return stb.ToString();
         }
@@ -46,18 +46,18 @@ namespace AccF
                 Types.InfoColumnValue[] arrV = null;
                 // Passing a null value array with an empty reference string resets the grid
                 // columns.
-                rqVNHmit6L.SetDataMDGrid(YESN9ZJwIv, arrV, ref s, null);
+                FReport.SetDataMDGrid(grdReport, arrV, ref s, null);
             }
             else if (e.Action == CustomControls.SelectColumnSettingItemEventArgs.eAction.Recorded)
             {
                 //save
-                FindGridAndSaveColumn(YESN9ZJwIv);
+                FindGridAndSaveColumn(grdReport);
             }
         }
         private void btnConfirm_OnButtonConfirmClicked(object sender, CustomControls.ButtonConfirmClickEventArgs e)
         {
             // The checked state picks the simple view; unchecked falls back to the analytic view.
-            if (kbmNG6khHC.Checked)
+            if (radSimple.Checked)
             {
                 GetReport(eReportType.Simple);
             }
@@ -84,9 +84,9 @@ namespace AccF
         protected override void Dispose(bool disposing)
         {
             // Only the managed field is released here, and only when disposing explicitly.
-            if (disposing && q8iNpTswcs != null)
+            if (disposing && components != null)
             {
-                q8iNpTswcs.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -111,7 +111,7 @@ namespace AccF
         /// </summary>
         private void rdoPhanTich_CheckedChanged(object sender, EventArgs e)
         {
-            if (kbmNG6khHC.Checked)
+            if (radSimple.Checked)
             {
                 GetReport(eReportType.Simple);
             }

@@ -22,13 +22,13 @@ namespace AccF
         {
             // The filter argument is ignored; every call returns the full year list for the
             // session.
-            return IgtN4k1KfV.MainShow(base.FData.SessionId, null);
+            return objCommonYear.MainShow(base.FData.SessionId, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         DataTable GetYearListTo(string filter)
         {
-            return IgtN4k1KfV.MainShow(base.FData.SessionId, null);
+            return objCommonYear.MainShow(base.FData.SessionId, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -36,13 +36,13 @@ namespace AccF
         {
             // Like the year lists, the filter is ignored and the same full voucher list is
             // returned for both the from and to selectors.
-            return mYnNKshndP.MainShow(base.FData.SessionId, null);
+            return objAccVoucher2.MainShow(base.FData.SessionId, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         DataTable GetVoucherListTo(string filter)
         {
-            return mYnNKshndP.MainShow(base.FData.SessionId, null);
+            return objAccVoucher2.MainShow(base.FData.SessionId, null);
         }
 
         public enum eReportType
@@ -77,7 +77,7 @@ namespace AccF
             {
                 // Returns -1 when the combo is not in the array; callers must check before using
                 // it as arrIndex.
-                return Array.IndexOf<CustomControls.CustomComboBox>(this.form.dQZNd4XN6V, comboBox);
+                return Array.IndexOf<CustomControls.CustomComboBox>(this.form.dtLevel, comboBox);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace AccF
             {
                 // Casts SelectedValue to int, so a combo with no selection or a non-int value
                 // throws here rather than returning true.
-                return accLevel.Value != (int)((UIComboBox)this.form.dQZNd4XN6V[this.arrIndex]).SelectedValue;
+                return accLevel.Value != (int)((UIComboBox)this.form.dtLevel[this.arrIndex]).SelectedValue;
             }
         }
 
@@ -100,7 +100,7 @@ namespace AccF
             {
                 // The null check must come first because ToLower on a missing state value would
                 // throw; comparison is case-insensitive via lowercasing both sides.
-                return row.Field<object>(this.form.RwvN0Z0RfZ.State.GridFieldName) != null && row.Field<string>(this.form.RwvN0Z0RfZ.State.GridFieldName).ToLower() == this.RepSatate.ToLower();
+                return row.Field<object>(this.form.objRpt.State.GridFieldName) != null && row.Field<string>(this.form.objRpt.State.GridFieldName).ToLower() == this.RepSatate.ToLower();
             }
         }
     }

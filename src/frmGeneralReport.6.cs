@@ -78,15 +78,6 @@ namespace AccF
         Janus.Windows.EditControls.UIButton btnAction3 { get { return uiButton7; } set { uiButton7 = value; } }
         Janus.Windows.UI.StatusBar.UIStatusBar statusBar { get { return uiStatusBar1; } set { uiStatusBar1 = value; } }
 
-        CustomComboBox[] dQZNd4XN6V { get { return dtLevel; } }
-        CustomComboBox EDLNr2JpI9 { get { return comboBox1; } }
-        AccGeneralReport rqVNHmit6L { get { return FReport; } }
-        CustomGrid YESN9ZJwIv { get { return grdReport; } }
-        CustomRadioButton kbmNG6khHC { get { return radSimple; } }
-        System.ComponentModel.IContainer q8iNpTswcs { get { return components; } }
-        BaseOperationClass.Common.ComYear IgtN4k1KfV { get { return objCommonYear; } }
-        AccVoucher mYnNKshndP { get { return objAccVoucher2; } }
-        BaseOperationClass.System.Reports RwvN0Z0RfZ { get { return objRpt; } }
 
         BaseOperationClass.Accounting.AccGeneralReport ObjectOperationTMasterDetail { get { return FReport; } }
         CustomComboBox[] CCmbBoxLevels { get { return dtLevel; } }
@@ -94,7 +85,6 @@ namespace AccF
         CustomComboBox CCmbBaseCGF { get { return comboBox1; } }
         CustomComboBox CCmbAccPeriodF { get { return comboMetenNo; } }
         CustomGrid DGridAnalisisF { get { return grdReport; } }
-        VisualFilter UPE36P67mL { get { return visualFilter1; } }
         Janus.Windows.UI.StatusBar.UIStatusBar StatusBarF { get { return uiStatusBar1; } }
         CustomRadioButton grBoxRepSelF { get { return radAnalysis; } }
         CustomRadioButton grBoxSimpRepF { get { return radSimple; } }
