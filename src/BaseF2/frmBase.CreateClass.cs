@@ -2,7 +2,7 @@ using System;
 
 namespace BaseF2
 {
-    /// <summary>Issue 6: a record class made by its name (the rows that refer to a voucher name their class).</summary>
+    /// <summary>A record class made by its name (the rows that refer to a voucher name their class).</summary>
     public partial class frmBase
     {
         /// <summary>A new instance of the named record class over the session's middle layer; null when there is no such class.</summary>

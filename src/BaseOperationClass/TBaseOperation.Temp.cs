@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace BaseOperationClass
 {
-    /// <summary>Issue 6: changes queued as operations (MainUpdateTemp …) that a record class commits in one batch.</summary>
+    /// <summary>Changes queued as operations (MainUpdateTemp …) that a record class commits in one batch.</summary>
     public abstract partial class TBaseOperation
     {
         /// <summary>What an operation is for (its description).</summary>

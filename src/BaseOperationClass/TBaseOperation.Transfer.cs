@@ -3,7 +3,7 @@ using Types;
 
 namespace BaseOperationClass
 {
-    /// <summary>The lists of the transfer of other systems' documents into accounting (issue 8).</summary>
+    /// <summary>The lists of the transfer of other systems' documents into accounting.</summary>
     public abstract partial class TBaseOperation
     {
         /// <summary>

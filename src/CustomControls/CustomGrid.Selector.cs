@@ -2,7 +2,7 @@ using System.Data;
 
 namespace CustomControls
 {
-    /// <summary>Issue 6: the row selector for picking several rows, and the bound rows.</summary>
+    /// <summary>The row selector for picking several rows, and the bound rows.</summary>
     public partial class CustomGrid
     {
         public void btnShowSelector_Click(bool AShow)

@@ -2,7 +2,7 @@ using System;
 
 namespace MHMiddle
 {
-    /// <summary>Issue 6: errors shown with their time (frmMergeVoucher).</summary>
+    /// <summary>Errors shown with their time (frmMergeVoucher).</summary>
     public partial class TMessageCenter
     {
         public void ShowError(string AMessage, DateTime ATime)

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace MHMiddle
 {
-    /// <summary>Reading another database on the same connection (issue 8: documents of other systems).</summary>
+    /// <summary>Reading another database on the same connection (documents of other systems).</summary>
     public partial class TMiddleLayer
     {
         /// <summary>

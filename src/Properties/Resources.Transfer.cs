@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace AccF.Properties
 {
-    /// <summary>The images of the transfer of other systems' documents (issue 8): blank 16x16 images.</summary>
+    /// <summary>The images of the transfer of other systems' documents: blank 16x16 images.</summary>
     internal static partial class Resources
     {
         internal static Bitmap Text_preview

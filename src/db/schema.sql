@@ -95,7 +95,7 @@ insert into Sys_Form values (900, 'FrmDafater', 'دفاتر قانونی', 900);
 insert into Sys_Form values (901, 'FrmTahrirDafater', 'تحریر دفاتر', 901);
 insert into Sys_Report (FormId, State, ReportCaption, ReportPath, ShowMode) values (901, '[FirstDocument][GroupByMaNoh]02', 'دفتر روزنامه', 'Journal', 1);
 insert into Sys_Report (FormId, State, ReportCaption, ReportPath, ShowMode) values (901, '[SecondDocument][GroupByMaNoh]02', 'دفتر کل', 'Ledger', 1);
--- Detail-account types (issue 3): numbering, levels, and the refer table whose rows the type's detail accounts stand for.
+-- Detail-account types: numbering, levels, and the refer table whose rows the type's detail accounts stand for.
 alter table Acc_TafsiliType add column Startnumber text;
 alter table Acc_TafsiliType add column Autonumber bit default 0;
 alter table Acc_TafsiliType add column AutoDelete bit default 0;
@@ -145,7 +145,7 @@ insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params)
 insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (13, 1200, '-1-1019', 'GeneralReport6.rpt', 'تراز شش ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
 insert into Sys_Report (ReportId, FormId, State, ReportPath, ReportDesc, Params) values (14, 1200, '-1-(1006-1018)', 'GeneralReport8.rpt', 'تراز هشت ستونی', 'placeids,vparam_type,vparam_level,vparam_fromdate,vparam_todate,vparam_date');
 
--- The financial statements (issue 13): each line belongs to a report (ReportID, ReportName), prints on a page
+-- The financial statements: each line belongs to a report (ReportID, ReportName), prints on a page
 -- and sums the balances of the accounts whose code starts with AccountCode (BalanceSign 1: debit, -1: credit nature).
 create table Acc_StatmentDetail (StatmentDetailID integer primary key, ReportID int not null, ReportName text, LineDesc text,
     AccountCode text not null, BalanceSign int not null default 1, PageNum int, FromDbOrUser bit default 1);
@@ -161,7 +161,7 @@ insert into Acc_StatmentDetail values (6, 0, 'StatmentNotes', 'یادداشت ه
 insert into Acc_StatmentDetail values (7, 8, 'Notes8', 'یادداشت ها: حسابهای دریافتنی', '1103', 1, 4, 1);
 insert into Sys_Form values (1300, 'frmStatment', 'صورت های مالی', 1300);
 
--- Vouchers (issue 5): the header's further columns, the rows, currencies. VoucherStat: 1 temporary, 2 saved, 3 checked, 4 approved; a deleted voucher has IsDeleted 1.
+-- Vouchers: the header's further columns, the rows, currencies. VoucherStat: 1 temporary, 2 saved, 3 checked, 4 approved; a deleted voucher has IsDeleted 1.
 alter table Acc_Voucher add column DayNum int;
 alter table Acc_Voucher add column SecondNum int;
 alter table Acc_Voucher add column ReferNum text;
@@ -181,13 +181,13 @@ insert into Com_Currency values (2, 'یورو');
 insert into Sys_Form values (202, 'frmAccVoucherNew', 'سند حسابداری', 202);
 -- Restrictions that keep a voucher from being changed (lifted in frmVoucherPass).
 create table Acc_VoucherPass (VoucherPassId integer primary key, VoucherId int not null, PassDesc text);
--- Issue 6: voucher housekeeping (swap the day order, merge vouchers): who changed a voucher and the voucher it was merged into.
+-- Voucher housekeeping (swap the day order, merge vouchers): who changed a voucher and the voucher it was merged into.
 alter table Acc_Voucher add column OperatorId int;
 alter table Acc_Voucher add column MergedVoucherId int;
 insert into Sys_Form values (600, 'frmSwapVoucher', 'جابجایی اسناد', 600);
 insert into Sys_Form values (601, 'frmMergeVoucher', 'ادغام اسناد روزنامه', 601);
 
--- Moving voucher rows (issue 7): the transfer of vouchers from another database file and the change of coding.
+-- Moving voucher rows: the transfer of vouchers from another database file and the change of coding.
 insert into Sys_Form values (700, 'frmAccTransfetVouchers', 'انتقال اسناد از بانک دیگر', 700);
 insert into Sys_Form values (701, 'frmAccChangeCoding', 'تغییر کدینگ اسناد', 701);
 -- The voucher states the change of coding filters by.
@@ -198,11 +198,11 @@ insert into Com_VoucherStat values (3, 'بررسی شده');
 insert into Com_VoucherStat values (4, 'تایید شده');
 -- The unit of a detail account (st in the transfer's filters): corrected, calculated, its table cost.
 create table Acc_UnitStatus (TafsiliId integer primary key, IsEslah bit default 0, ishesab bit default 0, HazJadval decimal);
--- Issue 11: year end (final closing voucher) and the opening voucher of the next year.
+-- Year end (final closing voucher) and the opening voucher of the next year.
 insert into Sys_Form values (1100, 'frmCloseEndYear', 'سند اختتامیه پایان سال', 1100);
 insert into Sys_Form values (1101, 'frmOpeningYearVoucher', 'سند افتتاحیه سال', 1101);
 
--- Closing accounts (issue 10): the stored settings (5018: the account a closing was last made to), the temporary
+-- Closing accounts: the stored settings (5018: the account a closing was last made to), the temporary
 -- (income and expense) accounts, the closing voucher types, the forms.
 create table Sys_Setting (SettingId integer primary key, SettingValue text);
 insert into Sys_Setting values (5018, '');
@@ -214,7 +214,7 @@ insert into Sys_Form values (1000, 'frmCloseTemp', 'بستن حساب های م�
 insert into Sys_Form values (1001, 'frmCloseIncome', 'بستن درآمد و هزینه', 1001);
 insert into Sys_Form values (1002, 'frmCloseProfitAccount', 'بستن حساب سود و زیان', 1002);
 
--- Issue 8: documents of other systems into accounting. The user kind (1 admin, 2 developer) shows the table sync button.
+-- Documents of other systems into accounting. The user kind (1 admin, 2 developer) shows the table sync button.
 alter table Com_User add column UserType int default 0;
 update Com_User set UserType = 1 where UserId = 1;
 insert into Sys_Form values (800, 'frmAccTransfetOtherVouchers', 'انتقال اسناد سیستمهای دیگر', 800);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The issue-2 forms, opened as the main window and the other forms open them.</summary>
+    /// <summary>The account descriptions, the accounts without a detail type and the voucher lists, opened as the main window and the other forms open them.</summary>
     public class AccountDescTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The closing forms (issue 10), opened from the menu's FormIds 1000-1002.</summary>
+    /// <summary>The closing forms, opened from the menu's FormIds 1000-1002.</summary>
     public class CloseTests
     {
         /// <summary>Stores a voucher of the session's year with rows (account, debit, credit).</summary>

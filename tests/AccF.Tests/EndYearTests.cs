@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>Year end (issue 11): the final closing voucher and the opening voucher of the next year, opened from the menu's FormIds.</summary>
+    /// <summary>Year end: the final closing voucher and the opening voucher of the next year, opened from the menu's FormIds.</summary>
     public class EndYearTests
     {
         /// <summary>A normal voucher of the year with the rows (account id, debit, credit).</summary>

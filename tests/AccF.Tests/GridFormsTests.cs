@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>Issue 19: frmElement's save and removals, the error grid's columns, required fields, Cancel, an empty end date, blank rows.</summary>
+    /// <summary>frmElement's save and removals, the error grid's columns, required fields, Cancel, an empty end date, blank rows.</summary>
     public class GridFormsTests
     {
         static T F<T>(object AObject, string AName) { return TestData.Field<T>(AObject, AName); }

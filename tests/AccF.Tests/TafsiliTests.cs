@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The issue-3 forms: detail-account types (frmTafsiliType) and detail accounts (frmTafsili).</summary>
+    /// <summary>The forms: detail-account types (frmTafsiliType) and detail accounts (frmTafsili).</summary>
     public class TafsiliTests
     {
         static T F<T>(object form, string name) { return TestData.Field<T>(form, name); }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>Documents of other systems into accounting (issue 8), opened by FormId 800 as the menu opens it.</summary>
+    /// <summary>Documents of other systems into accounting, opened by FormId 800 as the menu opens it.</summary>
     public class TransferOtherVouchersTests
     {
         /// <summary>Clicks the filter bar's confirm button, which lists both sides.</summary>

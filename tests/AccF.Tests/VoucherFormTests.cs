@@ -8,7 +8,7 @@ using static AccF.Tests.VoucherTests;
 
 namespace AccF.Tests
 {
-    /// <summary>Issue 17: reopening any voucher, the second command bar, copy, day order.</summary>
+    /// <summary>Reopening any voucher, the second command bar, copy, day order.</summary>
     public class VoucherFormTests
     {
         /// <summary>Enters and saves in the open form a two-row voucher of 1405/01/10; returns its id.</summary>

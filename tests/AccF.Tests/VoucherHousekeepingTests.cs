@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>Issue 6: lifting voucher restrictions, swapping the day order and merging vouchers, on vouchers entered in the voucher form.</summary>
+    /// <summary>Lifting voucher restrictions, swapping the day order and merging vouchers, on vouchers entered in the voucher form.</summary>
     public class VoucherHousekeepingTests
     {
         static void Click(object form, string command)

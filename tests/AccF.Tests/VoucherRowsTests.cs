@@ -7,7 +7,7 @@ using static AccF.Tests.VoucherTests;
 
 namespace AccF.Tests
 {
-    /// <summary>The voucher form's rows (issue 17): detail accounts, deleting a row, the remainder (F7), the turnover (F12).</summary>
+    /// <summary>The voucher form's rows: detail accounts, deleting a row, the remainder (F7), the turnover (F12).</summary>
     public class VoucherRowsTests
     {
         static CustomControls.StringGrid Grid(frmAccVoucherNew form)

@@ -7,7 +7,7 @@ using static AccF.Tests.VoucherTests;
 
 namespace AccF.Tests
 {
-    /// <summary>Issue 16: a voucher's state means the same in the voucher form, the books and the reports.</summary>
+    /// <summary>A voucher's state means the same in the voucher form, the books and the reports.</summary>
     public class VoucherStateTests
     {
         static T OpenForm<T>(DataApp.TData AData, int AFormId) where T : Form

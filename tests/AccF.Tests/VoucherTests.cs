@@ -7,7 +7,7 @@ using static AccF.Tests.VoucherTests;
 
 namespace AccF.Tests
 {
-    /// <summary>The voucher form (issue 5), opened by FormId 202 as the menu opens it.</summary>
+    /// <summary>The voucher form, opened by FormId 202 as the menu opens it.</summary>
     public class VoucherTests
     {
         internal static frmAccVoucherNew Open(DataApp.TData data, int id = 0)

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace BaseOperationClass.Accounting
 {
-    /// <summary>Issue 11: the final closing vouchers of a year and the opening voucher of the next.</summary>
+    /// <summary>The final closing vouchers of a year and the opening voucher of the next.</summary>
     public partial class AccVoucher
     {
         /// <summary>

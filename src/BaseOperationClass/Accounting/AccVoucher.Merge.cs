@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace BaseOperationClass.Accounting
 {
-    /// <summary>Issue 6: merging vouchers (frmMergeVoucher): their rows go to the first one, the others are retired.</summary>
+    /// <summary>Merging vouchers (frmMergeVoucher): their rows go to the first one, the others are retired.</summary>
     public partial class AccVoucher : IDisposable
     {
         /// <summary>The errors of the last save or commit (ErrorDesc); null when there were none.</summary>

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace BaseOperationClass.Accounting
 {
-    /// <summary>Issue 6: the voucher dates and the day order of the vouchers (frmSwapVoucher, frmMergeVoucher).</summary>
+    /// <summary>The voucher dates and the day order of the vouchers (frmSwapVoucher, frmMergeVoucher).</summary>
     public partial class AccVoucher
     {
         /// <summary>The vouchers (not deleted) under the filters; the year also answers as FinancialYearID.</summary>

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace BaseOperationClass.Accounting
 {
-    /// <summary>Vouchers made from the documents of other systems (issue 8).</summary>
+    /// <summary>Vouchers made from the documents of other systems.</summary>
     public partial class AccVoucher
     {
         static readonly string[] FTransferCovers = { "SaleVoucherCover", "InvVoucherCover", "BuyVoucherCover", "StfCover", "StfCommissionCover" };
