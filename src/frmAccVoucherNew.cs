@@ -361,7 +361,7 @@ namespace AccF
         }
         #endregion
         #region نام های دیگر فیلدها و متدها در بخش های فرم
-        // The pieces .2-.6 and the designer name these fields, boxes and handlers otherwise.
+        // The other parts of the form and the designer name these fields, boxes and handlers otherwise.
         AccVoucher FVoucher => accvoucheroperation;
         AccAccount _Account => accountOperation;
         AccTafsili _Tafsili => tafsiliOperation;

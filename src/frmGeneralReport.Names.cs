@@ -10,7 +10,7 @@ namespace AccF
 {
     public partial class frmGeneralReport : BaseF2.frmBase
     {
-        #region Names the designer code and the pieces use for the fields of frmGeneralReport.cs
+        #region Names the designer code and the other parts use for the fields of frmGeneralReport.cs
 
         CustomComboBox cmbLevel1 { get { return comboLevel1; } set { comboLevel1 = value; } }
         CustomComboBox cmbLevel2 { get { return comboLevel2; } set { comboLevel2 = value; } }
