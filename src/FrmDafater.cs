@@ -417,9 +417,9 @@ namespace AccF
             // filter; otherwise the first two elements become a Between range and any further
             // elements are ignored.
             if (date.Length == 1)
-                MI.Filters.AddManualFilters(((AccVoucher)AccVoucher1).VoucherDate.GridFieldName, date[0], FilterInfo.eOperationType.Equal);
+                MI.Filters.AddManualFilters(AccVoucher1.VoucherDate.GridFieldName, date[0], FilterInfo.eOperationType.Equal);
             else
-                MI.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).VoucherDate.GridFieldName,
+                MI.Filters.AddManualTupleFilters(AccVoucher1.VoucherDate.GridFieldName,
                     FilterInfo.eOperationType.Between, date[0], date[1]);
 
             //سال مالی
@@ -429,7 +429,7 @@ namespace AccF
             // are passed through unchanged.
             List<int> Years = fastFilter1.GetYear(ref operationtype);
 
-            MI.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).YearId.GridFieldName,
+            MI.Filters.AddManualTupleFilters(AccVoucher1.YearId.GridFieldName,
                 operationtype, Years.OfType<object>().ToArray());
 
             MI.Filters.AddManualFilters("", "", FilterInfo.eOperationType.Equal);
@@ -441,7 +441,7 @@ namespace AccF
             if (!chkDelete.Checked) MI.Filters.AddManualFilters(AccVoucher1.IsDeleted.GridFieldName, 0, FilterInfo.eOperationType.Equal);
 
             //باقی مومند حساب
-            MI.Filters.AddManualFilters(((AccVoucher)AccVoucher1).Remainder.GridFieldName, 0, FilterInfo.eOperationType.GreaterThan);
+            MI.Filters.AddManualFilters(AccVoucher1.Remainder.GridFieldName, 0, FilterInfo.eOperationType.GreaterThan);
 
             //فیلتر نوع سند
             ADDVoucherTypeFilter(MI);
@@ -463,7 +463,7 @@ namespace AccF
             if (!chkVoucherTypeNC.Checked && !chkVoucherTypeNo.Checked && !chkVoucherTypeSK.Checked
                  && !chkVoucherTypeFD.Checked && !chkVoucherTypeSH.Checked)
             {
-                mi.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).DocCircleTypeId.GridFieldName,
+                mi.Filters.AddManualTupleFilters(AccVoucher1.DocCircleTypeId.GridFieldName,
                     FilterInfo.eOperationType.NotEqual, -1);
             }
 
@@ -479,7 +479,7 @@ namespace AccF
                 { FWhere.Add(3); FWhere.Add(11); FWhere.Add(12); }
                 if (!chkVoucherTypeSH.Checked)
                     FWhere.Add(2);
-                mi.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).DocCircleTypeId.GridFieldName,
+                mi.Filters.AddManualTupleFilters(AccVoucher1.DocCircleTypeId.GridFieldName,
                     FilterInfo.eOperationType.NotIn, FWhere.ToArray());
             }
             else if (!chkVoucherTypeSK.Checked)
@@ -494,7 +494,7 @@ namespace AccF
                 { FWhere.Add(3); FWhere.Add(11); FWhere.Add(12); }
                 if (chkVoucherTypeSH.Checked)
                     FWhere.Add(2);
-                mi.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).DocCircleTypeId.GridFieldName,
+                mi.Filters.AddManualTupleFilters(AccVoucher1.DocCircleTypeId.GridFieldName,
                     FilterInfo.eOperationType.In, FWhere.ToArray());
             }
 
@@ -515,7 +515,7 @@ namespace AccF
             if (!chkVoucherStatusNumber.Checked)
                 FWhere.Add(1);
             if (FWhere.Count > 0)
-                mi.Filters.AddManualTupleFilters(((AccVoucher)AccVoucher1).VoucherEditorState.GridFieldName,
+                mi.Filters.AddManualTupleFilters(AccVoucher1.VoucherEditorState.GridFieldName,
                          FilterInfo.eOperationType.NotIn, FWhere.ToArray());
         }
 
