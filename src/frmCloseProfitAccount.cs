@@ -211,8 +211,7 @@ namespace AccF
                 // The mutex is named, so OpenExisting finds it across the whole machine, not just
                 // this form. Finding an existing one means another export voucher window is open.
                 // When none exists, it throws and the catch creates the mutex.
-                System.Threading.Mutex ExistingMultex = System.Threading.Mutex.OpenExisting(_OpenExportVoucherMultexName);
-                ExistingMultex.Close();
+                System.Threading.Mutex.OpenExisting(_OpenExportVoucherMultexName).Close();
             }
             catch (Exception ex)
             {
