@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The forms: account detail-types, the account's receive/pay way, report elements.</summary>
+    /// <summary>Account detail-types, the account's receive/pay way, report elements.</summary>
     public class AccountSettingsTests
     {
         static object Scalar(DataApp.TData data, string sql, params object[] args)

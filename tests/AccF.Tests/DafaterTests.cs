@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The forms: the legal books (FrmDafater) and writing the books (FrmTahrirDafater).</summary>
+    /// <summary>The legal books (FrmDafater) and writing the books (FrmTahrirDafater).</summary>
     public class DafaterTests
     {
         /// <summary>Two saved vouchers of the session's year (1405), two lines each.</summary>

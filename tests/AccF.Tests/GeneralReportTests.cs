@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The form: the trial balance of the session's year from the vouchers.</summary>
+    /// <summary>The trial balance of the session's year from the vouchers.</summary>
     public class GeneralReportTests
     {
         static void Voucher(DataApp.TData data, int id, string date, params object[] lines)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The forms: the financial statements and the values given to their reports.</summary>
+    /// <summary>The financial statements and the values given to their reports.</summary>
     public class StatmentTests
     {
         static void Voucher(DataApp.TData data, int id, int yearId, params object[] lines)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The forms: detail-account types (frmTafsiliType) and detail accounts (frmTafsili).</summary>
+    /// <summary>Detail-account types (frmTafsiliType) and detail accounts (frmTafsili).</summary>
     public class TafsiliTests
     {
         static T F<T>(object form, string name) { return TestData.Field<T>(form, name); }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AccF.Tests
 {
-    /// <summary>The forms: vouchers moved in from another database file, and voucher rows given new accounts.</summary>
+    /// <summary>Vouchers moved in from another database file, and voucher rows given new accounts.</summary>
     public class TransferTests
     {
         static void Voucher(MHMiddle.TMiddleLayer db, int id, params object[] lines)
