@@ -1055,8 +1055,8 @@ namespace AccF
                     gridSource.btnShowSelector_Click();
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            { FData.MiddleLayer.MessageCenter.ShowError(ex.Message); }
         }
 
         protected string GetDetailString()

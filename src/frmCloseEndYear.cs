@@ -142,9 +142,11 @@ namespace AccF
                 if (btn_Add.Checked)
                 {
                     // In split mode the selected rows are divided by VoucherPlaceId into two
-                    // tables. Each table is opened in its own voucher form.
-                    dtMain = DataTableExtensions.CopyToDataTable(dt.Select("VoucherPlaceId<>68"));
-                    dtMain1 = DataTableExtensions.CopyToDataTable(dt.Select("VoucherPlaceId=68"));
+                    // tables. Each table is opened in its own voucher form. A side with no rows
+                    // has none to copy: the first form then opens empty, and the second is not made.
+                    DataRow[] rows = dt.Select("VoucherPlaceId<>68"), rows1 = dt.Select("VoucherPlaceId=68");
+                    dtMain = rows.Length > 0 ? DataTableExtensions.CopyToDataTable(rows) : dt.Clone();
+                    dtMain1 = rows1.Length > 0 ? DataTableExtensions.CopyToDataTable(rows1) : null;
 
                 }
                 else
@@ -300,7 +302,7 @@ namespace AccF
                 accviouher.SetVoucherDate_EndDate();
                 // The mutex is released only when every voucher form of this run is closed. With
                 // one voucher, closing it releases the mutex. With two, this handler releases it
-                // only if the second form is already disposed.
+                // only if the second form was never made or is already disposed.
                 accviouher.FormClosed += delegate(object ssender, FormClosedEventArgs ee)
                 {
                     if (dtMain != null && dtMain1 == null)
@@ -309,7 +311,7 @@ namespace AccF
                         PrintMutex.Close();
                         PrintMutex = null;
                     }
-                    else if ((dtMain != null && dtMain1 != null && accviouher1.IsDisposed))
+                    else if ((dtMain != null && dtMain1 != null && (accviouher1 == null || accviouher1.IsDisposed)))
                     {
                         PrintMutex.ReleaseMutex();
                         PrintMutex.Close();

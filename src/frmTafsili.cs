@@ -167,7 +167,7 @@ namespace AccF
 
                     break;
 
-                case "com.basecurrency":
+                case "com.baseproject":
                     ComProject PJ = new ComProject(FData.MiddleLayer);
                     BO = PJ;
                     GC_Search_New.Desc1FieldName = PJ.ProjectDesc.GridFieldName;

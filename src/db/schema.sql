@@ -121,7 +121,7 @@ create table Acc_Tafsili (TafsiliId integer primary key, TafsiliCode text, Tafsi
 create table acc_baseperson (PersonId integer primary key, PersonFName text, PersonLName text, NationalCode text, PhoneNo text, MobileNo text);
 create table inv_sggroup (SGGroupId integer primary key, SGGroupCode text, SGGroupDesc text);
 create table com_servicegoods (ServiceGoodsId integer primary key, ServiceGoodsCode text, ServiceGoodsDesc text);
-create table com_basecurrency (ProjectId integer primary key, ProjectCode text, ProjectDesc text, IsBorrower bit default 0, ProjectTypeId int);
+create table com_baseproject (ProjectId integer primary key, ProjectCode text, ProjectDesc text, IsBorrower bit default 0, ProjectTypeId int);
 create table fin_baseacccollectedhead (BankAccountID integer primary key, BankDesc text, BranchDesc text, BankAccCode text, BankAccountTypeDesc text, BranchTypeDesc text);
 create table com_basecostcenter (CostCenterID integer primary key, CostCenterCode text, CostCenterDesc text, IsEnd bit default 1, CostCenterTypeId int);
 create table fin_basebank (BankID integer primary key, BankCode text, BankDesc text);

@@ -63,6 +63,29 @@ namespace AccF.Tests
         }
 
         [Fact]
+        public void CloseEndYear_SplitWithEveryRowOnOneSide_OpensOneVoucherWithTheRows_AndTheFormCloses()
+        {
+            var data = TestData.Create(text => true);
+            Voucher(data, 1, 2, 1, (3, 1000, 0), (11, 0, 1000));
+            Ui.Run(() =>
+            {
+                var form = (frmCloseEndYear)data.CreateForm("", "", "", 1100, false, null, 0, null, true, false);
+                Ui.Pump();
+                var account = TestData.Field<CustomControls.SearchBox>(form, "SearchBoxMoeen");
+                account.Pick(account.MethodGetData("").Rows.Cast<DataRow>().First(r => Convert.ToInt32(r["AccountId"]) == 11));
+                TestData.Field<CustomControls.CustomCheckBox>(form, "btn_Add").Checked = true;
+                TestData.Field<UICommand>(form, "EditEntry").PerformClick();
+                Ui.Pump();
+                var voucher = Application.OpenForms.OfType<frmAccVoucherNew>().Last();
+                var rows = (DataTable)TestData.Field<CustomControls.StringGridEX>(voucher, "DetailGrid").stringGrid.DataSource;
+                Assert.Equal(new[] { 3, 11, 11 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["AccountID"])));
+                voucher.Close();
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void OpeningYearVoucher_CarriesTheBalancesTheClosingVoucherZeroed()
         {
             var data = TestData.Create(text => true);

@@ -126,6 +126,8 @@ namespace AccF.Tests
             var data = TestData.Create();
             data.MiddleLayer.Execute("update Acc_TafsiliType set ReferTable = 'fin.baseacccollectedhead', FieldName = 'BankAccountID' where TafsiliTypeId = 2");
             data.MiddleLayer.Execute("insert into fin_baseacccollectedhead values (7, 'ملی', 'مرکزی', '0101', 'جاری', 'یک')");
+            data.MiddleLayer.Execute("insert into Acc_TafsiliType (TafsiliTypeId, TafsiliTypeDesc, ReferTable, FieldName) values (3, 'پروژه', 'com.baseproject', 'ProjectId')");
+            data.MiddleLayer.Execute("insert into com_baseproject (ProjectId, ProjectCode, ProjectDesc) values (5, 'P5', 'پل')");
             Ui.Run(() =>
             {
                 var form = (frmTafsili)data.CreateForm("", "", "", 301, false, null, 0, null, true, false);
@@ -146,6 +148,13 @@ namespace AccF.Tests
                 F<Janus.Windows.EditControls.UIButton>(form, "btn_Find_Person").PerformClick();
                 Click(form, "cmdSave");
                 Assert.Equal(7, Convert.ToInt32(data.MiddleLayer.Scalar("select FieldId from Acc_Tafsili where TafsiliTypeId = 2")));
+
+                // The project type lists the projects.
+                F<CustomControls.CustomGrid>(form, "TafsiliTypeGrid").gridMain.MoveTo(2);
+                PickInSearchWindow(0);
+                F<Janus.Windows.EditControls.UIButton>(form, "btn_Find_Person").PerformClick();
+                Click(form, "cmdSave");
+                Assert.Equal(5, Convert.ToInt32(data.MiddleLayer.Scalar("select FieldId from Acc_Tafsili where TafsiliTypeId = 3")));
                 form.Close();
             });
         }

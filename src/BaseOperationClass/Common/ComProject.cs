@@ -2,13 +2,13 @@ using MHMiddle;
 
 namespace BaseOperationClass.Common
 {
-    /// <summary>Projects, kept in the table the refer name com.basecurrency names.</summary>
+    /// <summary>Projects, kept in the table the refer name com.baseproject names.</summary>
     public class ComProject : TBaseOperation
     {
         public readonly FieldInfo ProjectId, ProjectCode, ProjectDesc, IsBorrower, ProjectTypeId;
 
         public ComProject(TMiddleLayer AMiddleLayer)
-            : base(AMiddleLayer, "com_basecurrency")
+            : base(AMiddleLayer, "com_baseproject")
         {
             ProjectId = NewField("ProjectId", "شناسه", 60, false);
             ProjectCode = NewField("ProjectCode", "کد پروژه", 80);
