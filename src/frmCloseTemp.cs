@@ -318,7 +318,7 @@ namespace AccF
             try
             {
                 // Any open mutex with this name, whichever process holds it, cancels the close.
-                // The handle is only probed here and is never released.
+                // The handle is only probed here: it is closed below, never released.
                 mu = System.Threading.Mutex.OpenExisting(MutexName);
             }
             catch { }
